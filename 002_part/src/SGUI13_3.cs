@@ -1,0 +1,133 @@
+using System;
+using Boo;
+using Boo.Lang;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+/// <summary>
+/// Same overlay as the other variants, but it follows teamMScore and teamBScore.
+/// </summary>
+[Serializable]
+public class SGUI13_3 : MonoBehaviour
+{
+	public GUISkin gSkin;
+
+	private bool isLoading;
+
+	public int teamAScore;
+
+	public int teamBScore;
+
+	public int teamCScore;
+
+	public int teamDScore;
+
+	public int teamEScore;
+
+	public int teamFScore;
+
+	public int teamGScore;
+
+	public int teamHScore;
+
+	public int teamIScore;
+
+	public int teamJScore;
+
+	public int teamKScore;
+
+	public int teamLScore;
+
+	public int teamMScore;
+
+	public int teamNScore;
+
+	public int teamOScore;
+
+	public int teamPScore;
+
+	public int teamQScore;
+
+	public int teamRScore;
+
+	public int teamSScore;
+
+	public int teamTScore;
+
+	public int teamVScore;
+
+	public int teamWScore;
+
+	public int teamXScore;
+
+	public int teamYScore;
+
+	public float timer;
+
+	public GUIText guiScore;
+
+	public GUIText guiScore2;
+
+	/// <summary>
+	/// Only teamMScore and teamBScore reach the text fields. Nothing in this class assigns them.
+	/// </summary>
+	public virtual void Update()
+	{
+		guiScore.text = teamMScore.ToString();
+		guiScore2.text = teamBScore.ToString();
+		// Random integers run from 0 to 8 because the maximum of 9 is excluded. teamBScore and
+		// teamMScore are left off this list.
+		teamAScore = UnityEngine.Random.Range(0, 9);
+		teamCScore = UnityEngine.Random.Range(0, 9);
+		teamDScore = UnityEngine.Random.Range(0, 9);
+		teamEScore = UnityEngine.Random.Range(0, 9);
+		teamFScore = UnityEngine.Random.Range(0, 9);
+		teamGScore = UnityEngine.Random.Range(0, 9);
+		teamHScore = UnityEngine.Random.Range(0, 9);
+		teamIScore = UnityEngine.Random.Range(0, 9);
+		teamJScore = UnityEngine.Random.Range(0, 9);
+		teamKScore = UnityEngine.Random.Range(0, 9);
+		teamLScore = UnityEngine.Random.Range(0, 9);
+		teamNScore = UnityEngine.Random.Range(0, 9);
+		teamOScore = UnityEngine.Random.Range(0, 9);
+		teamPScore = UnityEngine.Random.Range(0, 9);
+		teamQScore = UnityEngine.Random.Range(0, 9);
+		teamRScore = UnityEngine.Random.Range(0, 9);
+		teamSScore = UnityEngine.Random.Range(0, 9);
+		teamTScore = UnityEngine.Random.Range(0, 9);
+		teamVScore = UnityEngine.Random.Range(0, 9);
+		teamWScore = UnityEngine.Random.Range(0, 9);
+		teamXScore = UnityEngine.Random.Range(0, 9);
+		teamYScore = UnityEngine.Random.Range(0, 9);
+	}
+
+	public virtual void OnGUI()
+	{
+		if (gSkin != null)
+		{
+			GUI.skin = gSkin;
+		}
+		string text = " ";
+		// Single-digit scores get a leading "0", so 5 and 2 give " 05 x 02".
+		text = ((teamMScore >= 10) ? RuntimeServices.op_Addition(text, teamMScore) : RuntimeServices.op_Addition(text, RuntimeServices.op_Addition("0", teamMScore)));
+		text = RuntimeServices.op_Addition(text, " x ");
+		text = ((teamBScore >= 10) ? RuntimeServices.op_Addition(text, teamBScore) : RuntimeServices.op_Addition(text, RuntimeServices.op_Addition("0", teamBScore)));
+		// The clock adds frame time on each OnGUI call.
+		timer += Time.deltaTime;
+		GUI.Button(new Rect(Screen.width - 110, 20f, 80f, 30f), string.Empty, (GUIStyle)"button");
+		// For example, 183.2 s gives 3 minutes and floor(3.2) = 3 seconds, shown as "03:03". The
+		// ":0" branch keeps the seconds at two digits.
+		if (!(Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f) >= 10f))
+		{
+			GUI.Label(new Rect(Screen.width - 105, 20f, 100f, 35f), RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("0", Mathf.Floor(timer / 60f)), ":0"), Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f)), (GUIStyle)"label");
+		}
+		else
+		{
+			GUI.Label(new Rect(Screen.width - 105, 20f, 100f, 35f), RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("0", Mathf.Floor(timer / 60f)), ":"), Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f)), (GUIStyle)"label");
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,128 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Overlay that shows teams A and F as the fixed pairing; the other teams except those two are
+/// re-rolled every frame.
+/// </summary>
+[Serializable]
+public class SGUI4 : MonoBehaviour
+{
+	public GUISkin gSkin;
+
+	private bool isLoading;
+
+	public int teamAScore;
+
+	public int teamBScore;
+
+	public int teamCScore;
+
+	public int teamDScore;
+
+	public int teamEScore;
+
+	public int teamFScore;
+
+	public int teamGScore;
+
+	public int teamHScore;
+
+	public int teamIScore;
+
+	public int teamJScore;
+
+	public int teamKScore;
+
+	public int teamLScore;
+
+	public int teamMScore;
+
+	public int teamNScore;
+
+	public int teamOScore;
+
+	public int teamPScore;
+
+	public int teamQScore;
+
+	public int teamRScore;
+
+	public int teamSScore;
+
+	public int teamTScore;
+
+	public int teamVScore;
+
+	public int teamWScore;
+
+	public int teamXScore;
+
+	public int teamYScore;
+
+	public float timer;
+
+	public GUIText guiScore;
+
+	public GUIText guiScore2;
+
+	public virtual void Update()
+	{
+		guiScore.text = teamAScore.ToString();
+		guiScore2.text = teamFScore.ToString();
+		// Each re-rolled score lies in 0 to 8 because the int overload of Random.Range excludes 9.
+		teamBScore = UnityEngine.Random.Range(0, 9);
+		teamCScore = UnityEngine.Random.Range(0, 9);
+		teamDScore = UnityEngine.Random.Range(0, 9);
+		teamEScore = UnityEngine.Random.Range(0, 9);
+		teamGScore = UnityEngine.Random.Range(0, 9);
+		teamHScore = UnityEngine.Random.Range(0, 9);
+		teamIScore = UnityEngine.Random.Range(0, 9);
+		teamJScore = UnityEngine.Random.Range(0, 9);
+		teamKScore = UnityEngine.Random.Range(0, 9);
+		teamLScore = UnityEngine.Random.Range(0, 9);
+		teamMScore = UnityEngine.Random.Range(0, 9);
+		teamNScore = UnityEngine.Random.Range(0, 9);
+		teamOScore = UnityEngine.Random.Range(0, 9);
+		teamPScore = UnityEngine.Random.Range(0, 9);
+		teamQScore = UnityEngine.Random.Range(0, 9);
+		teamRScore = UnityEngine.Random.Range(0, 9);
+		teamSScore = UnityEngine.Random.Range(0, 9);
+		teamTScore = UnityEngine.Random.Range(0, 9);
+		teamVScore = UnityEngine.Random.Range(0, 9);
+		teamWScore = UnityEngine.Random.Range(0, 9);
+		teamXScore = UnityEngine.Random.Range(0, 9);
+		teamYScore = UnityEngine.Random.Range(0, 9);
+	}
+
+	public virtual void OnGUI()
+	{
+		if (gSkin)
+			GUI.skin = gSkin;
+		// This score string is assembled but never passed to any GUI call.
+		string text = " ";
+		if (teamAScore < 10)
+			text = text + ("0" + teamAScore);
+		else
+			text = text + teamAScore;
+		text = text + " x ";
+		if (teamFScore < 10)
+			text = text + ("0" + teamFScore);
+		else
+			text = text + teamFScore;
+		// The timer is advanced inside OnGUI, which can be called more than once per frame, so its
+		// rate depends on GUI event count.
+		timer += Time.deltaTime;
+		GUI.Button(new Rect((float)(Screen.width - 110), 20f, 80f, 30f), string.Empty, "button");
+		// For timer 125.7: minutes floor(2.095) = 2, seconds floor(125.7 - 120) = 5, shown as
+		// "02:05".
+		if (Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f) < 10f)
+			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+		else
+			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+	}
+
+	public virtual void Main()
+	{
+	}
+}

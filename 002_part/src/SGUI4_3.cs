@@ -1,0 +1,128 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Overlay that shows teams D and B as the fixed pairing; the others are re-rolled per frame.
+/// </summary>
+[Serializable]
+public class SGUI4_3 : MonoBehaviour
+{
+	public GUISkin gSkin;
+
+	private bool isLoading;
+
+	public int teamAScore;
+
+	public int teamBScore;
+
+	public int teamCScore;
+
+	public int teamDScore;
+
+	public int teamEScore;
+
+	public int teamFScore;
+
+	public int teamGScore;
+
+	public int teamHScore;
+
+	public int teamIScore;
+
+	public int teamJScore;
+
+	public int teamKScore;
+
+	public int teamLScore;
+
+	public int teamMScore;
+
+	public int teamNScore;
+
+	public int teamOScore;
+
+	public int teamPScore;
+
+	public int teamQScore;
+
+	public int teamRScore;
+
+	public int teamSScore;
+
+	public int teamTScore;
+
+	public int teamVScore;
+
+	public int teamWScore;
+
+	public int teamXScore;
+
+	public int teamYScore;
+
+	public float timer;
+
+	public GUIText guiScore;
+
+	public GUIText guiScore2;
+
+	public virtual void Update()
+	{
+		// D and B are excluded from the re-roll below, so these two labels stay at their
+		// serialized values.
+		guiScore.text = teamDScore.ToString();
+		guiScore2.text = teamBScore.ToString();
+		// Each of these scores is redrawn from 0 to 8 every Update.
+		teamAScore = UnityEngine.Random.Range(0, 9);
+		teamCScore = UnityEngine.Random.Range(0, 9);
+		teamEScore = UnityEngine.Random.Range(0, 9);
+		teamFScore = UnityEngine.Random.Range(0, 9);
+		teamGScore = UnityEngine.Random.Range(0, 9);
+		teamHScore = UnityEngine.Random.Range(0, 9);
+		teamIScore = UnityEngine.Random.Range(0, 9);
+		teamJScore = UnityEngine.Random.Range(0, 9);
+		teamKScore = UnityEngine.Random.Range(0, 9);
+		teamLScore = UnityEngine.Random.Range(0, 9);
+		teamMScore = UnityEngine.Random.Range(0, 9);
+		teamNScore = UnityEngine.Random.Range(0, 9);
+		teamOScore = UnityEngine.Random.Range(0, 9);
+		teamPScore = UnityEngine.Random.Range(0, 9);
+		teamQScore = UnityEngine.Random.Range(0, 9);
+		teamRScore = UnityEngine.Random.Range(0, 9);
+		teamSScore = UnityEngine.Random.Range(0, 9);
+		teamTScore = UnityEngine.Random.Range(0, 9);
+		teamVScore = UnityEngine.Random.Range(0, 9);
+		teamWScore = UnityEngine.Random.Range(0, 9);
+		teamXScore = UnityEngine.Random.Range(0, 9);
+		teamYScore = UnityEngine.Random.Range(0, 9);
+	}
+
+	public virtual void OnGUI()
+	{
+		if (gSkin)
+			GUI.skin = gSkin;
+		// Never drawn; only the button box and clock label are rendered.
+		string text = " ";
+		if (teamDScore < 10)
+			text = text + ("0" + teamDScore);
+		else
+			text = text + teamDScore;
+		text = text + " x ";
+		if (teamBScore < 10)
+			text = text + ("0" + teamBScore);
+		else
+			text = text + teamBScore;
+		// Accumulated per OnGUI call, which can be more than one per frame.
+		timer += Time.deltaTime;
+		GUI.Button(new Rect((float)(Screen.width - 110), 20f, 80f, 30f), string.Empty, "button");
+		// Seconds within the minute: for timer 8.3 this floors to 8, under 10, so the padded
+		// "00:08" form is used.
+		if (Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f) < 10f)
+			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+		else
+			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+	}
+
+	public virtual void Main()
+	{
+	}
+}

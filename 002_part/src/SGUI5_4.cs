@@ -1,0 +1,115 @@
+using UnityEngine;
+using System;
+using Boo.Lang;
+
+/// <summary>
+/// Shows teamEScore and teamCScore as the match score and randomizes all other team scores every
+/// frame.
+/// </summary>
+[Serializable]
+public class SGUI5_4 : MonoBehaviour
+{
+	public GUISkin gSkin;
+	private bool isLoading;
+	public int teamAScore;
+	public int teamBScore;
+	public int teamCScore;
+	public int teamDScore;
+	public int teamEScore;
+	public int teamFScore;
+	public int teamGScore;
+	public int teamHScore;
+	public int teamIScore;
+	public int teamJScore;
+	public int teamKScore;
+	public int teamLScore;
+	public int teamMScore;
+	public int teamNScore;
+	public int teamOScore;
+	public int teamPScore;
+	public int teamQScore;
+	public int teamRScore;
+	public int teamSScore;
+	public int teamTScore;
+	public int teamVScore;
+	public int teamWScore;
+	public int teamXScore;
+	public int teamYScore;
+	public float timer;
+	public GUIText guiScore;
+	public GUIText guiScore2;
+	
+	/// <summary>
+	/// The texts take the two shown scores before the randomizing lines. Neither of those fields is
+	/// written here, so their values come from the inspector or other code.
+	/// </summary>
+	public virtual void Update()
+	{
+		guiScore.text = teamEScore.ToString();
+		guiScore2.text = teamCScore.ToString();
+		// The integer Range excludes its maximum, giving randomized scores from 0 to 8.
+		teamAScore = UnityEngine.Random.Range(0, 9);
+		teamBScore = UnityEngine.Random.Range(0, 9);
+		teamDScore = UnityEngine.Random.Range(0, 9);
+		teamFScore = UnityEngine.Random.Range(0, 9);
+		teamGScore = UnityEngine.Random.Range(0, 9);
+		teamHScore = UnityEngine.Random.Range(0, 9);
+		teamIScore = UnityEngine.Random.Range(0, 9);
+		teamJScore = UnityEngine.Random.Range(0, 9);
+		teamKScore = UnityEngine.Random.Range(0, 9);
+		teamLScore = UnityEngine.Random.Range(0, 9);
+		teamMScore = UnityEngine.Random.Range(0, 9);
+		teamNScore = UnityEngine.Random.Range(0, 9);
+		teamOScore = UnityEngine.Random.Range(0, 9);
+		teamPScore = UnityEngine.Random.Range(0, 9);
+		teamQScore = UnityEngine.Random.Range(0, 9);
+		teamRScore = UnityEngine.Random.Range(0, 9);
+		teamSScore = UnityEngine.Random.Range(0, 9);
+		teamTScore = UnityEngine.Random.Range(0, 9);
+		teamVScore = UnityEngine.Random.Range(0, 9);
+		teamWScore = UnityEngine.Random.Range(0, 9);
+		teamXScore = UnityEngine.Random.Range(0, 9);
+		teamYScore = UnityEngine.Random.Range(0, 9);
+	}
+
+	public virtual void OnGUI()
+	{
+		if (gSkin)
+			{
+			GUI.skin = gSkin;
+		}
+		var m = " ";
+		// Scores under 10 get a leading zero, so 6 against 9 builds " 06 x 09".
+		if (teamEScore < 10)
+		{
+			m += "0" + teamEScore;
+		}
+		else
+		{
+			m += teamEScore;
+		}
+		m += " x ";
+		if (teamCScore < 10)
+		{
+			m += "0" + teamCScore;
+		}
+		else
+		{
+			m += teamCScore;
+		}
+		// The clock advances by the frame time on each OnGUI call.
+		timer += Time.deltaTime;
+		GUI.Button(new Rect(Screen.width - 110, 20, 80, 30), string.Empty, "button");
+		// The seconds are the remainder after removing whole minutes. For 185.7 that is 3 minutes
+		// and 5 seconds. 5 is under 10, so it is padded and the label shows "03:05". Minutes
+		// always receive a leading zero.
+		if (Mathf.Floor(((timer - (Mathf.Floor((timer / 60)) * 60))) % 60) >= 10)
+		{
+			GUI.Label(new Rect(Screen.width - 105, 20, 100, 35), (("0" + Mathf.Floor((timer / 60))) + ":" + Mathf.Floor(((timer - (Mathf.Floor((timer / 60)) * 60))) % 60)), "label");
+		}
+		else
+		{
+			GUI.Label(new Rect(Screen.width - 105, 20, 100, 35), (("0" + Mathf.Floor((timer / 60))) + ":0" + Mathf.Floor(((timer - (Mathf.Floor((timer / 60)) * 60))) % 60)), "label");
+		}
+	}
+}

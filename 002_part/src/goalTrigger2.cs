@@ -1,0 +1,66 @@
+using System;
+using UnityEngine;
+using System.Collections;
+using Boo.Lang;
+
+/// <summary>
+/// Goal mouth detector; goalTeam selects which score rises and which team restarts with the ball.
+/// </summary>
+[System.Serializable]
+public class goalTrigger2 : MonoBehaviour
+{
+	public string goalTeam = "";
+	public Transform soccerBall;
+	public Transform teamA;
+	public Transform teamB;
+	public bool but = false;
+	public bool but2 = false;
+	public Texture btnTexture;
+	public virtual void  Awake()
+	{
+		soccerBall = GameObject.FindWithTag("SoccerBall").transform;
+		teamA = GameObject.FindWithTag("BlueTeam").transform;
+		teamB = GameObject.FindWithTag("RedTeam").transform;
+	}
+
+	public virtual void  OnGUI()
+	{
+		bool shown = true;
+		// Both flags draw the same 400x400 image at (500, 200); the click result is ignored.
+		if (but == shown) GUI.Button(new Rect((float) 500, (float) 200, (float) 400, (float) 400), btnTexture);
+		if (but2 == shown) GUI.Button(new Rect((float) 500, (float) 200, (float) 400, (float) 400), btnTexture);
+	}
+
+	/// <summary>
+	/// Coroutine: scoring, possession and kickoff happen after the 0.4 s wait.
+	/// </summary>
+	public virtual IEnumerator  OnTriggerEnter(Collider other)
+	{
+		if (other.gameObject.layer == 9) {
+			if (goalTeam == "TeamA") {
+				// Set before the wait and cleared after, so the image shows for the 0.4 s delay.
+				but = true;
+				yield return new WaitForSeconds(0.4f);
+				but = false;
+				((SGUI2) Camera.main.GetComponent(typeof(SGUI2))).teamDScore = ((SGUI2) Camera.main.GetComponent(typeof(SGUI2))).teamDScore + 1;
+				((SoccerTeam) teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+				((SoccerTeam) teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+			}
+			else {
+				but2 = true;
+				yield return new WaitForSeconds(0.4f);
+				but2 = false;
+				((SGUI2) Camera.main.GetComponent(typeof(SGUI2))).teamAScore = ((SGUI2) Camera.main.GetComponent(typeof(SGUI2))).teamAScore + 1;
+				((SoccerTeam) teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+				((SoccerTeam) teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+			}
+			((BallBehavior) soccerBall.GetComponent(typeof(BallBehavior))).OnGoal();
+			((SoccerTeam) teamA.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+			((SoccerTeam) teamB.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+		}
+	}
+
+	public virtual void  Main()
+	{
+	}
+}

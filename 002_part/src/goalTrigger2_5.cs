@@ -1,0 +1,75 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+[Serializable]
+public class goalTrigger2_5 : MonoBehaviour
+{
+	public string goalTeam;
+
+	public Transform soccerBall;
+
+	public Transform teamA;
+
+	public Transform teamB;
+
+	public bool but;
+
+	public bool but2;
+
+	public Texture btnTexture;
+
+	public virtual void Awake()
+	{
+		soccerBall = GameObject.FindWithTag("SoccerBall").transform;
+		teamA = GameObject.FindWithTag("BlueTeam").transform;
+		teamB = GameObject.FindWithTag("RedTeam").transform;
+	}
+
+	public virtual void OnGUI()
+	{
+		bool s = true;
+		// Both flags draw the same texture in the same spot.
+		if (but == s) GUI.Button(new Rect((float)500, (float)200, (float)400, (float)400), btnTexture);
+		if (but2 == s) GUI.Button(new Rect((float)500, (float)200, (float)400, (float)400), btnTexture);
+	}
+
+	/// <summary>
+	/// Runs as a coroutine, so the 0.4 second wait does not block the frame; either branch leaves
+	/// exactly one team holding the ball.
+	/// </summary>
+	public virtual IEnumerator OnTriggerEnter(Collider other)
+	{
+		if (other.gameObject.layer == 9)
+		{
+			if (goalTeam == "TeamA")
+			{
+				but = true;
+				// After the wait, the TeamA branch raises teamEScore on the main camera's SGUI2_5;
+				// without that component the cast gives null and the update throws.
+				yield return new WaitForSeconds(0.4f);
+				but = false;
+				((SGUI2_5)Camera.main.GetComponent(typeof(SGUI2_5))).teamEScore = ((SGUI2_5)Camera.main.GetComponent(typeof(SGUI2_5))).teamEScore + 1;
+				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+			}
+			else
+			{
+				but2 = true;
+				yield return new WaitForSeconds(0.4f);
+				but2 = false;
+				((SGUI2_5)Camera.main.GetComponent(typeof(SGUI2_5))).teamBScore = ((SGUI2_5)Camera.main.GetComponent(typeof(SGUI2_5))).teamBScore + 1;
+				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+			}
+			((BallBehavior)soccerBall.GetComponent(typeof(BallBehavior))).OnGoal();
+			((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+			((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,76 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class goalTrigger3 : MonoBehaviour
+{
+    public string goalTeam;
+
+    public Transform soccerBall;
+
+    public Transform teamA;
+
+    public Transform teamB;
+
+    public bool but;
+
+    public bool but2;
+
+    public Texture btnTexture;
+
+    public virtual void Awake()
+    {
+        // Each tag must exist at load; FindWithTag gives null otherwise and .transform throws.
+        soccerBall = GameObject.FindWithTag("SoccerBall").transform;
+        teamA = GameObject.FindWithTag("BlueTeam").transform;
+        teamB = GameObject.FindWithTag("RedTeam").transform;
+    }
+
+    public virtual void OnGUI()
+    {
+        // but and but2 show the same texture in the same rectangle, so only the timing differs.
+        bool s = true;
+        if(but == s)
+            GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
+        if(but2 == s)
+            GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
+    }
+
+    /// <summary>
+    /// As a coroutine, this delays the score and reset by 0.4 s while the flash shows.
+    /// </summary>
+    public virtual System.Collections.IEnumerator OnTriggerEnter(Collider other)
+    {
+        // Objects not on layer 9 pass through without effect.
+        if(other.gameObject.layer == 9)
+        {
+            if(goalTeam == "TeamA")
+            {
+                // With goalTeam "TeamA", teamEScore rises and BlueTeam takes the kick-off.
+                but = true;
+                yield return new WaitForSeconds(0.4f);
+                but = false;
+                ((SGUI3)(((Component)Camera.main).GetComponent(typeof(SGUI3)))).teamEScore++;
+                ((SoccerTeam)(((Component)teamA).GetComponent(typeof(SoccerTeam)))).hasTheBall = true;
+                ((SoccerTeam)(((Component)teamB).GetComponent(typeof(SoccerTeam)))).hasTheBall = false;
+            }
+            else
+            {
+                // Any other value, even empty, raises teamAScore and hands RedTeam the ball.
+                but2 = true;
+                yield return new WaitForSeconds(0.4f);
+                but2 = false;
+                ((SGUI3)(((Component)Camera.main).GetComponent(typeof(SGUI3)))).teamAScore++;
+                ((SoccerTeam)(((Component)teamA).GetComponent(typeof(SoccerTeam)))).hasTheBall = false;
+                ((SoccerTeam)(((Component)teamB).GetComponent(typeof(SoccerTeam)))).hasTheBall = true;
+            }
+            ((BallBehavior)(((Component)soccerBall).GetComponent(typeof(BallBehavior)))).OnGoal();
+            ((SoccerTeam)(((Component)teamA).GetComponent(typeof(SoccerTeam)))).prepareForKickOff = true;
+            ((SoccerTeam)(((Component)teamB).GetComponent(typeof(SoccerTeam)))).prepareForKickOff = true;
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

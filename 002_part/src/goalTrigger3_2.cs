@@ -1,0 +1,77 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class goalTrigger3_2 : MonoBehaviour
+{
+    public string goalTeam;
+
+    public Transform soccerBall;
+
+    public Transform teamA;
+
+    public Transform teamB;
+
+    public bool but;
+
+    public bool but2;
+
+    public Texture btnTexture;
+
+    public virtual void Awake()
+    {
+        // If any of the three tags is absent, FindWithTag yields null and this line throws.
+        soccerBall = GameObject.FindWithTag("SoccerBall").transform;
+        teamA = GameObject.FindWithTag("BlueTeam").transform;
+        teamB = GameObject.FindWithTag("RedTeam").transform;
+    }
+
+    public virtual void OnGUI()
+    {
+        // Either flag draws one 400x400 button at (500, 200); its return value is discarded.
+        bool s = true;
+        if(but == s)
+            GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
+        if(but2 == s)
+            GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
+    }
+
+    /// <summary>
+    /// Returning IEnumerator lets Unity pause here, so the point is counted only after the 0.4 s
+    /// flash.
+    /// </summary>
+    public virtual System.Collections.IEnumerator OnTriggerEnter(Collider other)
+    {
+        // Only a collider on layer 9 triggers a goal.
+        if(other.gameObject.layer == 9)
+        {
+            if(goalTeam == "TeamA")
+            {
+                // goalTeam "TeamA" scores teamAScore on SGUI3_2 and gives BlueTeam possession.
+                but = true;
+                yield return new WaitForSeconds(0.4f);
+                but = false;
+                ((SGUI3_2)(((Component)Camera.main).GetComponent(typeof(SGUI3_2)))).teamAScore++;
+                ((SoccerTeam)(((Component)teamA).GetComponent(typeof(SoccerTeam)))).hasTheBall = true;
+                ((SoccerTeam)(((Component)teamB).GetComponent(typeof(SoccerTeam)))).hasTheBall = false;
+            }
+            else
+            {
+                // Every other goalTeam string, null included, scores teamCScore for RedTeam.
+                but2 = true;
+                yield return new WaitForSeconds(0.4f);
+                but2 = false;
+                ((SGUI3_2)(((Component)Camera.main).GetComponent(typeof(SGUI3_2)))).teamCScore++;
+                ((SoccerTeam)(((Component)teamA).GetComponent(typeof(SoccerTeam)))).hasTheBall = false;
+                ((SoccerTeam)(((Component)teamB).GetComponent(typeof(SoccerTeam)))).hasTheBall = true;
+            }
+            ((BallBehavior)(((Component)soccerBall).GetComponent(typeof(BallBehavior)))).OnGoal();
+            ((SoccerTeam)(((Component)teamA).GetComponent(typeof(SoccerTeam)))).prepareForKickOff = true;
+            ((SoccerTeam)(((Component)teamB).GetComponent(typeof(SoccerTeam)))).prepareForKickOff = true;
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

@@ -1,0 +1,49 @@
+using UnityEngine;
+using System.Collections;
+
+[System.Serializable] public class goalTrigger4_2 : MonoBehaviour {
+	public string goalTeam;				//La existencia de esta variable indica que esta posición es la de la meta en el que juegan se lee de esta si eventualmente la pelota entra de este lado darse aquí el gol de la meta
+	public Transform soccerBall; 		//La pelota que estará interactuando en el torneo
+	public Transform teamA;				//Mantiene una referencia para con el equipo que tiene metida al portero y que tiene hasTheBall a false, si hay gol le regresará el pase a este team
+	public Transform teamB;				//Referencia al otro equipo que acomete sigue hasTheBall en false y esta bandera solo la cambia el controlador del gol para equipos diferentes.
+
+	/// <summary>
+	/// Overwrites Inspector references; a missing tag gives null from FindWithTag, and .transform
+	/// then throws.
+	/// </summary>
+	public void Awake () {				//El awake se encarga de asociar desde un principio los objetos que requiere a lo largo del script para poder poner su posición
+		soccerBall = GameObject.FindWithTag("SoccerBall").transform;
+		teamA = GameObject.FindWithTag("BlueTeam").transform;
+		teamB = GameObject.FindWithTag("RedTeam").transform;
+	}
+
+	/// <summary>
+	/// Runs as a coroutine; every ball entry starts its own run, so two entries within 0.4 s score
+	/// twice.
+	/// </summary>
+	public IEnumerator OnTriggerEnter (Collider other) {//El trigger se encarga de atrapar el evento de que la pelota este colisionando con alguna de estas paredes
+		if (other.gameObject.layer == 9)//La capa 9 es la de la pelota por lo que va atrapar las colisiones de estas paredes invisibles es decir este trigger con la pelota es un gol estrictamente
+		{
+			// Exact, case-sensitive match; any other value, including null, takes the else side.
+			if (goalTeam == "TeamA") {
+				yield return new WaitForSeconds(0.4f);
+
+				Camera.main.GetComponent<SGUI4_2>().teamAScore ++;
+				// Setting both flags leaves exactly one team holding the ball.
+				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = false;
+			} else {
+				yield return new WaitForSeconds(0.4f);
+
+				Camera.main.GetComponent<SGUI4_2>().teamDScore ++;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = true;
+			}
+
+			// These run only after the pause, so the ball stays in play for 0.4 s.
+			soccerBall.GetComponent<BallBehavior>().OnGoal();
+			teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+			teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using UnityEngine;
+using System.Collections;
+
+[System.Serializable]
+public class goalTrigger7_3 : MonoBehaviour {
+
+	public string goalTeam;
+	public Transform soccerBall;
+	public Transform teamA;
+	public Transform teamB;
+
+	public void Awake () {
+		soccerBall	= GameObject.FindWithTag("SoccerBall").transform;
+		teamA		= GameObject.FindWithTag("BlueTeam").transform;
+		teamB		= GameObject.FindWithTag("RedTeam").transform;
+	}
+
+	// Judge whether the ball is in the goal or not.
+	public IEnumerator OnTriggerEnter (Collider other) {
+		if(other.gameObject.layer == 9) {
+			if(goalTeam == "TeamA") {
+				yield return new WaitForSeconds(0.4f);
+				Camera.main.GetComponent<SGUI7_3>().teamBScore += 1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = false;
+
+			} else {
+				yield return new WaitForSeconds(0.4f);
+				Camera.main.GetComponent<SGUI7_3>().teamGScore += 1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = true;
+			}
+			soccerBall.GetComponent<BallBehavior>().OnGoal();
+			teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+			teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
+		}
+	}
+	
+
+}

@@ -162,7 +162,7 @@ public class SoccerTeam : MonoBehaviour {
 		int i = 0;
 		
 		// "Obi-Wan  removed my 'Player' script..."
-		ThirdPersonController tc = (ThirdPersonController)controllingPlayer.GetComponent(typeof(ThirdPersonController));
+		ThirdPersonController1 tc = (ThirdPersonController1)controllingPlayer.GetComponent(typeof(ThirdPersonController1));
 		
 		// Change back
 		if(tc != null)
@@ -426,21 +426,21 @@ public class SoccerTeam : MonoBehaviour {
 	// Switch the controller from PC to AI (and vice versa)
 	public void switchController( Transform soccerPlayer )
 	{
-		ThirdPersonController tc = null;
-		ThirdPersonController newTc = null;
+		ThirdPersonController1 tc = null;
+		ThirdPersonController1 newTc = null;
 		
 		// Toggles control: adding a ThirdPersonController stops the PC controller from moving, and
 		// removing it lets the PC controller move again.
-		if ( ! (ThirdPersonController)soccerPlayer.GetComponent(typeof(ThirdPersonController)) )
+		if ( ! (ThirdPersonController1)soccerPlayer.GetComponent(typeof(ThirdPersonController1)) )
 		{
-			tc = (ThirdPersonController)soccerPlayer.gameObject.AddComponent(typeof(ThirdPersonController));
+			tc = (ThirdPersonController1)soccerPlayer.gameObject.AddComponent(typeof(ThirdPersonController1));
 			( (PCThirdPersonController)soccerPlayer.GetComponent(typeof(PCThirdPersonController)) ).canMove = false;
 			
 		}
 		else
 		{
 			( (PCThirdPersonController)soccerPlayer.GetComponent(typeof(PCThirdPersonController)) ).canMove = true;
-			newTc = (ThirdPersonController)soccerPlayer.GetComponent(typeof(ThirdPersonController));
+			newTc = (ThirdPersonController1)soccerPlayer.GetComponent(typeof(ThirdPersonController1));
 			Destroy(newTc);
 		}
 		

@@ -30,7 +30,7 @@ public class goalTrigger4_1 : MonoBehaviour {
 			   	// The pause delays everything below it, including OnGoal and kick-off.
 			   	yield return new WaitForSeconds (0.4f);
 			   	
-			   	((SGUI4_1)((Camera)Camera.main).GetComponent(typeof(SGUI4_1))).teamBScore+=1;
+			   	((SGUI)((Camera)Camera.main).GetComponent(typeof(SGUI))).teamBScore+=1;
 			
 				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
 				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
@@ -40,7 +40,7 @@ public class goalTrigger4_1 : MonoBehaviour {
 
 			   	yield return new WaitForSeconds (0.4f);
 			   	
-			   	((SGUI4_1)((Camera)Camera.main).GetComponent(typeof(SGUI4_1))).teamAScore+=1;
+			   	((SGUI)((Camera)Camera.main).GetComponent(typeof(SGUI))).teamAScore+=1;
 			
 				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
 				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;

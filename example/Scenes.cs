@@ -68,7 +68,7 @@ public static class Scenes
 		{
 			Component t = goal.gameObject.AddComponent(full.GetType(trigger));
 			Set(t, "goalTeam", team);
-			Set(t, "btnTexture", new Texture("goal"));
+			if (t.GetType().GetField("btnTexture") != null) Set(t, "btnTexture", new Texture("goal"));
 		}
 		Teams(typeof(SoccerTeam), goalA, goalB);
 		foreach (int side in new[] { -1, 1 })

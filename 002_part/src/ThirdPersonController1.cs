@@ -871,13 +871,13 @@ public class ThirdPersonController1 : MonoBehaviour {
 			}
 			if(playerA[7].GetComponent<ThirdPersonController1>().hastheball == oui){
 				playerA[7].GetComponent<ThirdPersonController1>().agent8.speed = 0;
+			}
 				if(playerA[8].GetComponent<ThirdPersonController1>().hastheball == oui){
 					playerA[8].GetComponent<ThirdPersonController1>().agent9.speed = 0;
 				}
 				if(playerA[9].GetComponent<ThirdPersonController1>().hastheball == oui){
 					playerA[9].GetComponent<ThirdPersonController1>().agent10.speed = 0;
 				}
-			}
 			
 			
     }

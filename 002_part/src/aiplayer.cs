@@ -554,10 +554,10 @@ public class aiplayer : MonoBehaviour {
         float d8=Vector3.Distance(playerAi[7].transform.position,playerAi[0].transform.position);
         float d9=Vector3.Distance(playerAi[7].transform.position,player2.position);
         float d10=Vector3.Distance(playerAi[7].transform.position,playerAi[1].transform.position);
-        float d11=Vector3.Distance(playerAi[4].transform.position,player3.position);
-        float d12=Vector3.Distance(playerAi[4].transform.position,playerAi[1].transform.position);
-        float d13=Vector3.Distance(playerAi[4].transform.position,player4.position);
-        float d14=Vector3.Distance(playerAi[4].transform.position,playerAi[1].transform.position);
+        float d11=Vector3.Distance(playerAi[7].transform.position,player3.position);
+        float d12=Vector3.Distance(playerAi[7].transform.position,playerAi[1].transform.position);
+        float d13=Vector3.Distance(playerAi[7].transform.position,player4.position);
+        float d14=Vector3.Distance(playerAi[7].transform.position,playerAi[1].transform.position);
         float p1x=playerAi[0].transform.position.x-balle.transform.position.x;
         float p1z=playerAi[0].transform.position.z-balle.transform.position.z;
         float p2x=playerAi[1].transform.position.x-balle.transform.position.x;

@@ -27,13 +27,13 @@ public class goalTrigger11_3 : MonoBehaviour {
             // Match is exact and case-sensitive; any other goalTeam takes the else branch.
             if  (( goalTeam  ==  "TeamA" ))     {
                 yield return  new WaitForSeconds (0.4f);
-                Camera.main.GetComponent<SGUI11_2>().teamBScore += 1;                   //For when the team scores team B score goes up
+                Camera.main.GetComponent<SGUI11_3>().teamBScore += 1;                   //For when the team scores team B score goes up
                 // Team A conceded here, so it gets possession.
                 teamA  .  GetComponent<SoccerTeam>()  .  hasTheBall  =  true;
                 teamB  .  GetComponent<SoccerTeam>()  .  hasTheBall  =  false;
             }       else     {
                 yield return  new WaitForSeconds (0.4f);
-                Camera.main.GetComponent<SGUI11_2>().teamKScore += 1;
+                Camera.main.GetComponent<SGUI11_3>().teamKScore += 1;
                 teamA  .  GetComponent<SoccerTeam>()  .  hasTheBall  =  false;
                 teamB  .  GetComponent<SoccerTeam>()  .  hasTheBall  =  true;
             }

@@ -27,14 +27,14 @@ public class goalTrigger11_5 : MonoBehaviour {
             // Anything but exactly "TeamA" goes to the else branch.
             if  (( goalTeam  ==  "TeamA" ))     {
                 yield return  new WaitForSeconds (0.4f);
-                // The main camera must carry SGUI11_2, or GetComponent returns null here.
-                Camera.main.GetComponent<SGUI11_2>().teamDScore += 1;
+                // The main camera must carry SGUI11_5, or GetComponent returns null here.
+                Camera.main.GetComponent<SGUI11_5>().teamDScore += 1;
                 // The conceding team takes the ball.
                 teamA  .  GetComponent<SoccerTeam>()  .  hasTheBall  =  true;
                 teamB  .  GetComponent<SoccerTeam>()  .  hasTheBall  =  false;
             }       else     {
                 yield return  new WaitForSeconds (0.4f);
-                Camera.main.GetComponent<SGUI11_2>().teamKScore += 1;
+                Camera.main.GetComponent<SGUI11_5>().teamKScore += 1;
                 teamA  .  GetComponent<SoccerTeam>()  .  hasTheBall  =  false;
                 teamB  .  GetComponent<SoccerTeam>()  .  hasTheBall  =  true;
             }

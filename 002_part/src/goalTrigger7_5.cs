@@ -23,13 +23,13 @@ public class goalTrigger7_5 : MonoBehaviour {
 			// Case-sensitive match; any other goalTeam, null included, falls to the else branch.
 			if(goalTeam == "TeamA") {
 				yield return new WaitForSeconds(0.4f);
-				Camera.main.GetComponent<SGUI7_6>().teamDScore += 1;
+				Camera.main.GetComponent<SGUI7_5>().teamDScore += 1;
 				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
 				teamB.GetComponent<SoccerTeam>().hasTheBall = false;
 
 			} else {
 				yield return new WaitForSeconds(0.4f);
-				Camera.main.GetComponent<SGUI7_6>().teamGScore += 1;
+				Camera.main.GetComponent<SGUI7_5>().teamGScore += 1;
 				teamA.GetComponent<SoccerTeam>().hasTheBall = false;
 				teamB.GetComponent<SoccerTeam>().hasTheBall = true;
 			}

@@ -61,6 +61,7 @@ public static class Program
 			Engine.Step();
 			if (f % perSecond != 0 && !Scenes.tournamentOver) continue;
 			Console.WriteLine($"[{Time.time,7:F2}] {Screen()}");
+			if (GameObject.FindWithTag("SoccerBall")) Console.WriteLine("  play: " + State());
 			foreach (var line in Engine.log.Skip(logged).GroupBy(l => l))
 				Console.WriteLine("  log: " + line.Key + (line.Count() > 1 ? $" (x{line.Count()})" : ""));
 			logged = Engine.log.Count;
@@ -76,6 +77,25 @@ public static class Program
 			.Select(o => o.name + "=" + o.GetComponent<GUIText>().text);
 		return string.Join(" | ", gui.Concat(texts));
 	}
+
+	/// <summary>The ball, its owner and the teams' state, read from the scripts' fields.</summary>
+	public static string State()
+	{
+		GameObject ball = GameObject.FindWithTag("SoccerBall");
+		Component owner = Field(ball, "myOwner") as Component;
+		List<string> parts = new List<string> { $"ball {ball.transform.position} owner {(owner ? owner.name : "none")}" };
+		foreach (string tag in new[] { "BlueTeam", "RedTeam" })
+			parts.Add(tag + ":" + string.Concat(new[] { "hasTheBall", "hastheball", "isAttacking", "prepareForKickOff" }
+				.Where(f => Field(GameObject.FindWithTag(tag), f) != null).Select(f => $" {f}={Field(GameObject.FindWithTag(tag), f)}")));
+		string[] carriers = Engine.objects.Where(o => o.transform.parent && Field(o, "hastheball") is true).Select(o => o.name).ToArray();
+		if (carriers.Length > 0) parts.Add("hastheball: " + string.Join(" ", carriers));
+		GameObject walker = GameObject.Find("Joystick walker");
+		if (walker) parts.Add("walker " + walker.transform.position);
+		return string.Join(" | ", parts);
+	}
+
+	static object Field(GameObject o, string name) => o.GetComponents(typeof(MonoBehaviour))
+		.Select(b => b.GetType().GetField(name)?.GetValue(b)).FirstOrDefault(v => v != null);
 
 	static string Describe() => string.Join(", ", Engine.objects.Where(o => o.transform.parent == null)
 		.Select(o => o.name + Scripts(o)).Where(s => s.Contains('(')));

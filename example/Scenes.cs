@@ -60,9 +60,10 @@ public static class Scenes
 		GameObject cam = Camera();
 		Board(cam, boardName ?? "SGUI");
 		if (timerName != null) cam.AddComponent(full.GetType(timerName));
+		Transform goalA = Goal("goalA", -11), goalB = Goal("goalB", 46);
+		Teams(typeof(SoccerTeam), goalA, goalB);
 		GameObject ball = Ball();
 		ball.AddComponent<BallBehavior>();
-		Transform goalA = Goal("goalA", -11), goalB = Goal("goalB", 46);
 		string trigger = "goalTrigger" + (boardName ?? "SGUI").Substring(4);
 		foreach ((Transform goal, string team) in new[] { (goalA, "TeamA"), (goalB, "TeamB") })
 		{
@@ -70,7 +71,6 @@ public static class Scenes
 			Set(t, "goalTeam", team);
 			if (t.GetType().GetField("btnTexture") != null) Set(t, "btnTexture", new Texture("goal"));
 		}
-		Teams(typeof(SoccerTeam), goalA, goalB);
 		foreach (int side in new[] { -1, 1 })
 			Zone("Touchline " + side, new Vector3(centre.x, 2, 32 * side), new Vector3(60, 4, 4)).AddComponent<FreeKickTrigger>();
 		score s = ball.AddComponent<score>();
@@ -86,8 +86,8 @@ public static class Scenes
 	public static void Team1Match()
 	{
 		Board(Camera(), "SGUI");
-		Ball().AddComponent<BallBehavior>();
 		(Component blue, Component red) = Teams(typeof(SoccerTeam1), Goal("goalA", -11), Goal("goalB", 46));
+		Ball().AddComponent<BallBehavior>();
 		((SoccerTeam1)blue).playersEnnemi = ((SoccerTeam1)red).players;
 		((SoccerTeam1)red).playersEnnemi = ((SoccerTeam1)blue).players;
 	}
@@ -100,14 +100,14 @@ public static class Scenes
 	public static void Navmesh(Assembly part)
 	{
 		Camera();
-		GameObject ball = Ball();
-		ball.AddComponent(part.GetType("BallBehavior"));
 		Transform goalA = Goal("goalA", -11), goalB = Goal("goalB", 46);
 		GameObject blue = new GameObject("BlueTeam") { tag = "BlueTeam" }, red = new GameObject("RedTeam") { tag = "RedTeam" };
 		blue.transform.rotation = Quaternion.LookRotation(Vector3.right);
 		GameObject[] ai = Players(blue, "Blue", -1, p => p.AddComponent<NavMeshAgent>());
 		GameObject[] human = Players(red, "Red", 1, p => { p.AddComponent<NavMeshAgent>(); p.AddComponent<CharacterController>().center = new Vector3(0, 1, 0); });
-		human[9].transform.position = ball.transform.position + new Vector3(1.2f, -0.5f, 0);
+		human[9].transform.position = centre + new Vector3(0.9f, 0, 0);
+		GameObject ball = Ball();
+		ball.AddComponent(part.GetType("BallBehavior"));
 		Transform[] redDefend = Spots("Red defend", 1, 0), redAttack = Spots("Red attack", 1, -14);
 		Transform[] blueDefend = Spots("Blue defend", -1, 0), blueAttack = Spots("Blue attack", -1, -14);
 		foreach (GameObject o in ai.Prepend(blue))
@@ -176,6 +176,7 @@ public static class Scenes
 		return o.AddComponent<GUIText>();
 	}
 
+	/// <summary>Laid out after the players, so that its scripts (limit) run after theirs in a frame.</summary>
 	static GameObject Ball()
 	{
 		GameObject ball = new GameObject("Ball") { tag = "SoccerBall", layer = 9 };

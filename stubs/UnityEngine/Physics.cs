@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's physics, not a physics engine: a flat pitch with its ground at
-// y = 0, bodies that fly under gravity and stop on it, collider sizes as axis-aligned boxes,
-// trigger overlaps and a character controller that reports the rigidbodies it touches.
+// y = 0, bodies that fly under gravity, stop on it and bounce off characters, collider sizes as
+// axis-aligned boxes, trigger overlaps and a character controller that reports the rigidbodies it
+// touches.
 using System;
 using System.Linq;
 
@@ -70,6 +71,19 @@ namespace UnityEngine
 				if (v.y < 0) v.y = 0;
 			}
 			transform.position = p;
+			if (c != null)
+				foreach (CharacterController cc in Engine.Components<CharacterController>())
+				{
+					// A body that comes into a character's capsule bounces out along the shallower axis.
+					Bounds a = c.bounds, b = cc.bounds;
+					if (cc.gameObject == gameObject || !a.Intersects(b)) continue;
+					float px = Math.Min(a.max.x - b.min.x, b.max.x - a.min.x), pz = Math.Min(a.max.z - b.min.z, b.max.z - a.min.z);
+					float side = px < pz ? Math.Sign(a.center.x - b.center.x) : Math.Sign(a.center.z - b.center.z);
+					if (side == 0) side = 1;
+					if (px < pz) { p.x += side * px; if (v.x * side < 0) v.x = -v.x; }
+					else { p.z += side * pz; if (v.z * side < 0) v.z = -v.z; }
+					transform.position = p;
+				}
 			velocity = v;
 		}
 	}

@@ -26,7 +26,7 @@ public static class Scenes
 	/// <summary>Spots for ten players, as depth from the centre line toward the own goal, and width.</summary>
 	static readonly (float depth, float z)[] formation =
 	{
-		(25, -12), (25, 0), (25, 12), (18, -18), (18, -6), (18, 6), (18, 18), (10, -10), (10, 10), (4, 3),
+		(25, -12), (25, 0), (25, 12), (18, -18), (18, -6), (18, 6), (18, 18), (10, -10), (10, 10), (6, 3),
 	};
 
 	static readonly Assembly full = typeof(SoccerTeam).Assembly;

@@ -1,0 +1,85 @@
+extern alias mobile;
+using UnityEngine;
+using Xunit;
+
+/// <summary>The other scenes: SoccerTeam1's match, the navmesh match of the full game and the mobile version.</summary>
+public class SceneTests
+{
+	[Fact]
+	public void SoccerTeam1KicksOffTakesTheBallAndAttacks()
+	{
+		Play.Load(Scenes.Team1Match);
+		SoccerTeam1 red = Play.Find<SoccerTeam1>("RedTeam"), blue = Play.Find<SoccerTeam1>("BlueTeam");
+		BallBehavior ball = Play.Find<BallBehavior>("Ball");
+		Assert.True(Play.Until(() => ball.myOwner != null, 5));
+		Assert.Equal("RedTeam", ball.myOwner.parent.name);
+		Assert.Null(ball.myOwner.GetComponent<PCThirdPersonController>());
+		Engine.Step();
+		Assert.True(red.hasTheBall && red.isAttacking);
+		Assert.True(!blue.hasTheBall && blue.isDefending);
+		Play.Seconds(10);
+		Play.NoException();
+	}
+
+	[Fact]
+	public void TheHumanCarrierMovesWithVerticalAndShootsWithFire4()
+	{
+		Play.Load(() => Scenes.Navmesh(typeof(SoccerTeam).Assembly));
+		BallBehavior ball = Play.Find<BallBehavior>("Ball");
+		Transform carrier = GameObject.Find("Red 10").transform;
+		Engine.SetAxis("Vertical", 1);
+		Play.Seconds(5);
+		Assert.Equal(carrier, ball.myOwner);
+		Vector3 start = carrier.position;
+		Play.Seconds(0.5f);
+		Assert.True((carrier.position - start).z > 1, carrier.position.ToString());
+		Engine.SetAxis("Fire4", 1);
+		Play.Seconds(0.3f);
+		Assert.Null(ball.myOwner);
+		Assert.True(Vector3.Distance(ball.transform.position, carrier.position) > 4);
+		Play.NoException();
+	}
+
+	/// <summary>A human-side player who holds the ball stops his agent (for the ninth and tenth this ran only when the eighth held it).</summary>
+	[Fact]
+	public void AHumanSidePlayerWithTheBallStopsHisAgent()
+	{
+		Play.Load(() => Scenes.Navmesh(typeof(SoccerTeam).Assembly));
+		Play.Seconds(5);
+		Transform ninth = GameObject.Find("Red 9").transform;
+		Play.Find<BallBehavior>("Ball").myOwner = ninth;
+		Play.Seconds(0.2f);
+		Assert.True(ninth.GetComponent<ThirdPersonController1>().hastheball);
+		Assert.Equal(0, ninth.GetComponent<ThirdPersonController1>().agent9.speed);
+		Assert.Equal(3.5f, GameObject.Find("Red 8").GetComponent<ThirdPersonController1>().agent8.speed);
+	}
+
+	[Fact]
+	public void TheJoystickMovesTheExampleCharacter()
+	{
+		Play.Load(Scenes.Mobile);
+		Transform walker = GameObject.Find("Joystick walker").transform;
+		Vector3 start = walker.position;
+		Engine.SetAxis("Horizontal", 1);
+		Engine.SetAxis("Vertical", 0.5f);
+		Play.Seconds(1);
+		Vector3 moved = walker.position - start;
+		Assert.True(new Vector3(-10, 0, -5) == new Vector3((float)System.Math.Round(moved.x, 2), moved.y, (float)System.Math.Round(moved.z, 2)), moved.ToString());
+		Assert.Contains("1", Engine.log);
+	}
+
+	[Fact]
+	public void TheMobileCarrierShootsWithFire4()
+	{
+		Play.Load(Scenes.Mobile);
+		mobile::BallBehavior ball = Play.Find<mobile::BallBehavior>("Ball");
+		Transform carrier = GameObject.Find("Red 10").transform;
+		Play.Seconds(5.5f);
+		Assert.Equal(carrier, ball.myOwner);
+		Engine.SetAxis("Fire4", 1);
+		Play.Seconds(0.3f);
+		Assert.Null(ball.myOwner);
+		Assert.True(Vector3.Distance(ball.transform.position, carrier.position) > 4);
+		Play.NoException();
+	}
+}

@@ -11,7 +11,7 @@ using UnityEngine;
 /// </summary>
 public static class Program
 {
-	const string usage = "options: --scene title|match|team1|navmesh|mobile  --timer mitemps..|--board SGUI..  --seconds N  --seed N  --axis Name=value  --mouse x,y  --click seconds:x,y";
+	const string usage = "options: --scene title|match|team1|navmesh|mobile  --timer mitemps..|--board SGUI..  --seconds N  --seed N  --axis Name=value[@seconds]  --mouse x,y  --click seconds:x,y";
 
 	public static int Main(string[] args)
 	{
@@ -20,6 +20,7 @@ public static class Program
 		float seconds = 30;
 		float clickAt = -1;
 		Vector3 clickPoint = default;
+		List<(string name, float value, float from)> axes = new List<(string, float, float)>();
 		for (int i = 0; i + 1 < args.Length; i += 2)
 		{
 			string v = args[i + 1];
@@ -30,7 +31,7 @@ public static class Program
 				case "--board": Scenes.board = v; Scenes.timer = null; break;
 				case "--seconds": seconds = float.Parse(v); break;
 				case "--seed": UnityEngine.Random.InitState(int.Parse(v)); break;
-				case "--axis": Engine.SetAxis(v.Split('=')[0], float.Parse(v.Split('=')[1])); break;
+				case "--axis": axes.Add((v.Split('=')[0], float.Parse(v.Split('=')[1].Split('@')[0]), v.Contains('@') ? float.Parse(v.Split('@')[1]) : 0)); break;
 				case "--mouse": Input.mousePosition = Point(v); break;
 				case "--click": clickAt = float.Parse(v.Split(':')[0]); clickPoint = Point(v.Split(':')[1]); break;
 				default: Console.Error.WriteLine(usage); return 2;
@@ -58,6 +59,8 @@ public static class Program
 		for (int f = 1; f <= frames && !Scenes.tournamentOver; f++)
 		{
 			if (clickAt >= 0 && Time.time + Engine.step >= clickAt) { Engine.click = clickPoint; clickAt = -1; }
+			foreach ((string name, float value, float from) in axes)
+				if (Time.time + Engine.step >= from) Engine.SetAxis(name, value);
 			Engine.Step();
 			if (f % perSecond != 0 && !Scenes.tournamentOver) continue;
 			Console.WriteLine($"[{Time.time,7:F2}] {Screen()}");

@@ -23,6 +23,9 @@ public class MatchTests
 		Play.Seconds(0.1f);
 		Assert.True(Red.isAttacking);
 		Assert.True(Blue.isDefending);
+		Transform mate = Red.players.First(p => p != Ball.myOwner);
+		Assert.Equal(Red.attackingTargets[System.Array.IndexOf(Red.players, mate)], mate.GetComponent<PCThirdPersonController>().targetPoint);
+		Assert.Equal(Red.targetGoal, Ball.myOwner.GetComponent<PCThirdPersonController>().targetPoint);
 		Vector3 ahead = Ball.myOwner.position + Ball.myOwner.forward * 2 - Ball.transform.position;
 		Assert.True(new Vector3(ahead.x, 0, ahead.z).magnitude < 0.5f);
 		Play.NoException();

@@ -76,8 +76,8 @@ public static class Program
 	public static string Screen()
 	{
 		IEnumerable<string> gui = Engine.drawn.Where(d => d.text != "").Select(d => d.kind + " " + d.text);
-		IEnumerable<string> texts = Engine.objects.Where(o => o.active && o.GetComponent<GUIText>() != null)
-			.Select(o => o.name + "=" + o.GetComponent<GUIText>().text);
+		IEnumerable<string> texts = Engine.objects.Where(o => o.active).Select(o => (o.name, text: o.GetComponent<GUIText>()))
+			.Where(t => t.text != null).Select(t => t.name + "=" + t.text.text);
 		return string.Join(" | ", gui.Concat(texts));
 	}
 
@@ -88,8 +88,11 @@ public static class Program
 		Component owner = Field(ball, "myOwner") as Component;
 		List<string> parts = new List<string> { $"ball {ball.transform.position} owner {(owner ? owner.name : "none")}" };
 		foreach (string tag in new[] { "BlueTeam", "RedTeam" })
+		{
+			GameObject team = GameObject.FindWithTag(tag);
 			parts.Add(tag + ":" + string.Concat(new[] { "hasTheBall", "hastheball", "isAttacking", "prepareForKickOff" }
-				.Where(f => Field(GameObject.FindWithTag(tag), f) != null).Select(f => $" {f}={Field(GameObject.FindWithTag(tag), f)}")));
+				.Select(f => (f, value: Field(team, f))).Where(v => v.value != null).Select(v => $" {v.f}={v.value}")));
+		}
 		string[] carriers = Engine.objects.Where(o => o.transform.parent && Field(o, "hastheball") is true).Select(o => o.name).ToArray();
 		if (carriers.Length > 0) parts.Add("hastheball: " + string.Join(" ", carriers));
 		GameObject walker = GameObject.Find("Joystick walker");

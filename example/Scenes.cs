@@ -209,8 +209,9 @@ public static class Scenes
 			GameObject team = new GameObject(colour + "Team") { tag = colour + "Team" };
 			GameObject[] players = Players(team, colour, side, p =>
 			{
-				p.AddComponent<CharacterController>().center = new Vector3(0, 1, 0);
-				p.GetComponent<CharacterController>().radius = 1;
+				CharacterController body = p.AddComponent<CharacterController>();
+				body.center = new Vector3(0, 1, 0);
+				body.radius = 1;
 				p.AddComponent<Animator>();
 			});
 			Component m = team.AddComponent(manager);

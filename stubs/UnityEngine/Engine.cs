@@ -58,12 +58,12 @@ namespace UnityEngine
 			clock += step;
 			Time.time = (float)clock;
 			Time.frameCount++;
-			MonoBehaviour[] live = Behaviours().ToArray();
+			List<MonoBehaviour> live = Behaviours();
 			foreach (MonoBehaviour b in live)
 				if (!b.started && Alive(b)) { b.started = true; Send(b, "Start"); }
 			foreach (MonoBehaviour b in live)
 				if (b.started && Alive(b)) Send(b, "Update");
-			foreach (MonoBehaviour b in Behaviours().ToArray())
+			foreach (MonoBehaviour b in Behaviours())
 				foreach (Coroutine c in b.coroutines.ToArray())
 					if (Alive(b) && b.coroutines.Contains(c) && Time.frameCount >= c.resumeFrame && Time.time >= c.resumeAt && !Advance(b, c))
 						b.coroutines.Remove(c);
@@ -71,7 +71,7 @@ namespace UnityEngine
 			foreach (Rigidbody r in Components<Rigidbody>()) r.Integrate();
 			Triggers();
 			drawn.Clear();
-			foreach (MonoBehaviour b in Behaviours().ToArray())
+			foreach (MonoBehaviour b in Behaviours())
 				if (Alive(b)) Send(b, "OnGUI");
 			click = null;
 			Input.reset = false;
@@ -92,10 +92,11 @@ namespace UnityEngine
 
 		internal static GameObject FindObject(Func<GameObject, bool> test) => scene.FirstOrDefault(o => !o.destroyed && o.active && test(o));
 
-		internal static IEnumerable<T> Components<T>() where T : Component =>
+		/// <summary>A copy, so that the scripts may add and destroy while it is walked.</summary>
+		internal static List<T> Components<T>() where T : Component =>
 			scene.Where(o => o.active && !o.destroyed).SelectMany(o => o.components.OfType<T>()).ToList();
 
-		static IEnumerable<MonoBehaviour> Behaviours() => Components<MonoBehaviour>();
+		static List<MonoBehaviour> Behaviours() => Components<MonoBehaviour>();
 
 		static bool Alive(MonoBehaviour b) => !b.destroyed && b.enabled && b.gameObject.active && !b.gameObject.destroyed;
 
@@ -172,7 +173,7 @@ namespace UnityEngine
 			foreach (Collider t in colliders.Where(c => c.isTrigger))
 				foreach (Collider m in colliders)
 				{
-					if (m.gameObject == t.gameObject || !(m is CharacterController || m.GetComponent<Rigidbody>() != null)) continue;
+					if (m.gameObject == t.gameObject || !(m is CharacterController || m.attachedRigidbody != null)) continue;
 					if (now.Contains((m, t)) || !t.bounds.Intersects(m.bounds)) continue;
 					now.Add((t, m));
 					if (touching.Contains((t, m))) continue;

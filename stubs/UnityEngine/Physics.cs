@@ -118,7 +118,7 @@ namespace UnityEngine
 			Vector3 before = transform.position;
 			Vector3 p = before + motion;
 			CollisionFlags flags = CollisionFlags.None;
-			float bottom = p.y + Scale(center).y - Scale(Size()).y / 2;
+			float bottom = bounds.min.y + motion.y;
 			if (bottom <= 1e-4f)
 			{
 				p.y -= bottom;
@@ -126,7 +126,7 @@ namespace UnityEngine
 			}
 			transform.position = p;
 			velocity = Time.deltaTime > 0 ? (p - before) / Time.deltaTime : Vector3.zero;
-			foreach (Collider c in Engine.Components<Collider>().ToArray())
+			foreach (Collider c in Engine.Components<Collider>())
 			{
 				if (c.gameObject == gameObject || c.isTrigger || !c.enabled || c.attachedRigidbody == null || !bounds.Intersects(c.bounds)) continue;
 				flags |= CollisionFlags.Sides;

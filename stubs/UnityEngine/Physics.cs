@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine's physics, not a physics engine: a flat pitch with its ground at
 // y = 0, bodies that fly under gravity, stop on it and bounce off characters, collider sizes as
-// axis-aligned boxes, trigger overlaps and a character controller that reports the rigidbodies it
-// touches.
+// axis-aligned boxes, trigger overlaps and a character controller that other characters stop and
+// that reports the rigidbodies it touches.
 using System;
 using System.Linq;
 
@@ -112,7 +112,7 @@ namespace UnityEngine
 
 		internal override Vector3 Size() => new Vector3(radius * 2, Math.Max(height, radius * 2), radius * 2);
 
-		/// <summary>Moves by motion, stands on the ground, and sends OnControllerColliderHit for each rigidbody's collider it then touches.</summary>
+		/// <summary>Moves by motion, stands on the ground, stops at other characters' capsules, and sends OnControllerColliderHit for each rigidbody's collider it then touches.</summary>
 		public CollisionFlags Move(Vector3 motion)
 		{
 			Vector3 before = transform.position;
@@ -125,6 +125,19 @@ namespace UnityEngine
 				flags |= CollisionFlags.Below;
 			}
 			transform.position = p;
+			foreach (CharacterController o in Engine.Components<CharacterController>())
+			{
+				// Another character's capsule stops this one: it is pushed out to the edge, on the ground plane.
+				Bounds a = bounds, b = o.bounds;
+				Vector3 d = new Vector3(a.center.x - b.center.x, 0, a.center.z - b.center.z);
+				float reach = a.extents.x + b.extents.x, apart = d.magnitude;
+				if (o == this || !o.enabled || apart >= reach || a.min.y > b.max.y || a.max.y < b.min.y) continue;
+				if (apart < 1e-4f) d = new Vector3(-motion.x, 0, -motion.z);
+				if (d.magnitude < 1e-4f) d = Vector3.right;
+				p += d.normalized * (reach - apart);
+				transform.position = p;
+				flags |= CollisionFlags.Sides;
+			}
 			velocity = Time.deltaTime > 0 ? (p - before) / Time.deltaTime : Vector3.zero;
 			foreach (Collider c in Engine.Components<Collider>())
 			{

@@ -15,6 +15,7 @@ public class MatchTests
 	public void RedKicksOffTakesTheBallAndAttacks()
 	{
 		Single();
+		float start = Time.time;
 		Engine.Step();
 		Assert.False(Red.prepareForKickOff);
 		Assert.True(Ball.canMove);
@@ -28,6 +29,17 @@ public class MatchTests
 		Assert.Equal(Red.targetGoal, Ball.myOwner.GetComponent<PCThirdPersonController>().targetPoint);
 		Vector3 ahead = Ball.myOwner.position + Ball.myOwner.forward * 2 - Ball.transform.position;
 		Assert.True(new Vector3(ahead.x, 0, ahead.z).magnitude < 0.5f);
+		// The rest of the match: the ball stays near the pitch, and goals still come in its last minute.
+		SGUI board = Play.Find<SGUI>("Main Camera");
+		float end = start + 300;
+		int beforeLastMinute = -1;
+		Assert.False(Play.Until(() =>
+		{
+			if (beforeLastMinute < 0 && Time.time >= end - 60) beforeLastMinute = board.teamAScore + board.teamBScore;
+			Vector3 b = Ball.transform.position;
+			return b.x < -25 || b.x > 60 || b.z < -40 || b.z > 40;
+		}, end - Time.time));
+		Assert.True(board.teamAScore + board.teamBScore > beforeLastMinute);
 		Play.NoException();
 	}
 

@@ -81,7 +81,7 @@ public static class Program
 		return string.Join(" | ", gui.Concat(texts));
 	}
 
-	/// <summary>The ball, its owner and the teams' state, read from the scripts' fields.</summary>
+	/// <summary>The ball, its owner and the teams' state, read from the scripts' fields, and where the arrow faces.</summary>
 	public static string State()
 	{
 		GameObject ball = GameObject.FindWithTag("SoccerBall");
@@ -95,6 +95,8 @@ public static class Program
 		}
 		string[] carriers = Engine.objects.Where(o => o.transform.parent && Field(o, "hastheball") is true).Select(o => o.name).ToArray();
 		if (carriers.Length > 0) parts.Add("hastheball: " + string.Join(" ", carriers));
+		GameObject arrow = GameObject.Find("Arrow");
+		if (arrow) parts.Add("arrow faces " + new Vector3(arrow.transform.forward.x, 0, arrow.transform.forward.z).normalized);
 		GameObject walker = GameObject.Find("Joystick walker");
 		if (walker) parts.Add("walker " + walker.transform.position);
 		return string.Join(" | ", parts);

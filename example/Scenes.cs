@@ -78,7 +78,8 @@ public static class Scenes
 		s.teamA = Text("Score A (older)");
 		s.teamB = Text("Score B (older)");
 		s.timerGUI = Text("Timer (older)");
-		s.butGUI = new GameObject("Goal banner") { active = false };
+		s.butGUI = Text("Goal banner").gameObject;
+		s.butGUI.active = false;
 		new GameObject("Arrow").AddComponent<LookAtMouse>().transform.position = centre;
 	}
 

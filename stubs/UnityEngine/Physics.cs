@@ -3,6 +3,7 @@
 // axis-aligned boxes, trigger overlaps and a character controller that other characters stop and
 // that reports the rigidbodies it touches.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace UnityEngine
@@ -125,13 +126,14 @@ namespace UnityEngine
 				flags |= CollisionFlags.Below;
 			}
 			transform.position = p;
-			foreach (CharacterController o in Engine.Components<CharacterController>())
+			List<Collider> colliders = Engine.Components<Collider>();
+			foreach (CharacterController o in colliders.OfType<CharacterController>())
 			{
 				// Another character's capsule stops this one: it is pushed out to the edge, on the ground plane.
 				Bounds a = bounds, b = o.bounds;
 				Vector3 d = new Vector3(a.center.x - b.center.x, 0, a.center.z - b.center.z);
 				float reach = a.extents.x + b.extents.x, apart = d.magnitude;
-				if (o == this || !o.enabled || apart >= reach || a.min.y > b.max.y || a.max.y < b.min.y) continue;
+				if (o == this || !o.enabled || apart >= reach || !a.Intersects(b)) continue;
 				if (apart < 1e-4f) d = new Vector3(-motion.x, 0, -motion.z);
 				if (d.magnitude < 1e-4f) d = Vector3.right;
 				p += d.normalized * (reach - apart);
@@ -139,7 +141,7 @@ namespace UnityEngine
 				flags |= CollisionFlags.Sides;
 			}
 			velocity = Time.deltaTime > 0 ? (p - before) / Time.deltaTime : Vector3.zero;
-			foreach (Collider c in Engine.Components<Collider>())
+			foreach (Collider c in colliders)
 			{
 				if (c.gameObject == gameObject || c.isTrigger || !c.enabled || c.attachedRigidbody == null || !bounds.Intersects(c.bounds)) continue;
 				flags |= CollisionFlags.Sides;

@@ -43,8 +43,8 @@ public class SGUI : MonoBehaviour
 	}
 
 	/// <summary>
-	/// OnGUI can run several times per frame, and each call adds deltaTime, so the clock can run
-	/// faster than real time.
+	/// OnGUI can run several times per frame; the clock adds deltaTime on the Repaint call alone,
+	/// once per frame.
 	/// </summary>
 	public virtual void OnGUI()
 	{
@@ -68,7 +68,7 @@ public class SGUI : MonoBehaviour
 		{
 			scoreString += teamBScore;
 		}
-		timer += Time.deltaTime;
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect(Screen.width - 110, 20, 80, 30), String.Empty, "button");
 		// Seconds are the part past whole minutes: timer 75.4 gives minute 1 and second 15, shown
 		// "01:15"; a seconds value of 5 becomes ":05".

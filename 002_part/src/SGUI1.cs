@@ -71,8 +71,8 @@ public class SGUI1 : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The clock grows inside OnGUI, which may be called more than once per frame, so it can run
-	/// ahead of real time.
+	/// The clock grows inside OnGUI, which may be called more than once per frame, so it grows on
+	/// the Repaint call alone.
 	/// </summary>
 	public virtual void OnGUI()
 	{
@@ -96,7 +96,7 @@ public class SGUI1 : MonoBehaviour
 		{
 			scoreString += teamCScore;
 		}
-		timer += Time.deltaTime;
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect(Screen.width - 110, 20, 80, 30), String.Empty, "button");
 		// The leading "0" before the minutes is always added, so minute 12 shows as "012"; seconds
 		// under 10 get their own zero.

@@ -81,7 +81,7 @@ void OnGUI () {
 
 // The clock is the accumulated frame time. At 75.4 seconds it gives minute 1 and second 15, shown
 // as "01:15".
-timer += Time.deltaTime;
+if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
      GUI.Button(new Rect(Screen.width -110,20,80,30), "", "button");
      // Seconds below 10 get a padding zero, so 65.2 seconds shows as "01:05".
      if (Mathf.Floor(timer-(Mathf.Floor(timer/60) * 60)) < 10)

@@ -90,7 +90,7 @@ public class SGUI11_3 : MonoBehaviour
 			s += teamBScore;
 			
 
-		timer += Time.deltaTime;
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		// The empty button is the clock's backdrop; the label below sits 5 px inside it.
 		GUI.Button(new Rect (Screen.width - 110, 20, 80, 30), string.Empty, "button");
 		

@@ -89,7 +89,7 @@ public class SGUI11_6 : MonoBehaviour
 		else 
 			s += teamEScore;
 			
-		timer += Time.deltaTime;
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		// The empty button is the clock's backdrop; the label below sits 5 px inside it.
 		GUI.Button(new Rect (Screen.width - 110, 20, 80, 30), string.Empty, "button");
 		

@@ -115,8 +115,8 @@ public class SGUI12_4 : MonoBehaviour
 		text = ((teamLScore >= 10) ? RuntimeServices.op_Addition(text, teamLScore) : RuntimeServices.op_Addition(text, RuntimeServices.op_Addition("0", teamLScore)));
 		text = RuntimeServices.op_Addition(text, " x ");
 		text = ((teamCScore >= 10) ? RuntimeServices.op_Addition(text, teamCScore) : RuntimeServices.op_Addition(text, RuntimeServices.op_Addition("0", teamCScore)));
-		// The clock advances only while OnGUI runs, and OnGUI may run more than once per frame.
-		timer += Time.deltaTime;
+		// The clock advances only while OnGUI runs, once per frame on its Repaint call.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect(Screen.width - 110, 20f, 80f, 30f), string.Empty, (GUIStyle)"button");
 		// Seconds are timer minus whole minutes. For example, 65.3 s gives 1 minute and 5 seconds,
 		// shown as "01:05". Under 10 seconds the ":0" branch pads the value to two digits.

@@ -113,8 +113,8 @@ public class SGUI12_5 : MonoBehaviour
 		text = ((teamLScore >= 10) ? RuntimeServices.op_Addition(text, teamLScore) : RuntimeServices.op_Addition(text, RuntimeServices.op_Addition("0", teamLScore)));
 		text = RuntimeServices.op_Addition(text, " x ");
 		text = ((teamDScore >= 10) ? RuntimeServices.op_Addition(text, teamDScore) : RuntimeServices.op_Addition(text, RuntimeServices.op_Addition("0", teamDScore)));
-		// The clock grows with each OnGUI call, not once per Update.
-		timer += Time.deltaTime;
+		// The clock grows once per frame, on the Repaint call of OnGUI.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect(Screen.width - 110, 20f, 80f, 30f), string.Empty, (GUIStyle)"button");
 		// For example, 125.8 s gives 2 minutes and floor(5.8) = 5 seconds, shown as "02:05". At 10
 		// seconds or more no padding is added, so 130 s gives "02:10".

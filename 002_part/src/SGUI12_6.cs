@@ -113,9 +113,9 @@ public class SGUI12_6 : MonoBehaviour
 		text = ((teamLScore >= 10) ? RuntimeServices.op_Addition(text, teamLScore) : RuntimeServices.op_Addition(text, RuntimeServices.op_Addition("0", teamLScore)));
 		text = RuntimeServices.op_Addition(text, " x ");
 		text = ((teamEScore >= 10) ? RuntimeServices.op_Addition(text, teamEScore) : RuntimeServices.op_Addition(text, RuntimeServices.op_Addition("0", teamEScore)));
-		// Elapsed time comes from Time.deltaTime summed per OnGUI call. The timer is never reset
+		// Elapsed time comes from Time.deltaTime summed per Repaint call. The timer is never reset
 		// in this class.
-		timer += Time.deltaTime;
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect(Screen.width - 110, 20f, 80f, 30f), string.Empty, (GUIStyle)"button");
 		// Seconds are the remainder after whole minutes. For example, 59.9 s gives 0 minutes and
 		// 59 seconds, "00:59", and 61 s gives "01:01".

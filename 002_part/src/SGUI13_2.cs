@@ -113,8 +113,8 @@ public class SGUI13_2 : MonoBehaviour
 		text = ((teamMScore >= 10) ? RuntimeServices.op_Addition(text, teamMScore) : RuntimeServices.op_Addition(text, RuntimeServices.op_Addition("0", teamMScore)));
 		text = RuntimeServices.op_Addition(text, " x ");
 		text = ((teamAScore >= 10) ? RuntimeServices.op_Addition(text, teamAScore) : RuntimeServices.op_Addition(text, RuntimeServices.op_Addition("0", teamAScore)));
-		// Time accumulates once per OnGUI invocation.
-		timer += Time.deltaTime;
+		// Time accumulates once per frame, on the Repaint invocation.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect(Screen.width - 110, 20f, 80f, 30f), string.Empty, (GUIStyle)"button");
 		// For example, 8.5 s gives 0 minutes and 8 seconds, padded to "00:08". At 70 s the value
 		// is 1 minute and 10 seconds, shown as "01:10".

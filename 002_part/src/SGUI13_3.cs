@@ -112,8 +112,8 @@ public class SGUI13_3 : MonoBehaviour
 		text = ((teamMScore >= 10) ? RuntimeServices.op_Addition(text, teamMScore) : RuntimeServices.op_Addition(text, RuntimeServices.op_Addition("0", teamMScore)));
 		text = RuntimeServices.op_Addition(text, " x ");
 		text = ((teamBScore >= 10) ? RuntimeServices.op_Addition(text, teamBScore) : RuntimeServices.op_Addition(text, RuntimeServices.op_Addition("0", teamBScore)));
-		// The clock adds frame time on each OnGUI call.
-		timer += Time.deltaTime;
+		// The clock adds frame time on the Repaint call of each frame.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect(Screen.width - 110, 20f, 80f, 30f), string.Empty, (GUIStyle)"button");
 		// For example, 183.2 s gives 3 minutes and floor(3.2) = 3 seconds, shown as "03:03". The
 		// ":0" branch keeps the seconds at two digits.

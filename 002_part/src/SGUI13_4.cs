@@ -112,8 +112,8 @@ public class SGUI13_4 : MonoBehaviour
 		text = ((teamMScore >= 10) ? RuntimeServices.op_Addition(text, teamMScore) : RuntimeServices.op_Addition(text, RuntimeServices.op_Addition("0", teamMScore)));
 		text = RuntimeServices.op_Addition(text, " x ");
 		text = ((teamCScore >= 10) ? RuntimeServices.op_Addition(text, teamCScore) : RuntimeServices.op_Addition(text, RuntimeServices.op_Addition("0", teamCScore)));
-		// Elapsed seconds are summed per OnGUI call from Time.deltaTime.
-		timer += Time.deltaTime;
+		// Elapsed seconds are summed per Repaint call from Time.deltaTime.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect(Screen.width - 110, 20f, 80f, 30f), string.Empty, (GUIStyle)"button");
 		// For example, 90 s gives 1 minute and 30 seconds, shown as "01:30". At 62 s the seconds
 		// are 2, padded to "01:02".

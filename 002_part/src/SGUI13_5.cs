@@ -94,9 +94,9 @@ public class SGUI13_5 : MonoBehaviour
         {
             s = s + teamDScore;
         }
-        // OnGUI runs once per GUI event, so this adds deltaTime on every call rather than once per
+        // OnGUI runs once per GUI event, so this adds deltaTime on the Repaint call alone, once per
         // frame.
-        timer += Time.deltaTime;
+        if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
         // The empty button is only a backdrop; the clock label is drawn over it 5 pixels further
         // right.
         GUI.Button(new Rect(Screen.width - 110, 20, 80, 30), string.Empty, "button");

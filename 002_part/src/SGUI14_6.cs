@@ -99,8 +99,8 @@ public class SGUI14_6 : MonoBehaviour {
 	else
 		s += teamEScore;
 	
-	// The clock advances by Time.deltaTime for each OnGUI call and is never reset here.
-	timer += Time.deltaTime;
+	// The clock advances by Time.deltaTime on each Repaint call and is never reset here.
+	if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 	
 
 	// The empty button is a backdrop, and the label is drawn 5 pixels further right inside it.

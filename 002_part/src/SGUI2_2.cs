@@ -98,8 +98,8 @@ public class SGUI2_2 : MonoBehaviour {
 	else
 		s += teamAScore;
 	
-	// The clock advances by Time.deltaTime for each OnGUI call and is never reset here.
-	timer += Time.deltaTime;
+	// The clock advances by Time.deltaTime on each Repaint call and is never reset here.
+	if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 	
 
 	// The empty button is a backdrop, and the label is drawn 5 pixels further right inside it.

@@ -98,8 +98,8 @@ public class SGUI2_3 : MonoBehaviour {
 	else
 		s += teamCScore;
 	
-	// The clock advances by Time.deltaTime for each OnGUI call and is never reset here.
-	timer += Time.deltaTime;
+	// The clock advances by Time.deltaTime on each Repaint call and is never reset here.
+	if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 	
 	
 	

@@ -92,7 +92,7 @@ public void OnGUI () {
 	}
 	
 	// Elapsed time only grows, from the inspector's starting value.
-	timer = (timer + Time.deltaTime);
+	if (Event.current.type == EventType.Repaint) timer = (timer + Time.deltaTime);
 	// An empty-text button serves as the clock's background. Its x offset is measured from the
 	// screen width, so it stays 110 px in from the right edge at any resolution.
 	GUI.Button(new Rect(((float) Screen.width) - 110f, 20f, 80f, 30f), string.Empty, "button");

@@ -90,8 +90,8 @@ public void OnGUI () {
 		s = s + teamEScore;
 	}
 	
-	// The clock adds Time.deltaTime on every OnGUI call and is never reset here.
-	timer = (timer + Time.deltaTime);
+	// The clock adds Time.deltaTime on every Repaint call and is never reset here.
+	if (Event.current.type == EventType.Repaint) timer = (timer + Time.deltaTime);
 	// This empty button is only a backdrop. Its rectangle is offset from Screen.width to stay
 	// pinned to the right.
 	GUI.Button(new Rect(((float) Screen.width) - 110f, 20f, 80f, 30f), string.Empty, "button");

@@ -91,7 +91,7 @@ public void OnGUI () {
 	}
 	
 	// The timer accumulates elapsed time inside OnGUI and only increases.
-	timer = (timer + Time.deltaTime);
+	if (Event.current.type == EventType.Repaint) timer = (timer + Time.deltaTime);
 	// The blank button draws the frame behind the clock text, 110 px in from the right edge.
 	GUI.Button(new Rect(((float) Screen.width) - 110f, 20f, 80f, 30f), string.Empty, "button");
 	

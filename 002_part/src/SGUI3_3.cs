@@ -90,7 +90,7 @@ public void OnGUI () {
 	}
 	
 	// Elapsed seconds accumulate here and are not reset by this class.
-	timer = (timer + Time.deltaTime);
+	if (Event.current.type == EventType.Repaint) timer = (timer + Time.deltaTime);
 	// This textless button forms the clock's background box, positioned relative to the screen
 	// width.
 	GUI.Button(new Rect(((float) Screen.width) - 110f, 20f, 80f, 30f), string.Empty, "button");

@@ -89,8 +89,8 @@ public void OnGUI () {
 		s = s + teamDScore;
 	}
 	
-	// The timer only grows, adding Time.deltaTime per OnGUI call.
-	timer = (timer + Time.deltaTime);
+	// The timer only grows, adding Time.deltaTime per Repaint call.
+	if (Event.current.type == EventType.Repaint) timer = (timer + Time.deltaTime);
 	// The empty button acts as a backdrop for the clock, placed 110 px in from the right edge.
 	GUI.Button(new Rect(((float) Screen.width) - 110f, 20f, 80f, 30f), string.Empty, "button");
 	

@@ -91,7 +91,7 @@ public void OnGUI () {
 	}
 	
 	// The clock time accumulates without reset in this class.
-	timer = (timer + Time.deltaTime);
+	if (Event.current.type == EventType.Repaint) timer = (timer + Time.deltaTime);
 	// This blank button is the clock's background, anchored from Screen.width so it tracks the
 	// right edge.
 	GUI.Button(new Rect(((float) Screen.width) - 110f, 20f, 80f, 30f), string.Empty, "button");

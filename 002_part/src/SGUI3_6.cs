@@ -111,8 +111,8 @@ public class SGUI3_6 : MonoBehaviour
 		else
 			text = text + teamFScore;
 		// OnGUI can run several times per frame (layout and repaint passes), so the timer advances
-		// once per call, not once per frame.
-		timer += Time.deltaTime;
+		// on the repaint pass alone, once per frame.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect((float)(Screen.width - 110), 20f, 80f, 30f), string.Empty, "button");
 		// Seconds are timer minus whole minutes times 60; for timer 75.4 that is 75.4 - 60 = 15.4,
 		// floored to 15, giving "01:15".

@@ -110,9 +110,9 @@ public class SGUI4 : MonoBehaviour
 			text = text + ("0" + teamFScore);
 		else
 			text = text + teamFScore;
-		// The timer is advanced inside OnGUI, which can be called more than once per frame, so its
-		// rate depends on GUI event count.
-		timer += Time.deltaTime;
+		// The timer is advanced inside OnGUI, which can be called more than once per frame, so it
+		// advances on the Repaint event alone.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect((float)(Screen.width - 110), 20f, 80f, 30f), string.Empty, "button");
 		// For timer 125.7: minutes floor(2.095) = 2, seconds floor(125.7 - 120) = 5, shown as
 		// "02:05".

@@ -111,9 +111,9 @@ public class SGUI4_2 : MonoBehaviour
 			text = text + ("0" + teamAScore);
 		else
 			text = text + teamAScore;
-		// Elapsed time grows by Time.deltaTime on every OnGUI call, which may be several per
-		// frame.
-		timer += Time.deltaTime;
+		// Elapsed time grows by Time.deltaTime on the Repaint call alone, of several OnGUI calls
+		// per frame.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect((float)(Screen.width - 110), 20f, 80f, 30f), string.Empty, "button");
 		// Example: timer 59.9 gives minutes 0 and seconds 59, so "00:59"; at 60.0 it becomes
 		// "01:00".

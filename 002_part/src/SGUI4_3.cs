@@ -111,8 +111,8 @@ public class SGUI4_3 : MonoBehaviour
 			text = text + ("0" + teamBScore);
 		else
 			text = text + teamBScore;
-		// Accumulated per OnGUI call, which can be more than one per frame.
-		timer += Time.deltaTime;
+		// Accumulated on the Repaint call alone, of the OnGUI calls in a frame.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect((float)(Screen.width - 110), 20f, 80f, 30f), string.Empty, "button");
 		// Seconds within the minute: for timer 8.3 this floors to 8, under 10, so the padded
 		// "00:08" form is used.

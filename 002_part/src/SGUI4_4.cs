@@ -112,8 +112,8 @@ public class SGUI4_4 : MonoBehaviour
 			text = text + ("0" + teamCScore);
 		else
 			text = text + teamCScore;
-		// Added on every OnGUI invocation, possibly several per frame.
-		timer += Time.deltaTime;
+		// Added on the Repaint invocation alone, of possibly several per frame.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		// An empty button drawn as the backdrop at the top-right, 110 px from the right edge,
 		// behind the clock label.
 		GUI.Button(new Rect((float)(Screen.width - 110), 20f, 80f, 30f), string.Empty, "button");

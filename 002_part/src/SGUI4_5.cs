@@ -111,8 +111,8 @@ public class SGUI4_5 : MonoBehaviour
 			text = text + ("0" + teamEScore);
 		else
 			text = text + teamEScore;
-		// Runs for each OnGUI event, which may be several per frame.
-		timer += Time.deltaTime;
+		// Runs for the Repaint event alone, of the several OnGUI events per frame.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		// An empty button drawn as the clock's backdrop, 80 by 30 px, placed 110 px in from the
 		// right edge.
 		GUI.Button(new Rect((float)(Screen.width - 110), 20f, 80f, 30f), string.Empty, "button");

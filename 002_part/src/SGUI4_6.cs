@@ -97,8 +97,8 @@ public class SGUI4_6 : MonoBehaviour
 		{
 			m += teamFScore;
 		}
-		// The clock advances by the frame time on each OnGUI call.
-		timer += Time.deltaTime;
+		// The clock advances by the frame time on each Repaint call.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect(Screen.width - 110, 20, 80, 30), string.Empty, "button");
 		// The seconds are the remainder after whole minutes. For a timer of 125.4 that gives
 		// minutes 2 and seconds 5. Values under 10 take the branch that pads them, so the label

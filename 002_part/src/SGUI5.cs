@@ -97,8 +97,8 @@ public class SGUI5 : MonoBehaviour
 		{
 			hold += teamGScore;
 		}
-		// The clock advances by the frame time on each OnGUI call.
-		timer += Time.deltaTime;
+		// The clock advances by the frame time on each Repaint call.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect(Screen.width - 110, 20, 80, 30), string.Empty, "button");
 		// The seconds are what is left after removing whole minutes. A timer of 61.9 gives 1
 		// minute and 1 second. Because 1 is under 10 it is padded, and the label shows "01:01".

@@ -97,8 +97,8 @@ public class SGUI5_2 : MonoBehaviour
 		{
 			m += teamAScore;
 		}
-		// The clock advances by the frame time on each OnGUI call.
-		timer += Time.deltaTime;
+		// The clock advances by the frame time on each Repaint call.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect(Screen.width - 110, 20, 80, 30), string.Empty, "button");
 		// The seconds are the remainder after whole minutes. With a timer of 599.5 that gives 9
 		// minutes and 59 seconds. 59 is 10 or more, so it needs no padding and the label reads

@@ -97,8 +97,8 @@ public class SGUI5_3 : MonoBehaviour
 		{
 			m += teamBScore;
 		}
-		// The clock advances by the frame time on each OnGUI call.
-		timer += Time.deltaTime;
+		// The clock advances by the frame time on each Repaint call.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect(Screen.width - 110, 20, 80, 30), string.Empty, "button");
 		// The seconds come from the remainder after whole minutes. A timer of 30.2 gives 0 minutes
 		// and 30 seconds. 30 is not under 10, so it is left unpadded and the label reads "00:30".

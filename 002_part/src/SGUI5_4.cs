@@ -97,8 +97,8 @@ public class SGUI5_4 : MonoBehaviour
 		{
 			m += teamCScore;
 		}
-		// The clock advances by the frame time on each OnGUI call.
-		timer += Time.deltaTime;
+		// The clock advances by the frame time on each Repaint call.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect(Screen.width - 110, 20, 80, 30), string.Empty, "button");
 		// The seconds are the remainder after removing whole minutes. For 185.7 that is 3 minutes
 		// and 5 seconds. 5 is under 10, so it is padded and the label shows "03:05". Minutes

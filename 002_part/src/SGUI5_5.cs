@@ -97,8 +97,8 @@ public class SGUI5_5 : MonoBehaviour
 		{
 			m += teamDScore;
 		}
-		// The clock advances by the frame time on each OnGUI call.
-		timer += Time.deltaTime;
+		// The clock advances by the frame time on each Repaint call.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		GUI.Button(new Rect(Screen.width - 110, 20, 80, 30), string.Empty, "button");
 		// The seconds are what remains after whole minutes. A timer of 247.0 gives 4 minutes and 7
 		// seconds. 7 is under 10, so it is padded and the label reads "04:07". The minutes part

@@ -91,7 +91,7 @@ public class SGUI5_6 : MonoBehaviour {
 		if (teamFScore < 10) gameScore = gameScore + "0" + teamFScore;
 		else gameScore = gameScore + teamFScore;
 
-		timer += Time.deltaTime;
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 
 		// The empty button is drawn first so that the clock label sits on top of it.
 		GUI.Button (new Rect (Screen.width - 110, 20, 80, 30), "", "button");

@@ -98,9 +98,9 @@ public class SGUI7_5 : MonoBehaviour
 		{
 			str = str + this.teamDScore;
 		}
-		// Unity can call OnGUI several times per frame, once for each GUI event, and every call
-		// adds deltaTime to the clock.
-		this.timer = this.timer + Time.deltaTime;
+		// Unity can call OnGUI several times per frame, once for each GUI event, and the Repaint
+		// call alone adds deltaTime to the clock.
+		if (Event.current.type == EventType.Repaint) this.timer = this.timer + Time.deltaTime;
 		GUI.Button(new Rect((float)(Screen.width - 110), 20f, 80f, 30f), string.Empty, "button");
 		// Seconds are the timer minus its whole minutes. For example, 75.4 gives 15 and the label
 		// reads "01:15", while 65.2 gives 5 and takes the ":0" branch, reading "01:05".

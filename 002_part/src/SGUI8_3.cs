@@ -79,7 +79,7 @@ public class SGUI8_3 : MonoBehaviour
          _valueText += " x ";
          if (teamBScore < 10 ) { _valueText += "0" + teamBScore; } else { _valueText += teamBScore; }
 
-         timer = timer + Time.deltaTime;
+         if (Event.current.type == EventType.Repaint) timer = timer + Time.deltaTime;
          // Drawn before the label so the clock text sits on top of the empty button box.
          GUI.Button(new Rect(Screen.width - 110, 20, 80, 30), string.Empty, "button");
          // The seconds are timer minus whole minutes, e.g. 125.4 gives 2 minutes and 5 seconds.

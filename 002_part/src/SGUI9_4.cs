@@ -94,9 +94,9 @@ public class SGUI9_4 : MonoBehaviour {
 		else
 			myScoreText += teamCScore;
 						
-		// Accumulated in OnGUI, which can run more than once per frame, so the clock can advance
-		// faster than real time.
-		timer += Time.deltaTime;
+		// Accumulated in OnGUI, which can run more than once per frame, so the clock advances
+		// on the Repaint event alone.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 				
 		// second button
 		GUI.Button ( new Rect ( Screen.width - 110, 20, 80, 30 ), string.Empty, "button" );

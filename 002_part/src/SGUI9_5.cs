@@ -89,8 +89,8 @@ public class SGUI9_5 : MonoBehaviour {
 		else
 			myScoreText += teamDScore;
 						
-		// Grows by Time.deltaTime on each OnGUI call; layout and repaint events both add time.
-		timer += Time.deltaTime;
+		// Grows by Time.deltaTime on each Repaint call; the layout event adds no time.
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 				
 		// second button
 		GUI.Button ( new Rect ( Screen.width - 110, 20, 80, 30 ), string.Empty, "button" );

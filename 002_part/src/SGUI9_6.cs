@@ -91,7 +91,7 @@ public class SGUI9_6 : MonoBehaviour {
 						
 		// Counts up while the component is active and is never reset, so the clock shows total
 		// time since enable.
-		timer += Time.deltaTime;
+		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 				
 		// second button
 		GUI.Button ( new Rect ( Screen.width - 110, 20, 80, 30 ), string.Empty, "button" );

@@ -51,7 +51,7 @@ namespace UnityEngine
 
 		public static void SetAxis(string name, float value) => Input.axes[name] = value;
 
-		/// <summary>One frame: Start, Update, coroutines, navigation and physics, OnGUI, then destroys and a level load.</summary>
+		/// <summary>One frame: Start, Update, coroutines, navigation and physics, OnGUI for each GUI event, then destroys and a level load.</summary>
 		public static void Step()
 		{
 			Time.deltaTime = step;
@@ -71,8 +71,12 @@ namespace UnityEngine
 			foreach (Rigidbody r in Components<Rigidbody>()) r.Integrate();
 			Triggers();
 			drawn.Clear();
-			foreach (MonoBehaviour b in Behaviours())
-				if (Alive(b)) Send(b, "OnGUI");
+			foreach (EventType e in click == null ? new[] { EventType.Layout, EventType.Repaint } : new[] { EventType.Layout, EventType.MouseUp, EventType.Repaint })
+			{
+				Event.current = new Event { type = e };
+				foreach (MonoBehaviour b in Behaviours())
+					if (Alive(b)) Send(b, "OnGUI");
+			}
 			click = null;
 			Input.reset = false;
 			foreach (Object o in pendingDestroy.ToArray()) Kill(o);

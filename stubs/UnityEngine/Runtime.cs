@@ -46,21 +46,30 @@ namespace UnityEngine
 		public static implicit operator GUIStyle(string styleName) => new GUIStyle { name = styleName };
 	}
 
+	public enum EventType { MouseUp = 1, Repaint = 7, Layout = 8 }
+
+	/// <summary>The GUI event that the current OnGUI call handles: each frame Layout, MouseUp on a click, then Repaint.</summary>
+	public class Event
+	{
+		public static Event current { get; internal set; }
+		public EventType type { get; internal set; }
+	}
+
 	public static class GUI
 	{
 		public static GUISkin skin { get; set; }
 
-		public static void Label(Rect position, string text, GUIStyle style) => Engine.drawn.Add(("label", position, text));
+		public static void Label(Rect position, string text, GUIStyle style) => Draw("label", position, text);
 
-		public static bool Button(Rect position, string text, GUIStyle style) => Draw(position, text);
+		public static bool Button(Rect position, string text, GUIStyle style) => Draw("button", position, text);
 
-		public static bool Button(Rect position, Texture image) => Draw(position, image ? image.name : "");
+		public static bool Button(Rect position, Texture image) => Draw("button", position, image ? image.name : "");
 
-		/// <summary>True in the frame when the host clicked inside the rect.</summary>
-		static bool Draw(Rect position, string text)
+		/// <summary>Recorded on Repaint; true on the MouseUp event when the host clicked inside the rect.</summary>
+		static bool Draw(string kind, Rect position, string text)
 		{
-			Engine.drawn.Add(("button", position, text));
-			return Engine.click is Vector3 p && position.Contains(p);
+			if (Event.current.type == EventType.Repaint) Engine.drawn.Add((kind, position, text));
+			return Event.current.type == EventType.MouseUp && Engine.click is Vector3 p && position.Contains(p);
 		}
 	}
 

@@ -140,6 +140,18 @@ public class MatchTests
 		Assert.Contains(Engine.drawn, d => d.kind == "label" && d.text == "01:05");
 	}
 
+	/// <summary>OnGUI runs for each GUI event of a frame; every board's clock still counts the frame once.</summary>
+	[Fact]
+	public void EveryBoardsClockKeepsTheMatchTime()
+	{
+		foreach (string board in typeof(SGUI).Assembly.GetTypes().Select(t => t.Name).Where(n => n.StartsWith("SGUI")))
+		{
+			Single(board);
+			Play.Seconds(1.05f);
+			Assert.True(Engine.drawn.Exists(d => d.kind == "label" && d.text == "00:01"), board);
+		}
+	}
+
 	/// <summary>The round's result as the timer awards it: a draw gives both 1, otherwise one side 3.</summary>
 	[Theory]
 	[InlineData(1, 0, 0, 3)]

@@ -126,11 +126,11 @@ public class mitemps : MonoBehaviour
 			{
 				// Every comparison calls GetComponent again. A scoreboard value changed between
 				// calls would be read inconsistently within one fixture.
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamAScore < ((SGUI)point.GetComponent(typeof(SGUI))).teamBScore)
+				if (((SGUI)point.GetComponent(typeof(SGUI))).teamAScore > ((SGUI)point.GetComponent(typeof(SGUI))).teamBScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamAScore > ((SGUI)point.GetComponent(typeof(SGUI))).teamBScore)
+				if (((SGUI)point.GetComponent(typeof(SGUI))).teamAScore < ((SGUI)point.GetComponent(typeof(SGUI))).teamBScore)
 				{
 					// Adding 0 leaves the total unchanged. The branch only completes the three-way
 					// comparison.
@@ -142,11 +142,11 @@ public class mitemps : MonoBehaviour
 					// pointB.
 					pointA++;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamAScore < ((SGUI)point.GetComponent(typeof(SGUI))).teamBScore)
+				if (((SGUI)point.GetComponent(typeof(SGUI))).teamAScore > ((SGUI)point.GetComponent(typeof(SGUI))).teamBScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamAScore > ((SGUI)point.GetComponent(typeof(SGUI))).teamBScore)
+				if (((SGUI)point.GetComponent(typeof(SGUI))).teamAScore < ((SGUI)point.GetComponent(typeof(SGUI))).teamBScore)
 				{
 					pointB += 3;
 				}
@@ -255,11 +255,11 @@ public class mitemps : MonoBehaviour
 			// again, as in every round.
 			if (matchtermine == 2)
 			{
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamAScore < ((SGUI1)point.GetComponent(typeof(SGUI1))).teamCScore)
+				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamAScore > ((SGUI1)point.GetComponent(typeof(SGUI1))).teamCScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamAScore > ((SGUI1)point.GetComponent(typeof(SGUI1))).teamCScore)
+				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamAScore < ((SGUI1)point.GetComponent(typeof(SGUI1))).teamCScore)
 				{
 					pointA += 0;
 				}
@@ -267,11 +267,11 @@ public class mitemps : MonoBehaviour
 				{
 					pointA++;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamAScore < ((SGUI1)point.GetComponent(typeof(SGUI1))).teamCScore)
+				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamAScore > ((SGUI1)point.GetComponent(typeof(SGUI1))).teamCScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamAScore > ((SGUI1)point.GetComponent(typeof(SGUI1))).teamCScore)
+				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamAScore < ((SGUI1)point.GetComponent(typeof(SGUI1))).teamCScore)
 				{
 					pointC += 3;
 				}
@@ -379,11 +379,11 @@ public class mitemps : MonoBehaviour
 			// Round 3 fixtures, read from SGUI2: A–D, B–C, E–F, G–H, I–J.
 			if (matchtermine == 3)
 			{
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamAScore < ((SGUI2)point.GetComponent(typeof(SGUI2))).teamDScore)
+				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamAScore > ((SGUI2)point.GetComponent(typeof(SGUI2))).teamDScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamAScore > ((SGUI2)point.GetComponent(typeof(SGUI2))).teamDScore)
+				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamAScore < ((SGUI2)point.GetComponent(typeof(SGUI2))).teamDScore)
 				{
 					pointA += 0;
 				}
@@ -391,11 +391,11 @@ public class mitemps : MonoBehaviour
 				{
 					pointA++;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamAScore < ((SGUI2)point.GetComponent(typeof(SGUI2))).teamDScore)
+				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamAScore > ((SGUI2)point.GetComponent(typeof(SGUI2))).teamDScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamAScore > ((SGUI2)point.GetComponent(typeof(SGUI2))).teamDScore)
+				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamAScore < ((SGUI2)point.GetComponent(typeof(SGUI2))).teamDScore)
 				{
 					pointD += 3;
 				}
@@ -503,11 +503,11 @@ public class mitemps : MonoBehaviour
 			// Round 4 fixtures, read from SGUI3: A–E, B–C, D–F, G–H, I–J.
 			if (matchtermine == 4)
 			{
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamAScore < ((SGUI3)point.GetComponent(typeof(SGUI3))).teamEScore)
+				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamAScore > ((SGUI3)point.GetComponent(typeof(SGUI3))).teamEScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamAScore > ((SGUI3)point.GetComponent(typeof(SGUI3))).teamEScore)
+				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamAScore < ((SGUI3)point.GetComponent(typeof(SGUI3))).teamEScore)
 				{
 					pointA += 0;
 				}
@@ -515,11 +515,11 @@ public class mitemps : MonoBehaviour
 				{
 					pointA++;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamAScore < ((SGUI3)point.GetComponent(typeof(SGUI3))).teamEScore)
+				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamAScore > ((SGUI3)point.GetComponent(typeof(SGUI3))).teamEScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamAScore > ((SGUI3)point.GetComponent(typeof(SGUI3))).teamEScore)
+				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamAScore < ((SGUI3)point.GetComponent(typeof(SGUI3))).teamEScore)
 				{
 					pointE += 3;
 				}
@@ -628,11 +628,11 @@ public class mitemps : MonoBehaviour
 			// that awards points.
 			if (matchtermine == 5)
 			{
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamAScore < ((SGUI4)point.GetComponent(typeof(SGUI4))).teamFScore)
+				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamAScore > ((SGUI4)point.GetComponent(typeof(SGUI4))).teamFScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamAScore > ((SGUI4)point.GetComponent(typeof(SGUI4))).teamFScore)
+				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamAScore < ((SGUI4)point.GetComponent(typeof(SGUI4))).teamFScore)
 				{
 					pointA += 0;
 				}
@@ -640,11 +640,11 @@ public class mitemps : MonoBehaviour
 				{
 					pointA++;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamAScore < ((SGUI4)point.GetComponent(typeof(SGUI4))).teamFScore)
+				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamAScore > ((SGUI4)point.GetComponent(typeof(SGUI4))).teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamAScore > ((SGUI4)point.GetComponent(typeof(SGUI4))).teamFScore)
+				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamAScore < ((SGUI4)point.GetComponent(typeof(SGUI4))).teamFScore)
 				{
 					pointF += 3;
 				}

@@ -97,12 +97,12 @@ public class mitemps1 : MonoBehaviour
 					// The scores come from SGUI2_2 on the object named "Main Camera". If that
 					// object or component is missing, this line throws, and the points for this
 					// round are not given even though the level load has already been requested.
-					if(point.GetComponent<SGUI2_2>().teamAScore < point.GetComponent<SGUI2_2>().teamBScore)
+					if(point.GetComponent<SGUI2_2>().teamAScore > point.GetComponent<SGUI2_2>().teamBScore)
 						pointA = pointA+3;
 					// Each result is tested with three separate if statements, for less, greater
 					// and equal. Exactly one of them holds for any pair of integer scores, so each
 					// team gains 0, 1 or 3 points per round.
-					if(point.GetComponent<SGUI2_2>().teamAScore > point.GetComponent<SGUI2_2>().teamBScore)
+					if(point.GetComponent<SGUI2_2>().teamAScore < point.GetComponent<SGUI2_2>().teamBScore)
 						pointA = pointA+0;
 					if(point.GetComponent<SGUI2_2>().teamAScore == point.GetComponent<SGUI2_2>().teamBScore)
 						pointA = pointA+1;
@@ -110,9 +110,9 @@ public class mitemps1 : MonoBehaviour
 					// Both teams in a pairing read the same two scores. A draw gives each of them
 					// 1 point, so a drawn round adds 2 to the table in total and any other result
 					// adds 3.
-					if(point.GetComponent<SGUI2_2>().teamAScore < point.GetComponent<SGUI2_2>().teamBScore)
-						pointB = pointB+0;
 					if(point.GetComponent<SGUI2_2>().teamAScore > point.GetComponent<SGUI2_2>().teamBScore)
+						pointB = pointB+0;
+					if(point.GetComponent<SGUI2_2>().teamAScore < point.GetComponent<SGUI2_2>().teamBScore)
 						pointB = pointB+3;
 					if(point.GetComponent<SGUI2_2>().teamAScore == point.GetComponent<SGUI2_2>().teamBScore)
 						pointB = pointB+1;
@@ -186,32 +186,32 @@ public class mitemps1 : MonoBehaviour
 					// Round 2 reads SGUI2_3 rather than SGUI2_2. The "Main Camera" for this round
 					// must carry that component, and the same applies to SGUI2_4, SGUI2_5 and
 					// SGUI2_6 for rounds 3 to 5.
-					if(point.GetComponent<SGUI2_3>().teamAScore < point.GetComponent<SGUI2_3>().teamDScore)
-						pointA = pointA+3;
 					if(point.GetComponent<SGUI2_3>().teamAScore > point.GetComponent<SGUI2_3>().teamDScore)
+						pointA = pointA+3;
+					if(point.GetComponent<SGUI2_3>().teamAScore < point.GetComponent<SGUI2_3>().teamDScore)
 						pointA = pointA+0;
 					if(point.GetComponent<SGUI2_3>().teamAScore == point.GetComponent<SGUI2_3>().teamDScore)
 						pointA = pointA+1;
 					
-					if(point.GetComponent<SGUI2_3>().teamAScore < point.GetComponent<SGUI2_3>().teamDScore)
-						pointD = pointD+0;
 					if(point.GetComponent<SGUI2_3>().teamAScore > point.GetComponent<SGUI2_3>().teamDScore)
+						pointD = pointD+0;
+					if(point.GetComponent<SGUI2_3>().teamAScore < point.GetComponent<SGUI2_3>().teamDScore)
 						pointD = pointD+3;
 					if(point.GetComponent<SGUI2_3>().teamAScore == point.GetComponent<SGUI2_3>().teamDScore)
 						pointD = pointD+1;
 					
 					// In this round B meets C and A meets D, so the pairing differs from round 1.
 					// E to J keep the same pairs as before.
-					if(point.GetComponent<SGUI2_3>().teamBScore < point.GetComponent<SGUI2_3>().teamCScore)
-						pointB = pointB+3;
 					if(point.GetComponent<SGUI2_3>().teamBScore > point.GetComponent<SGUI2_3>().teamCScore)
+						pointB = pointB+3;
+					if(point.GetComponent<SGUI2_3>().teamBScore < point.GetComponent<SGUI2_3>().teamCScore)
 						pointB = pointB+0;
 					if(point.GetComponent<SGUI2_3>().teamBScore == point.GetComponent<SGUI2_3>().teamCScore)
 						pointB = pointB+1;
 					
-					if(point.GetComponent<SGUI2_3>().teamBScore < point.GetComponent<SGUI2_3>().teamCScore)
-						pointC = pointC+0;
 					if(point.GetComponent<SGUI2_3>().teamBScore > point.GetComponent<SGUI2_3>().teamCScore)
+						pointC = pointC+0;
+					if(point.GetComponent<SGUI2_3>().teamBScore < point.GetComponent<SGUI2_3>().teamCScore)
 						pointC = pointC+3;
 					if(point.GetComponent<SGUI2_3>().teamBScore == point.GetComponent<SGUI2_3>().teamCScore)
 						pointC = pointC+1;
@@ -267,30 +267,30 @@ public class mitemps1 : MonoBehaviour
 				
 				if(matchtermine == 3){
 					// In round 3, A meets C and B meets D.
-					if(point.GetComponent<SGUI2_4>().teamAScore < point.GetComponent<SGUI2_4>().teamCScore)
-						pointA = pointA+3;
 					if(point.GetComponent<SGUI2_4>().teamAScore > point.GetComponent<SGUI2_4>().teamCScore)
+						pointA = pointA+3;
+					if(point.GetComponent<SGUI2_4>().teamAScore < point.GetComponent<SGUI2_4>().teamCScore)
 						pointA = pointA+0;
 					if(point.GetComponent<SGUI2_4>().teamAScore == point.GetComponent<SGUI2_4>().teamCScore)
 						pointA = pointA+1;
 					
-					if(point.GetComponent<SGUI2_4>().teamAScore < point.GetComponent<SGUI2_4>().teamCScore)
-						pointC = pointC+0;
 					if(point.GetComponent<SGUI2_4>().teamAScore > point.GetComponent<SGUI2_4>().teamCScore)
+						pointC = pointC+0;
+					if(point.GetComponent<SGUI2_4>().teamAScore < point.GetComponent<SGUI2_4>().teamCScore)
 						pointC = pointC+3;
 					if(point.GetComponent<SGUI2_4>().teamAScore == point.GetComponent<SGUI2_4>().teamCScore)
 						pointC = pointC+1;
 					
-					if(point.GetComponent<SGUI2_4>().teamBScore < point.GetComponent<SGUI2_4>().teamDScore)
-						pointB = pointB+3;
 					if(point.GetComponent<SGUI2_4>().teamBScore > point.GetComponent<SGUI2_4>().teamDScore)
+						pointB = pointB+3;
+					if(point.GetComponent<SGUI2_4>().teamBScore < point.GetComponent<SGUI2_4>().teamDScore)
 						pointB = pointB+0;
 					if(point.GetComponent<SGUI2_4>().teamBScore == point.GetComponent<SGUI2_4>().teamDScore)
 						pointB = pointB+1;
 					
-					if(point.GetComponent<SGUI2_4>().teamBScore < point.GetComponent<SGUI2_4>().teamDScore)
-						pointD = pointD+0;
 					if(point.GetComponent<SGUI2_4>().teamBScore > point.GetComponent<SGUI2_4>().teamDScore)
+						pointD = pointD+0;
+					if(point.GetComponent<SGUI2_4>().teamBScore < point.GetComponent<SGUI2_4>().teamDScore)
 						pointD = pointD+3;
 					if(point.GetComponent<SGUI2_4>().teamBScore == point.GetComponent<SGUI2_4>().teamDScore)
 						pointD = pointD+1;
@@ -346,30 +346,30 @@ public class mitemps1 : MonoBehaviour
 				if(matchtermine == 4){
 					// In round 4, B meets E, D meets G and F meets H. Each team's total therefore
 					// depends on which block ran, so the order of the rounds matters.
-					if(point.GetComponent<SGUI2_5>().teamAScore < point.GetComponent<SGUI2_5>().teamCScore)
-						pointA = pointA+3;
 					if(point.GetComponent<SGUI2_5>().teamAScore > point.GetComponent<SGUI2_5>().teamCScore)
+						pointA = pointA+3;
+					if(point.GetComponent<SGUI2_5>().teamAScore < point.GetComponent<SGUI2_5>().teamCScore)
 						pointA = pointA+0;
 					if(point.GetComponent<SGUI2_5>().teamAScore == point.GetComponent<SGUI2_5>().teamCScore)
 						pointA = pointA+1;
 					
-					if(point.GetComponent<SGUI2_5>().teamAScore < point.GetComponent<SGUI2_5>().teamCScore)
-						pointC = pointC+0;
 					if(point.GetComponent<SGUI2_5>().teamAScore > point.GetComponent<SGUI2_5>().teamCScore)
+						pointC = pointC+0;
+					if(point.GetComponent<SGUI2_5>().teamAScore < point.GetComponent<SGUI2_5>().teamCScore)
 						pointC = pointC+3;
 					if(point.GetComponent<SGUI2_5>().teamAScore == point.GetComponent<SGUI2_5>().teamCScore)
 						pointC = pointC+1;
 
-					if(point.GetComponent<SGUI2_5>().teamBScore < point.GetComponent<SGUI2_5>().teamEScore)
-						pointB = pointB+3;
 					if(point.GetComponent<SGUI2_5>().teamBScore > point.GetComponent<SGUI2_5>().teamEScore)
+						pointB = pointB+3;
+					if(point.GetComponent<SGUI2_5>().teamBScore < point.GetComponent<SGUI2_5>().teamEScore)
 						pointB = pointB+0;
 					if(point.GetComponent<SGUI2_5>().teamBScore == point.GetComponent<SGUI2_5>().teamEScore)
 						pointB = pointB+1;
 					
-					if(point.GetComponent<SGUI2_5>().teamBScore < point.GetComponent<SGUI2_5>().teamEScore)
-						pointE = pointE+0;
 					if(point.GetComponent<SGUI2_5>().teamBScore > point.GetComponent<SGUI2_5>().teamEScore)
+						pointE = pointE+0;
+					if(point.GetComponent<SGUI2_5>().teamBScore < point.GetComponent<SGUI2_5>().teamEScore)
 						pointE = pointE+3;
 					if(point.GetComponent<SGUI2_5>().teamBScore == point.GetComponent<SGUI2_5>().teamEScore)
 						pointE = pointE+1;
@@ -424,30 +424,30 @@ public class mitemps1 : MonoBehaviour
 					// In round 5, B meets F and D meets E. After this block the counter sits at 5.
 					// A sixth match that runs to time would raise it to 6 and award nothing,
 					// because no block matches that value.
-					if(point.GetComponent<SGUI2_6>().teamAScore < point.GetComponent<SGUI2_6>().teamCScore)
-						pointA = pointA+3;
 					if(point.GetComponent<SGUI2_6>().teamAScore > point.GetComponent<SGUI2_6>().teamCScore)
+						pointA = pointA+3;
+					if(point.GetComponent<SGUI2_6>().teamAScore < point.GetComponent<SGUI2_6>().teamCScore)
 						pointA = pointA+0;
 					if(point.GetComponent<SGUI2_6>().teamAScore == point.GetComponent<SGUI2_6>().teamCScore)
 						pointA = pointA+1;
 					
-					if(point.GetComponent<SGUI2_6>().teamAScore < point.GetComponent<SGUI2_6>().teamCScore)
-						pointC = pointC+0;
 					if(point.GetComponent<SGUI2_6>().teamAScore > point.GetComponent<SGUI2_6>().teamCScore)
+						pointC = pointC+0;
+					if(point.GetComponent<SGUI2_6>().teamAScore < point.GetComponent<SGUI2_6>().teamCScore)
 						pointC = pointC+3;
 					if(point.GetComponent<SGUI2_6>().teamAScore == point.GetComponent<SGUI2_6>().teamCScore)
 						pointC = pointC+1;
 					
-					if(point.GetComponent<SGUI2_6>().teamBScore < point.GetComponent<SGUI2_6>().teamFScore)
-						pointB = pointB+3;
 					if(point.GetComponent<SGUI2_6>().teamBScore > point.GetComponent<SGUI2_6>().teamFScore)
+						pointB = pointB+3;
+					if(point.GetComponent<SGUI2_6>().teamBScore < point.GetComponent<SGUI2_6>().teamFScore)
 						pointB = pointB+0;
 					if(point.GetComponent<SGUI2_6>().teamBScore == point.GetComponent<SGUI2_6>().teamFScore)
 						pointB = pointB+1;
 					
-					if(point.GetComponent<SGUI2_6>().teamBScore < point.GetComponent<SGUI2_6>().teamFScore)
-						pointF = pointF+0;
 					if(point.GetComponent<SGUI2_6>().teamBScore > point.GetComponent<SGUI2_6>().teamFScore)
+						pointF = pointF+0;
+					if(point.GetComponent<SGUI2_6>().teamBScore < point.GetComponent<SGUI2_6>().teamFScore)
 						pointF = pointF+3;
 					if(point.GetComponent<SGUI2_6>().teamBScore == point.GetComponent<SGUI2_6>().teamFScore)
 						pointF = pointF+1;

@@ -109,21 +109,21 @@ public class mitemps10 : MonoBehaviour {
 			// of them holds, so each team gets exactly one award per fixture. For example, with
 			// scores 2 and 2, both teams get 1 point.
 			if (mitemps10.matchtermine == 1) {
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore < ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
+				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore > ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
 					// Adding 0 leaves the total as it is. These lines only make all three outcomes
 					// visible for each team.
 					pointA = pointA+3;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore > ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
+				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore < ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
 					pointA = pointA+0;
 				}
 				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore == ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
 					pointA = pointA+1;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore < ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
+				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore > ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
 					pointK = pointK+0;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore > ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
+				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore < ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
 					pointK = pointK+3;
 				}
 				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore == ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
@@ -170,37 +170,37 @@ public class mitemps10 : MonoBehaviour {
 			}
 			// Round 2 uses SGUI11_3. The pairs are A–C, B–K and D–E.
 			if (mitemps10.matchtermine == 2) {
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore < ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
+				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore > ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
 					pointA = pointA+3;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore > ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
+				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore < ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
 					pointA = pointA+0;
 				}
 				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore == ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
 					pointA = pointA+1;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore < ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
+				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore > ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
 					pointC = pointC+0;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore > ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
+				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore < ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
 					pointC = pointC+3;
 				}
 				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore == ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
 					pointC = pointC+1;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore < ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
+				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore > ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
 					pointB = pointB+3;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore > ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
+				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore < ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
 					pointB = pointB+0;
 				}
 				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore == ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
 					pointB = pointB+1;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore < ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
+				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore > ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
 					pointK = pointK+0;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore > ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
+				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore < ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
 					pointK = pointK+3;
 				}
 				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore == ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
@@ -227,37 +227,37 @@ public class mitemps10 : MonoBehaviour {
 			}
 			// Round 3 uses SGUI11_4. The pairs are A–B, C–K and D–E.
 			if (mitemps10.matchtermine == 3) {
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore < ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
+				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore > ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
 					pointA = pointA+3;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore > ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
+				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore < ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
 					pointA = pointA+0;
 				}
 				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore == ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
 					pointA = pointA+1;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore < ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
+				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore > ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
 					pointB = pointB+0;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore > ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
+				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore < ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
 					pointB = pointB+3;
 				}
 				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore == ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
 					pointB = pointB+1;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore < ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
+				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore > ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
 					pointC = pointC+3;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore > ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
+				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore < ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
 					pointC = pointC+0;
 				}
 				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore == ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
 					pointC = pointC+1;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore < ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
+				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore > ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
 					pointK = pointK+0;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore > ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
+				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore < ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
 					pointK = pointK+3;
 				}
 				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore == ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
@@ -284,37 +284,37 @@ public class mitemps10 : MonoBehaviour {
 			}
 			// Round 4 uses SGUI11_5. The pairs are A–B, C–E and D–K.
 			if (mitemps10.matchtermine == 4) {
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore < ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
+				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore > ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
 					pointA = pointA+3;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore > ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
+				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore < ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
 					pointA = pointA+0;
 				}
 				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore == ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
 					pointA = pointA+1;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore < ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
+				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore > ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
 					pointB = pointB+0;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore > ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
+				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore < ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
 					pointB = pointB+3;
 				}
 				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore == ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
 					pointB = pointB+1;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore < ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
+				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore > ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
 					pointC = pointC+3;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore > ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
+				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore < ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
 					pointC = pointC+0;
 				}
 				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore == ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
 					pointC = pointC+1;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore < ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
+				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore > ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
 					pointE = pointE+0;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore > ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
+				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore < ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
 					pointE = pointE+3;
 				}
 				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore == ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
@@ -342,37 +342,37 @@ public class mitemps10 : MonoBehaviour {
 			// Round 5 uses SGUI11_6. The pairs are A–B, C–D and E–K. Across the five rounds, each
 			// of the six teams meets each of the others exactly once.
 			if (mitemps10.matchtermine == 5) {
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore < ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
+				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore > ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
 					pointA = pointA+3;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore > ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
+				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore < ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
 					pointA = pointA+0;
 				}
 				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore == ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
 					pointA = pointA+1;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore < ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
+				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore > ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
 					pointB = pointB+0;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore > ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
+				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore < ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
 					pointB = pointB+3;
 				}
 				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore == ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
 					pointB = pointB+1;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore < ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {
+				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore > ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {
 					pointC = pointC+3;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore > ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {
+				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore < ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {
 					pointC = pointC+0;
 				}
 				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore == ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {
 					pointC = pointC+1;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore < ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {
+				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore > ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {
 					pointD = pointD+0;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore > ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {
+				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore < ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {
 					pointD = pointD+3;
 				}
 				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore == ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {

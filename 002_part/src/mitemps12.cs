@@ -167,17 +167,17 @@ public class mitemps12 : MonoBehaviour
                 // equal. They are mutually exclusive, so exactly one of them fires for each team
                 // in a pairing. The += 0 branches change nothing, and only serve to keep the
                 // three-way pattern complete.
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamAScore < ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamMScore)
-                    pointA += 3;
                 if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamAScore > ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamMScore)
+                    pointA += 3;
+                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamAScore < ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamMScore)
                     pointA += 0;
                 // On equal scores both teams in the pairing gain one point. For example, a 2-2
                 // result adds 1 to each team.
                 if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamAScore == ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamMScore)
                     pointA++;
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamAScore < ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamMScore)
-                    pointM += 0;
                 if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamAScore > ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamMScore)
+                    pointM += 0;
+                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamAScore < ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamMScore)
                     pointM += 3;
                 if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamAScore == ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamMScore)
                     pointM++;
@@ -216,27 +216,27 @@ public class mitemps12 : MonoBehaviour
             // no team is scored twice within one matchday.
             if (matchtermine == 2)
             {
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamAScore < ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamCScore)
-                    pointA += 3;
                 if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamAScore > ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamCScore)
+                    pointA += 3;
+                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamAScore < ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamCScore)
                     pointA += 0;
                 if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamAScore == ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamCScore)
                     pointA++;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamAScore < ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamCScore)
-                    pointC += 0;
                 if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamAScore > ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamCScore)
+                    pointC += 0;
+                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamAScore < ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamCScore)
                     pointC += 3;
                 if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamAScore == ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamCScore)
                     pointC++;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamBScore < ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamMScore)
-                    pointB += 3;
                 if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamBScore > ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamMScore)
+                    pointB += 3;
+                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamBScore < ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamMScore)
                     pointB += 0;
                 if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamBScore == ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamMScore)
                     pointB++;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamBScore < ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamMScore)
-                    pointM += 0;
                 if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamBScore > ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamMScore)
+                    pointM += 0;
+                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamBScore < ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamMScore)
                     pointM += 3;
                 if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamBScore == ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamMScore)
                     pointM++;
@@ -256,27 +256,27 @@ public class mitemps12 : MonoBehaviour
             // Matchday 3 reads SGUI13_4. Each team appears once in the pairings A-B, C-M and D-E.
             if (matchtermine == 3)
             {
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamAScore < ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamBScore)
-                    pointA += 3;
                 if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamAScore > ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamBScore)
+                    pointA += 3;
+                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamAScore < ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamBScore)
                     pointA += 0;
                 if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamAScore == ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamBScore)
                     pointA++;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamAScore < ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamBScore)
-                    pointB += 0;
                 if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamAScore > ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamBScore)
+                    pointB += 0;
+                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamAScore < ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamBScore)
                     pointB += 3;
                 if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamAScore == ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamBScore)
                     pointB++;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamCScore < ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamMScore)
-                    pointC += 3;
                 if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamCScore > ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamMScore)
+                    pointC += 3;
+                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamCScore < ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamMScore)
                     pointC += 0;
                 if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamCScore == ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamMScore)
                     pointC++;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamCScore < ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamMScore)
-                    pointM += 0;
                 if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamCScore > ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamMScore)
+                    pointM += 0;
+                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamCScore < ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamMScore)
                     pointM += 3;
                 if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamCScore == ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamMScore)
                     pointM++;
@@ -296,27 +296,27 @@ public class mitemps12 : MonoBehaviour
             // Matchday 4 reads SGUI13_5, with the pairings A-B, C-E and D-M.
             if (matchtermine == 4)
             {
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamAScore < ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamBScore)
-                    pointA += 3;
                 if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamAScore > ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamBScore)
+                    pointA += 3;
+                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamAScore < ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamBScore)
                     pointA += 0;
                 if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamAScore == ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamBScore)
                     pointA++;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamAScore < ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamBScore)
-                    pointB += 0;
                 if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamAScore > ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamBScore)
+                    pointB += 0;
+                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamAScore < ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamBScore)
                     pointB += 3;
                 if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamAScore == ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamBScore)
                     pointB++;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamCScore < ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamEScore)
-                    pointC += 3;
                 if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamCScore > ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamEScore)
+                    pointC += 3;
+                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamCScore < ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamEScore)
                     pointC += 0;
                 if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamCScore == ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamEScore)
                     pointC++;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamCScore < ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamEScore)
-                    pointE += 0;
                 if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamCScore > ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamEScore)
+                    pointE += 0;
+                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamCScore < ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamEScore)
                     pointE += 3;
                 if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamCScore == ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamEScore)
                     pointE++;
@@ -337,27 +337,27 @@ public class mitemps12 : MonoBehaviour
             // appear in no pairing are never changed here.
             if (matchtermine == 5)
             {
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamAScore < ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamBScore)
-                    pointA += 3;
                 if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamAScore > ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamBScore)
+                    pointA += 3;
+                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamAScore < ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamBScore)
                     pointA += 0;
                 if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamAScore == ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamBScore)
                     pointA++;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamAScore < ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamBScore)
-                    pointB += 0;
                 if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamAScore > ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamBScore)
+                    pointB += 0;
+                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamAScore < ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamBScore)
                     pointB += 3;
                 if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamAScore == ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamBScore)
                     pointB++;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamCScore < ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamDScore)
-                    pointC += 3;
                 if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamCScore > ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamDScore)
+                    pointC += 3;
+                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamCScore < ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamDScore)
                     pointC += 0;
                 if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamCScore == ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamDScore)
                     pointC++;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamCScore < ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamDScore)
-                    pointD += 0;
                 if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamCScore > ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamDScore)
+                    pointD += 0;
+                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamCScore < ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamDScore)
                     pointD += 3;
                 if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamCScore == ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamDScore)
                     pointD++;

@@ -147,11 +147,11 @@ public class mitemps2 : MonoBehaviour
 			{
 				// Each comparison fetches the component again by type. This works only while the
 				// camera holds a single SGUI3_2.
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamAScore < ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamCScore)
+				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamAScore > ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamCScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamAScore > ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamCScore)
+				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamAScore < ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamCScore)
 				{
 					// Adding 0 leaves the total unchanged. It keeps all three outcomes spelled out
 					// for each team.
@@ -163,11 +163,11 @@ public class mitemps2 : MonoBehaviour
 				{
 					pointA += 1;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamAScore < ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamCScore)
+				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamAScore > ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamCScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamAScore > ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamCScore)
+				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamAScore < ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamCScore)
 				{
 					pointC += 3;
 				}
@@ -277,11 +277,11 @@ public class mitemps2 : MonoBehaviour
 			// Day 2 pairings: A–D, B–C, E–F, G–H, I–J. Scores are read from SGUI3_3.
 			if (matchtermine == 2)
 			{
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamAScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamDScore)
+				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamAScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamDScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamAScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamDScore)
+				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamAScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamDScore)
 				{
 					pointA += 0;
 				}
@@ -289,11 +289,11 @@ public class mitemps2 : MonoBehaviour
 				{
 					pointA += 1;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamAScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamDScore)
+				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamAScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamDScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamAScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamDScore)
+				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamAScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamDScore)
 				{
 					pointD += 3;
 				}
@@ -301,11 +301,11 @@ public class mitemps2 : MonoBehaviour
 				{
 					pointD += 1;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamBScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamCScore)
+				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamBScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamCScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamBScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamCScore)
+				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamBScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamCScore)
 				{
 					pointB += 0;
 				}
@@ -313,11 +313,11 @@ public class mitemps2 : MonoBehaviour
 				{
 					pointB += 1;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamBScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamCScore)
+				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamBScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamCScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamBScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamCScore)
+				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamBScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamCScore)
 				{
 					pointC += 3;
 				}
@@ -401,11 +401,11 @@ public class mitemps2 : MonoBehaviour
 			// Day 3 pairings: A–B, C–D, E–F, G–H, I–J. Scores are read from SGUI3_4.
 			if (matchtermine == 3)
 			{
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamAScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamBScore)
+				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamAScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamBScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamAScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamBScore)
+				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamAScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamBScore)
 				{
 					pointA += 0;
 				}
@@ -413,11 +413,11 @@ public class mitemps2 : MonoBehaviour
 				{
 					pointA += 1;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamAScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamBScore)
+				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamAScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamBScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamAScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamBScore)
+				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamAScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamBScore)
 				{
 					pointB += 3;
 				}
@@ -425,11 +425,11 @@ public class mitemps2 : MonoBehaviour
 				{
 					pointB += 1;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamCScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamDScore)
+				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamCScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamDScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamCScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamDScore)
+				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamCScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamDScore)
 				{
 					pointC += 0;
 				}
@@ -437,11 +437,11 @@ public class mitemps2 : MonoBehaviour
 				{
 					pointC += 1;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamCScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamDScore)
+				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamCScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamDScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamCScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamDScore)
+				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamCScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamDScore)
 				{
 					pointD += 3;
 				}
@@ -527,11 +527,11 @@ public class mitemps2 : MonoBehaviour
 			// score fields decide which totals change.
 			if (matchtermine == 4)
 			{
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamAScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamBScore)
+				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamAScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamBScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamAScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamBScore)
+				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamAScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamBScore)
 				{
 					pointA += 0;
 				}
@@ -539,11 +539,11 @@ public class mitemps2 : MonoBehaviour
 				{
 					pointA += 1;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamAScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamBScore)
+				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamAScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamBScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamAScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamBScore)
+				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamAScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamBScore)
 				{
 					pointB += 3;
 				}
@@ -553,11 +553,11 @@ public class mitemps2 : MonoBehaviour
 				}
 				// C and E meet on this day, so E's points come from this block and not from an E–F
 				// block.
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamCScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamEScore)
+				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamCScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamEScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamCScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamEScore)
+				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamCScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamEScore)
 				{
 					pointC += 0;
 				}
@@ -565,11 +565,11 @@ public class mitemps2 : MonoBehaviour
 				{
 					pointC += 1;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamCScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamEScore)
+				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamCScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamEScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamCScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamEScore)
+				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamCScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamEScore)
 				{
 					pointE += 3;
 				}
@@ -655,11 +655,11 @@ public class mitemps2 : MonoBehaviour
 			// Day 5 pairings: A–B, C–F, D–E, G–H, I–J. Scores are read from SGUI3_6.
 			if (matchtermine == 5)
 			{
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamAScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamBScore)
+				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamAScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamBScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamAScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamBScore)
+				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamAScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamBScore)
 				{
 					pointA += 0;
 				}
@@ -667,11 +667,11 @@ public class mitemps2 : MonoBehaviour
 				{
 					pointA += 1;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamAScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamBScore)
+				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamAScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamBScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamAScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamBScore)
+				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamAScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamBScore)
 				{
 					pointB += 3;
 				}
@@ -680,11 +680,11 @@ public class mitemps2 : MonoBehaviour
 					pointB += 1;
 				}
 				// C and F meet on this day, so F's day 5 points come from this block.
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamCScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamFScore)
+				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamCScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamFScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamCScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamFScore)
+				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamCScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamFScore)
 				{
 					pointC += 0;
 				}
@@ -692,11 +692,11 @@ public class mitemps2 : MonoBehaviour
 				{
 					pointC += 1;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamCScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamFScore)
+				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamCScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamCScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamFScore)
+				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamCScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamFScore)
 				{
 					pointF += 3;
 				}

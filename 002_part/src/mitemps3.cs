@@ -121,13 +121,13 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 			point = GameObject.Find("Main Camera");
 			if (matchtermine == 1)
 			{
-				// pointA gains 3 when teamAScore is lower than teamDScore. For example, scores 1
-				// and 2 give pointA +3 and pointD +0, and 2 and 2 give both +1.
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamAScore < ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamDScore)
+				// pointA gains 3 when teamAScore is higher than teamDScore. For example, scores 1
+				// and 2 give pointA +0 and pointD +3, and 2 and 2 give both +1.
+				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamAScore > ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamDScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamAScore > ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamDScore)
+				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamAScore < ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamDScore)
 				{
 					// Adding 0 leaves the total unchanged; it only marks the outcome that earns
 					// nothing.
@@ -137,11 +137,11 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 				{
 					pointA++;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamAScore < ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamDScore)
+				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamAScore > ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamDScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamAScore > ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamDScore)
+				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamAScore < ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamDScore)
 				{
 					pointD += 3;
 				}
@@ -252,17 +252,17 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 				}
 			}
 			// Round 2 reads SGUI4_3 and pairs A with C and B with D. pointA gains 3 when
-			// teamAScore is lower than teamCScore, and pointB gains 3 when teamBScore is lower
-			// than teamDScore. For example, B 0 and D 3 give pointB +3 and pointD +0.
+			// teamAScore is higher than teamCScore, and pointB gains 3 when teamBScore is higher
+			// than teamDScore. For example, B 0 and D 3 give pointB +0 and pointD +3.
 			if (matchtermine == 2)
 			{
 				// Each test fetches the component again. Scores must not change between tests in
 				// this frame, or one pair could earn two outcomes.
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamAScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamCScore)
+				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamAScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamCScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamAScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamCScore)
+				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamAScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamCScore)
 				{
 					pointA += 0;
 				}
@@ -270,11 +270,11 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 				{
 					pointA++;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamAScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamCScore)
+				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamAScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamCScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamAScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamCScore)
+				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamAScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamCScore)
 				{
 					pointC += 3;
 				}
@@ -282,11 +282,11 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 				{
 					pointC++;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamBScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamDScore)
+				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamBScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamDScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamBScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamDScore)
+				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamBScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamDScore)
 				{
 					pointB += 0;
 				}
@@ -294,11 +294,11 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 				{
 					pointB++;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamBScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamDScore)
+				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamBScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamDScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamBScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamDScore)
+				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamBScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamDScore)
 				{
 					pointD += 3;
 				}
@@ -379,15 +379,15 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 					pointJ++;
 				}
 			}
-			// Round 3 reads SGUI4_4 and pairs A with B and C with D. A and C gain 3 on the lower
-			// score; B and D gain 3 on the higher.
+			// Round 3 reads SGUI4_4 and pairs A with B and C with D. Each team gains 3 on the
+			// higher score of its pair.
 			if (matchtermine == 3)
 			{
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamAScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamBScore)
+				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamAScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamBScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamAScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamBScore)
+				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamAScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamBScore)
 				{
 					pointA += 0;
 				}
@@ -395,11 +395,11 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 				{
 					pointA++;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamAScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamBScore)
+				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamAScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamBScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamAScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamBScore)
+				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamAScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamBScore)
 				{
 					pointB += 3;
 				}
@@ -407,11 +407,11 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 				{
 					pointB++;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamCScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamDScore)
+				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamCScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamDScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamCScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamDScore)
+				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamCScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamDScore)
 				{
 					pointC += 0;
 				}
@@ -419,11 +419,11 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 				{
 					pointC++;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamCScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamDScore)
+				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamCScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamDScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamCScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamDScore)
+				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamCScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamDScore)
 				{
 					pointD += 3;
 				}
@@ -504,15 +504,15 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 					pointJ++;
 				}
 			}
-			// Round 4 reads SGUI4_5 and pairs A with B, C with F, and D with E. A, C and E each
-			// gain 3 on the lower score of their pair. B, F and D each gain 3 on the higher score.
+			// Round 4 reads SGUI4_5 and pairs A with B, C with F, and D with E. Each team gains 3
+			// on the higher score of its pair.
 			if (matchtermine == 4)
 			{
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamAScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamBScore)
+				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamAScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamBScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamAScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamBScore)
+				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamAScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamBScore)
 				{
 					pointA += 0;
 				}
@@ -520,11 +520,11 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 				{
 					pointA++;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamAScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamBScore)
+				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamAScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamBScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamAScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamBScore)
+				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamAScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamBScore)
 				{
 					pointB += 3;
 				}
@@ -532,13 +532,13 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 				{
 					pointB++;
 				}
-				// C against F: for example, C 1 and F 0 give pointF +3 and pointC +0, and equal
+				// C against F: for example, C 1 and F 0 give pointC +3 and pointF +0, and equal
 				// scores give each +1.
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamCScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamFScore)
+				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamCScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamFScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamCScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamFScore)
+				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamCScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamFScore)
 				{
 					pointC += 0;
 				}
@@ -546,11 +546,11 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 				{
 					pointC++;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamCScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamFScore)
+				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamCScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamCScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamFScore)
+				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamCScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamFScore)
 				{
 					pointF += 3;
 				}
@@ -633,16 +633,15 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 					pointJ++;
 				}
 			}
-			// Round 5 reads SGUI4_6 and pairs A with B, C with E, and D with F. A, C and F gain 3
-			// when their own side of the comparison is the lower one. B, E and D gain 3 when the
-			// comparison goes the other way.
+			// Round 5 reads SGUI4_6 and pairs A with B, C with E, and D with F. Each team gains 3
+			// when its own side of the comparison is the higher one.
 			if (matchtermine == 5)
 			{
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamAScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamBScore)
+				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamAScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamBScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamAScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamBScore)
+				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamAScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamBScore)
 				{
 					pointA += 0;
 				}
@@ -650,11 +649,11 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 				{
 					pointA++;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamAScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamBScore)
+				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamAScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamBScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamAScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamBScore)
+				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamAScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamBScore)
 				{
 					pointB += 3;
 				}
@@ -662,12 +661,12 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 				{
 					pointB++;
 				}
-				// C against E: teamCScore lower than teamEScore gives pointC +3 and pointE +0.
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamCScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamEScore)
+				// C against E: teamCScore higher than teamEScore gives pointC +3 and pointE +0.
+				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamCScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamEScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamCScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamEScore)
+				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamCScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamEScore)
 				{
 					pointC += 0;
 				}
@@ -675,11 +674,11 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 				{
 					pointC++;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamCScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamEScore)
+				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamCScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamEScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamCScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamEScore)
+				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamCScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamEScore)
 				{
 					pointE += 3;
 				}

@@ -119,18 +119,18 @@ public class   mitemps4 :   MonoBehaviour
 			// 2 to 2 give each team 1 point.
 			if (matchtermine == 1)
 			{
-				// In this pairing, pointA gains 3 when teamAScore is lower than teamEScore, and
-				// pointE gains 3 when teamAScore is higher. Keep each team's pair of branches
+				// In this pairing, pointA gains 3 when teamAScore is higher than teamEScore, and
+				// pointE gains 3 when teamAScore is lower. Keep each team's pair of branches
 				// consistent when editing.
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamAScore < ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamEScore)
-					pointA += 3;
 				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamAScore > ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamEScore)
+					pointA += 3;
+				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamAScore < ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamEScore)
 					pointA += 0;
 				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamAScore == ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamEScore)
 					pointA += 1;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamAScore < ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamEScore)
-					pointE += 0;
 				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamAScore > ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamEScore)
+					pointE += 0;
+				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamAScore < ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamEScore)
 					pointE += 3;
 				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamAScore == ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamEScore)
 					pointE += 1;
@@ -185,33 +185,33 @@ public class   mitemps4 :   MonoBehaviour
 				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamIScore == ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamJScore)
 					pointJ += 1;
 			}
-			// Round 2 reads SGUI5_3 with the pairings A-C, B-E, D-F, G-H and I-J. For A-C and B-E,
-			// the first-named team gains 3 when its own score is lower.
+			// Round 2 reads SGUI5_3 with the pairings A-C, B-E, D-F, G-H and I-J. In each, the
+			// first-named team gains 3 when its own score is higher.
 			if (matchtermine == 2)
 			{
 				// Every cast uses the same component type as the one requested. If that type is
 				// absent on the camera, the cast result is null and the field access throws.
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamAScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamCScore)
-					pointA += 3;
 				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamAScore > ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamCScore)
+					pointA += 3;
+				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamAScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamCScore)
 					pointA += 0;
 				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamAScore == ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamCScore)
 					pointA += 1;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamAScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamCScore)
-					pointC += 0;
 				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamAScore > ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamCScore)
+					pointC += 0;
+				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamAScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamCScore)
 					pointC += 3;
 				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamAScore == ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamCScore)
 					pointC += 1;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamBScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamEScore)
-					pointB += 3;
 				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamBScore > ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamEScore)
+					pointB += 3;
+				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamBScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamEScore)
 					pointB += 0;
 				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamBScore == ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamEScore)
 					pointB += 1;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamBScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamEScore)
-					pointE += 0;
 				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamBScore > ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamEScore)
+					pointE += 0;
+				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamBScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamEScore)
 					pointE += 3;
 				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamBScore == ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamEScore)
 					pointE += 1;
@@ -255,27 +255,27 @@ public class   mitemps4 :   MonoBehaviour
 			// Round 3 reads SGUI5_4 with the pairings A-B, C-E, D-F, G-H and I-J.
 			if (matchtermine == 3)
 			{
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamAScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamBScore)
-					pointA += 3;
 				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamAScore > ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamBScore)
+					pointA += 3;
+				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamAScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamBScore)
 					pointA += 0;
 				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamAScore == ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamBScore)
 					pointA += 1;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamAScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamBScore)
-					pointB += 0;
 				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamAScore > ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamBScore)
+					pointB += 0;
+				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamAScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamBScore)
 					pointB += 3;
 				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamAScore == ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamBScore)
 					pointB += 1;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamCScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamEScore)
-					pointC += 3;
 				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamCScore > ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamEScore)
+					pointC += 3;
+				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamCScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamEScore)
 					pointC += 0;
 				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamCScore == ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamEScore)
 					pointC += 1;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamCScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamEScore)
-					pointE += 0;
 				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamCScore > ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamEScore)
+					pointE += 0;
+				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamCScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamEScore)
 					pointE += 3;
 				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamCScore == ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamEScore)
 					pointE += 1;
@@ -316,31 +316,31 @@ public class   mitemps4 :   MonoBehaviour
 				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamIScore == ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamJScore)
 					pointJ += 1;
 			}
-			// Round 4 reads SGUI5_5 with the pairings A-B, C-F, D-E, G-H and I-J. Here D-E follows
-			// the rule in which the higher score earns the 3.
+			// Round 4 reads SGUI5_5 with the pairings A-B, C-F, D-E, G-H and I-J. In each, the
+			// higher score earns the 3.
 			if (matchtermine == 4)
 			{
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamAScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamBScore)
-					pointA += 3;
 				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamAScore > ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamBScore)
+					pointA += 3;
+				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamAScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamBScore)
 					pointA += 0;
 				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamAScore == ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamBScore)
 					pointA += 1;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamAScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamBScore)
-					pointB += 0;
 				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamAScore > ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamBScore)
+					pointB += 0;
+				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamAScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamBScore)
 					pointB += 3;
 				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamAScore == ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamBScore)
 					pointB += 1;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamCScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamFScore)
-					pointC += 3;
 				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamCScore > ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamFScore)
+					pointC += 3;
+				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamCScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamFScore)
 					pointC += 0;
 				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamCScore == ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamFScore)
 					pointC += 1;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamCScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamFScore)
-					pointF += 0;
 				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamCScore > ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamFScore)
+					pointF += 0;
+				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamCScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamFScore)
 					pointF += 3;
 				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamCScore == ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamFScore)
 					pointF += 1;
@@ -384,27 +384,27 @@ public class   mitemps4 :   MonoBehaviour
 			// Round 5 reads SGUI5_6 with the pairings A-B, C-D, E-F, G-H and I-J.
 			if (matchtermine == 5)
 			{
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamAScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamBScore)
-					pointA += 3;
 				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamAScore > ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamBScore)
+					pointA += 3;
+				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamAScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamBScore)
 					pointA += 0;
 				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamAScore == ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamBScore)
 					pointA += 1;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamAScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamBScore)
-					pointB += 0;
 				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamAScore > ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamBScore)
+					pointB += 0;
+				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamAScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamBScore)
 					pointB += 3;
 				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamAScore == ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamBScore)
 					pointB += 1;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamCScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamDScore)
-					pointC += 3;
 				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamCScore > ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamDScore)
+					pointC += 3;
+				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamCScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamDScore)
 					pointC += 0;
 				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamCScore == ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamDScore)
 					pointC += 1;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamCScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamDScore)
-					pointD += 0;
 				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamCScore > ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamDScore)
+					pointD += 0;
+				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamCScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamDScore)
 					pointD += 3;
 				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamCScore == ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamDScore)
 					pointD += 1;

@@ -83,12 +83,12 @@ public class mitemps5 : MonoBehaviour {
 			// a draw. For example, 2-2 adds 1 to each team, and 3-1 adds 3 to one team and 0 to
 			// the other.
 			if(matchtermine == 1){
-				if(point.GetComponent<SGUI6_2>().teamAScore < point.GetComponent<SGUI6_2>().teamFScore)pointA += 3;
-				if(point.GetComponent<SGUI6_2>().teamAScore > point.GetComponent<SGUI6_2>().teamFScore)pointA += 0;
+				if(point.GetComponent<SGUI6_2>().teamAScore > point.GetComponent<SGUI6_2>().teamFScore)pointA += 3;
+				if(point.GetComponent<SGUI6_2>().teamAScore < point.GetComponent<SGUI6_2>().teamFScore)pointA += 0;
 				if(point.GetComponent<SGUI6_2>().teamAScore == point.GetComponent<SGUI6_2>().teamFScore)pointA++;
 
-				if(point.GetComponent<SGUI6_2>().teamAScore < point.GetComponent<SGUI6_2>().teamFScore)pointF += 0;
-				if(point.GetComponent<SGUI6_2>().teamAScore > point.GetComponent<SGUI6_2>().teamFScore)pointF += 3;
+				if(point.GetComponent<SGUI6_2>().teamAScore > point.GetComponent<SGUI6_2>().teamFScore)pointF += 0;
+				if(point.GetComponent<SGUI6_2>().teamAScore < point.GetComponent<SGUI6_2>().teamFScore)pointF += 3;
 				if(point.GetComponent<SGUI6_2>().teamAScore == point.GetComponent<SGUI6_2>().teamFScore)pointF++;
 
 				if(point.GetComponent<SGUI6_2>().teamBScore < point.GetComponent<SGUI6_2>().teamCScore)pointB += 0;
@@ -112,20 +112,20 @@ public class mitemps5 : MonoBehaviour {
 			// component must be on the camera for this day, or GetComponent returns null and the
 			// read throws.
 			if(matchtermine == 2){
-				if(point.GetComponent<SGUI6_3>().teamAScore < point.GetComponent<SGUI6_3>().teamCScore)pointA += 3;
-				if(point.GetComponent<SGUI6_3>().teamAScore > point.GetComponent<SGUI6_3>().teamCScore)pointA += 0;
+				if(point.GetComponent<SGUI6_3>().teamAScore > point.GetComponent<SGUI6_3>().teamCScore)pointA += 3;
+				if(point.GetComponent<SGUI6_3>().teamAScore < point.GetComponent<SGUI6_3>().teamCScore)pointA += 0;
 				if(point.GetComponent<SGUI6_3>().teamAScore == point.GetComponent<SGUI6_3>().teamCScore)pointA++;
 
-				if(point.GetComponent<SGUI6_3>().teamAScore < point.GetComponent<SGUI6_3>().teamCScore)pointC += 0;
-				if(point.GetComponent<SGUI6_3>().teamAScore > point.GetComponent<SGUI6_3>().teamCScore)pointC += 3;
+				if(point.GetComponent<SGUI6_3>().teamAScore > point.GetComponent<SGUI6_3>().teamCScore)pointC += 0;
+				if(point.GetComponent<SGUI6_3>().teamAScore < point.GetComponent<SGUI6_3>().teamCScore)pointC += 3;
 				if(point.GetComponent<SGUI6_3>().teamAScore == point.GetComponent<SGUI6_3>().teamCScore)pointC++;
 
-				if(point.GetComponent<SGUI6_3>().teamBScore < point.GetComponent<SGUI6_3>().teamFScore)pointB += 3;
-				if(point.GetComponent<SGUI6_3>().teamBScore > point.GetComponent<SGUI6_3>().teamFScore)pointB += 0;
+				if(point.GetComponent<SGUI6_3>().teamBScore > point.GetComponent<SGUI6_3>().teamFScore)pointB += 3;
+				if(point.GetComponent<SGUI6_3>().teamBScore < point.GetComponent<SGUI6_3>().teamFScore)pointB += 0;
 				if(point.GetComponent<SGUI6_3>().teamBScore == point.GetComponent<SGUI6_3>().teamFScore)pointB++;
 
-				if(point.GetComponent<SGUI6_3>().teamBScore < point.GetComponent<SGUI6_3>().teamFScore)pointF += 0;
-				if(point.GetComponent<SGUI6_3>().teamBScore > point.GetComponent<SGUI6_3>().teamFScore)pointF += 3;
+				if(point.GetComponent<SGUI6_3>().teamBScore > point.GetComponent<SGUI6_3>().teamFScore)pointF += 0;
+				if(point.GetComponent<SGUI6_3>().teamBScore < point.GetComponent<SGUI6_3>().teamFScore)pointF += 3;
 				if(point.GetComponent<SGUI6_3>().teamBScore == point.GetComponent<SGUI6_3>().teamFScore)pointF++;
 
 				if(point.GetComponent<SGUI6_3>().teamDScore < point.GetComponent<SGUI6_3>().teamEScore)pointD += 0;
@@ -139,20 +139,20 @@ public class mitemps5 : MonoBehaviour {
 			}
 			// Day 3 reads SGUI6_4. The pairings are A-B, C-F and D-E.
 			if(matchtermine == 3){
-				if(point.GetComponent<SGUI6_4>().teamAScore < point.GetComponent<SGUI6_4>().teamBScore)pointA += 3;
-				if(point.GetComponent<SGUI6_4>().teamAScore > point.GetComponent<SGUI6_4>().teamBScore)pointA += 0;
+				if(point.GetComponent<SGUI6_4>().teamAScore > point.GetComponent<SGUI6_4>().teamBScore)pointA += 3;
+				if(point.GetComponent<SGUI6_4>().teamAScore < point.GetComponent<SGUI6_4>().teamBScore)pointA += 0;
 				if(point.GetComponent<SGUI6_4>().teamAScore == point.GetComponent<SGUI6_4>().teamBScore)pointA++;
 
-				if(point.GetComponent<SGUI6_4>().teamAScore < point.GetComponent<SGUI6_4>().teamBScore)pointB += 0;
-				if(point.GetComponent<SGUI6_4>().teamAScore > point.GetComponent<SGUI6_4>().teamBScore)pointB += 3;
+				if(point.GetComponent<SGUI6_4>().teamAScore > point.GetComponent<SGUI6_4>().teamBScore)pointB += 0;
+				if(point.GetComponent<SGUI6_4>().teamAScore < point.GetComponent<SGUI6_4>().teamBScore)pointB += 3;
 				if(point.GetComponent<SGUI6_4>().teamAScore == point.GetComponent<SGUI6_4>().teamBScore)pointB++;
 
-				if(point.GetComponent<SGUI6_4>().teamCScore < point.GetComponent<SGUI6_4>().teamFScore)pointC += 3;
-				if(point.GetComponent<SGUI6_4>().teamCScore > point.GetComponent<SGUI6_4>().teamFScore)pointC += 0;
+				if(point.GetComponent<SGUI6_4>().teamCScore > point.GetComponent<SGUI6_4>().teamFScore)pointC += 3;
+				if(point.GetComponent<SGUI6_4>().teamCScore < point.GetComponent<SGUI6_4>().teamFScore)pointC += 0;
 				if(point.GetComponent<SGUI6_4>().teamCScore == point.GetComponent<SGUI6_4>().teamFScore)pointC++;
 
-				if(point.GetComponent<SGUI6_4>().teamCScore < point.GetComponent<SGUI6_4>().teamFScore)pointF += 0;
-				if(point.GetComponent<SGUI6_4>().teamCScore > point.GetComponent<SGUI6_4>().teamFScore)pointF += 3;
+				if(point.GetComponent<SGUI6_4>().teamCScore > point.GetComponent<SGUI6_4>().teamFScore)pointF += 0;
+				if(point.GetComponent<SGUI6_4>().teamCScore < point.GetComponent<SGUI6_4>().teamFScore)pointF += 3;
 				if(point.GetComponent<SGUI6_4>().teamCScore == point.GetComponent<SGUI6_4>().teamFScore)pointF++;
 
 				if(point.GetComponent<SGUI6_4>().teamDScore < point.GetComponent<SGUI6_4>().teamEScore)pointD += 0;
@@ -166,20 +166,20 @@ public class mitemps5 : MonoBehaviour {
 
 			// Day 4 reads SGUI6_5. The pairings are A-B, C-E and D-F.
 			if(matchtermine == 4){
-				if(point.GetComponent<SGUI6_5>().teamAScore < point.GetComponent<SGUI6_5>().teamBScore)pointA += 3;
-				if(point.GetComponent<SGUI6_5>().teamAScore > point.GetComponent<SGUI6_5>().teamBScore)pointA += 0;
+				if(point.GetComponent<SGUI6_5>().teamAScore > point.GetComponent<SGUI6_5>().teamBScore)pointA += 3;
+				if(point.GetComponent<SGUI6_5>().teamAScore < point.GetComponent<SGUI6_5>().teamBScore)pointA += 0;
 				if(point.GetComponent<SGUI6_5>().teamAScore == point.GetComponent<SGUI6_5>().teamBScore)pointA++;
 
-				if(point.GetComponent<SGUI6_5>().teamAScore < point.GetComponent<SGUI6_5>().teamBScore)pointB += 0;
-				if(point.GetComponent<SGUI6_5>().teamAScore > point.GetComponent<SGUI6_5>().teamBScore)pointB += 3;
+				if(point.GetComponent<SGUI6_5>().teamAScore > point.GetComponent<SGUI6_5>().teamBScore)pointB += 0;
+				if(point.GetComponent<SGUI6_5>().teamAScore < point.GetComponent<SGUI6_5>().teamBScore)pointB += 3;
 				if(point.GetComponent<SGUI6_5>().teamAScore == point.GetComponent<SGUI6_5>().teamBScore)pointB++;
 
-				if(point.GetComponent<SGUI6_5>().teamCScore < point.GetComponent<SGUI6_5>().teamEScore)pointC += 3;
-				if(point.GetComponent<SGUI6_5>().teamCScore > point.GetComponent<SGUI6_5>().teamEScore)pointC += 0;
+				if(point.GetComponent<SGUI6_5>().teamCScore > point.GetComponent<SGUI6_5>().teamEScore)pointC += 3;
+				if(point.GetComponent<SGUI6_5>().teamCScore < point.GetComponent<SGUI6_5>().teamEScore)pointC += 0;
 				if(point.GetComponent<SGUI6_5>().teamCScore == point.GetComponent<SGUI6_5>().teamEScore)pointC++;
 
-				if(point.GetComponent<SGUI6_5>().teamCScore < point.GetComponent<SGUI6_5>().teamEScore)pointE += 0;
-				if(point.GetComponent<SGUI6_5>().teamCScore > point.GetComponent<SGUI6_5>().teamEScore)pointE += 3;
+				if(point.GetComponent<SGUI6_5>().teamCScore > point.GetComponent<SGUI6_5>().teamEScore)pointE += 0;
+				if(point.GetComponent<SGUI6_5>().teamCScore < point.GetComponent<SGUI6_5>().teamEScore)pointE += 3;
 				if(point.GetComponent<SGUI6_5>().teamCScore == point.GetComponent<SGUI6_5>().teamEScore)pointE++;
 
 				if(point.GetComponent<SGUI6_5>().teamDScore < point.GetComponent<SGUI6_5>().teamFScore)pointD += 0;
@@ -194,20 +194,20 @@ public class mitemps5 : MonoBehaviour {
 			// Day 5 reads SGUI6_6. The pairings are A-B, C-D and E-F. Any matchtermine value above
 			// 5 matches no branch, so no points are awarded for it.
 			if(matchtermine == 5){
-				if(point.GetComponent<SGUI6_6>().teamAScore < point.GetComponent<SGUI6_6>().teamBScore)pointA += 3;
-				if(point.GetComponent<SGUI6_6>().teamAScore > point.GetComponent<SGUI6_6>().teamBScore)pointA += 0;
+				if(point.GetComponent<SGUI6_6>().teamAScore > point.GetComponent<SGUI6_6>().teamBScore)pointA += 3;
+				if(point.GetComponent<SGUI6_6>().teamAScore < point.GetComponent<SGUI6_6>().teamBScore)pointA += 0;
 				if(point.GetComponent<SGUI6_6>().teamAScore == point.GetComponent<SGUI6_6>().teamBScore)pointA++;
 				
-				if(point.GetComponent<SGUI6_6>().teamAScore < point.GetComponent<SGUI6_6>().teamBScore)pointB += 0;
-				if(point.GetComponent<SGUI6_6>().teamAScore > point.GetComponent<SGUI6_6>().teamBScore)pointB += 3;
+				if(point.GetComponent<SGUI6_6>().teamAScore > point.GetComponent<SGUI6_6>().teamBScore)pointB += 0;
+				if(point.GetComponent<SGUI6_6>().teamAScore < point.GetComponent<SGUI6_6>().teamBScore)pointB += 3;
 				if(point.GetComponent<SGUI6_6>().teamAScore == point.GetComponent<SGUI6_6>().teamBScore)pointB++;
 				
-				if(point.GetComponent<SGUI6_6>().teamCScore < point.GetComponent<SGUI6_6>().teamDScore)pointC += 3;
-				if(point.GetComponent<SGUI6_6>().teamCScore > point.GetComponent<SGUI6_6>().teamDScore)pointC += 0;
+				if(point.GetComponent<SGUI6_6>().teamCScore > point.GetComponent<SGUI6_6>().teamDScore)pointC += 3;
+				if(point.GetComponent<SGUI6_6>().teamCScore < point.GetComponent<SGUI6_6>().teamDScore)pointC += 0;
 				if(point.GetComponent<SGUI6_6>().teamCScore == point.GetComponent<SGUI6_6>().teamDScore)pointC++;
 				
-				if(point.GetComponent<SGUI6_6>().teamCScore < point.GetComponent<SGUI6_6>().teamDScore)pointD += 0;
-				if(point.GetComponent<SGUI6_6>().teamCScore > point.GetComponent<SGUI6_6>().teamDScore)pointD += 3;
+				if(point.GetComponent<SGUI6_6>().teamCScore > point.GetComponent<SGUI6_6>().teamDScore)pointD += 0;
+				if(point.GetComponent<SGUI6_6>().teamCScore < point.GetComponent<SGUI6_6>().teamDScore)pointD += 3;
 				if(point.GetComponent<SGUI6_6>().teamCScore == point.GetComponent<SGUI6_6>().teamDScore)pointD++;
 				
 				if(point.GetComponent<SGUI6_6>().teamEScore < point.GetComponent<SGUI6_6>().teamFScore)pointE += 0;

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -152,10 +153,10 @@ public class MatchTests
 		}
 	}
 
-	/// <summary>The round's result as the timer awards it: a draw gives both 1, otherwise one side 3.</summary>
+	/// <summary>The round's result as the timer awards it: a draw gives both 1, otherwise the winner 3.</summary>
 	[Theory]
-	[InlineData(1, 0, 0, 3)]
-	[InlineData(0, 1, 3, 0)]
+	[InlineData(1, 0, 3, 0)]
+	[InlineData(0, 1, 0, 3)]
 	[InlineData(2, 2, 1, 1)]
 	public void TheEndOfAMatchLoadsTheNextRoundWithItsPoints(int a, int b, int pointA, int pointB)
 	{
@@ -173,6 +174,43 @@ public class MatchTests
 		Assert.NotNull(Play.Find<SGUI1>("Main Camera"));
 		Assert.NotNull(Play.Find<goalTrigger1>("goalA"));
 		Play.NoException();
+	}
+
+	/// <summary>In every round of every tournament the side that scores more takes the 3 points: one team alone scores, and no other may get 3.</summary>
+	[Theory]
+	[InlineData("mitemps")]
+	[InlineData("mitemps1")]
+	[InlineData("mitemps2")]
+	[InlineData("mitemps3")]
+	[InlineData("mitemps4")]
+	[InlineData("mitemps5")]
+	[InlineData("mitemps10")]
+	[InlineData("mitemps12")]
+	public void TheTeamThatScoresMoreTakesTheThreePoints(string timer)
+	{
+		Scenes.timer = timer;
+		(string _, string[] boards) = Scenes.tournaments.First(t => t.timer == timer);
+		System.Type type = typeof(SoccerTeam).Assembly.GetType(timer);
+		FieldInfo[] points = type.GetFields().Where(f => f.IsStatic && f.Name.StartsWith("point")).ToArray();
+		for (int round = 1; round <= 5; round++)
+		{
+			Play.Load(() => Scenes.Match(boards[round - 1], timer));
+			Engine.levelLoader = _ => { };
+			Component board = GameObject.Find("Main Camera").GetComponent(type.Assembly.GetType(boards[round - 1]));
+			Component clock = GameObject.Find("Main Camera").GetComponent(type);
+			FieldInfo[] scores = board.GetType().GetFields().Where(f => f.Name.StartsWith("team") && f.Name.EndsWith("Score")).ToArray();
+			foreach (FieldInfo scorer in scores)
+			{
+				foreach (FieldInfo s in scores) s.SetValue(board, s == scorer ? 1 : 0);
+				foreach (FieldInfo p in points) p.SetValue(null, 0);
+				type.GetField("matchtermine").SetValue(null, round - 1);
+				Scenes.Set(clock, "timer", 300f);
+				type.GetMethod("coroutine").Invoke(clock, null);
+				string[] three = points.Where(p => (int)p.GetValue(null) == 3).Select(p => p.Name).ToArray();
+				Assert.True(three.All(p => p == "point" + scorer.Name[4]), $"round {round}: {scorer.Name} scored, {string.Join(" ", three)} got 3");
+			}
+		}
+		Engine.Step();
 	}
 
 	/// <summary>Every timer ends its match at its own limit and reads the board its scene holds, to the end of round 5.</summary>

@@ -333,7 +333,7 @@ public class SoccerTeam : MonoBehaviour {
 			// closest player is within about 84% of the current player's distance (√0.7). This
 			// stops control flickering between players at similar distances. AI teams switch
 			// immediately.
-			if (!isPC || distance >= distance2 * 0.7f)
+			if (isPC || distance < distance2 * 0.7f)
       			switchControllingPlayer (playerClosestToBall);
 
 		}

@@ -327,7 +327,7 @@ public class SoccerTeam1 : MonoBehaviour {
 				}
 				direction12 = (playersEnnemi[1].position - playersEnnemi[5].position);
 				if (!((direction12.sqrMagnitude >= 4000))) {
-					((players[1].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[6]);
+					((players[1].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[5]);
 				}
 				direction13 = (playersEnnemi[2].position - playersEnnemi[7].position);
 				if (!((direction13.sqrMagnitude >= 3000))) {

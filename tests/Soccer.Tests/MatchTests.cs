@@ -67,6 +67,18 @@ public class MatchTests
 		Assert.False(Red.hasTheBall);
 	}
 
+	/// <summary>A computer team hands control to its player closest to the ball at once; it kept a far player while another stood much closer.</summary>
+	[Fact]
+	public void TheComputerTeamControlsItsPlayerClosestToTheBall()
+	{
+		Single();
+		Assert.True(Play.Until(() => Ball.myOwner != null && !Blue.prepareForKickOff, 5));
+		Transform near = Blue.players.First(p => p != Blue.controllingPlayer);
+		near.position = Ball.transform.position + new Vector3(0, -0.5f, 3);
+		Engine.Step();
+		Assert.Equal(near, Blue.controllingPlayer);
+	}
+
 	[Fact]
 	public void TheCarrierShootsWithinRangeOfTheGoal()
 	{

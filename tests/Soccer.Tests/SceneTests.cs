@@ -21,6 +21,26 @@ public class SceneTests
 		Play.NoException();
 	}
 
+	/// <summary>SoccerTeam1's second player passes when the sixth of the other side stands ahead of him (the rule looked at the seventh).</summary>
+	[Fact]
+	public void SoccerTeam1PassesTowardTheReceiverItMeasured()
+	{
+		Play.Load(Scenes.Team1Match);
+		SoccerTeam1 red = Play.Find<SoccerTeam1>("RedTeam"), blue = Play.Find<SoccerTeam1>("BlueTeam");
+		BallBehavior ball = Play.Find<BallBehavior>("Ball");
+		Assert.True(Play.Until(() => ball.myOwner != null, 5));
+		Engine.Step();
+		Transform carrier = red.players[1];
+		carrier.position = Scenes.centre + new Vector3(10, 0, 20);
+		carrier.rotation = Quaternion.LookRotation(Vector3.right);
+		ball.myOwner = carrier;
+		for (int i = 0; i < 10; i++)
+			blue.players[i].position = carrier.position + (i == 5 ? new Vector3(15, 0, 0) : i == 1 ? new Vector3(15, 0, 3) : new Vector3(-15, 0, 2 * i - 9));
+		Engine.Step();
+		Assert.Null(ball.myOwner);
+		Assert.True(ball.GetComponent<Rigidbody>().velocity.x > 30, ball.GetComponent<Rigidbody>().velocity.ToString());
+	}
+
 	[Fact]
 	public void TheHumanCarrierMovesWithVerticalAndShootsWithFire4()
 	{

@@ -150,6 +150,7 @@ public static class Scenes
 		Navmesh(typeof(mobile::aiplayer).Assembly);
 		GameObject walker = new GameObject("Joystick walker");
 		walker.transform.position = centre + new Vector3(0, 0, -20);
+		walker.AddComponent<CharacterController>().center = new Vector3(0, 1, 0);
 		walker.AddComponent<mobile::ThidPersonExampleController>();
 	}
 

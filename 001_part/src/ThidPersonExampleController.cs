@@ -25,9 +25,9 @@ public class ThidPersonExampleController : MonoBehaviour
         Vector3 moveDirection = new Vector3(CnControls.CnInputManager.GetAxis("Horizontal") * MovementSpeed * Time.deltaTime, 0.0f, 0.0f);
         Vector3 moveDirectionUp = new Vector3(CnControls.CnInputManager.GetAxis("Vertical") * MovementSpeed * Time.deltaTime, 0.0f, 0.0f);
 
-        // The axes are negated and Translate works in local space, so Horizontal drives local -x
-        // and Vertical local -z, bypassing the CharacterController.
-        transform.Translate(-moveDirection.x, 0, -moveDirectionUp.x);
+        // The axes are negated and turned into local space, so Horizontal drives local -x and
+        // Vertical local -z, through the CharacterController.
+        _characterController.Move(_transform.TransformDirection(-moveDirection.x, 0, -moveDirectionUp.x));
         print(CnControls.CnInputManager.GetAxis("Horizontal"));
     }
 }

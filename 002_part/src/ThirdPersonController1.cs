@@ -368,6 +368,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 			// previous value.
 			if(dist < 8){
 					playerA[0].GetComponent<ThirdPersonController1>().hastheball = true;
+					playerA[0].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
 			// Fire2 passes toward targetGoal and Fire4 kicks. Both act only if this object is also
@@ -414,6 +415,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 			
 			if(dist < 8){
 					playerA[1].GetComponent<ThirdPersonController1>().hastheball = true;
+					playerA[1].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
 
@@ -461,6 +463,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 			
 			if(dist < 8){
 					playerA[2].GetComponent<ThirdPersonController1>().hastheball = true;
+					playerA[2].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
 			if(playerA[2].GetComponent<ThirdPersonController1>().hastheball == oui){
@@ -505,6 +508,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 			
 			if(dist < 8){
 					playerA[3].GetComponent<ThirdPersonController1>().hastheball = true;
+					playerA[3].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
 			if(playerA[3].GetComponent<ThirdPersonController1>().hastheball == oui){
@@ -551,6 +555,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 			
 			if(dist < 8){
 					playerA[4].GetComponent<ThirdPersonController1>().hastheball = true;
+					playerA[4].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
 			if(playerA[4].GetComponent<ThirdPersonController1>().hastheball == oui){
@@ -582,6 +587,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 			
 			if(dist < 8){
 					playerA[5].GetComponent<ThirdPersonController1>().hastheball = true;
+					playerA[5].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
 			if(playerA[5].GetComponent<ThirdPersonController1>().hastheball == oui){
@@ -626,6 +632,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 			
 			if(dist < 8){
 					playerA[6].GetComponent<ThirdPersonController1>().hastheball = true;
+					playerA[6].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
 			if(playerA[6].GetComponent<ThirdPersonController1>().hastheball == oui){
@@ -670,6 +677,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 			
 			if(dist < 8){
 					playerA[7].GetComponent<ThirdPersonController1>().hastheball = true;
+					playerA[7].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 			
 
@@ -706,6 +714,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 			
 			if(dist < 8){
 					playerA[8].GetComponent<ThirdPersonController1>().hastheball = true;
+					playerA[8].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
 			if(playerA[8].GetComponent<ThirdPersonController1>().hastheball == oui){
@@ -752,6 +761,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 			
 			if(dist < 8){
 					playerA[9].GetComponent<ThirdPersonController1>().hastheball = true;
+					playerA[9].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
 			if(playerA[9].GetComponent<ThirdPersonController1>().hastheball == oui){

@@ -170,9 +170,6 @@ namespace UnityEngine
 		public Vector3 TransformDirection(Vector3 direction) => rotation * direction;
 		public Vector3 TransformDirection(float x, float y, float z) => rotation * new Vector3(x, y, z);
 
-		/// <summary>Moves along the object's own axes.</summary>
-		public void Translate(float x, float y, float z) => position += rotation * new Vector3(x, y, z);
-
 		public void RotateAround(Vector3 point, Vector3 axis, float angle)
 		{
 			Quaternion q = Quaternion.AngleAxis(angle, axis);

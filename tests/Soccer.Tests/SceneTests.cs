@@ -74,6 +74,32 @@ public class SceneTests
 		Assert.Equal(3.5f, GameObject.Find("Red 8").GetComponent<ThirdPersonController1>().agent8.speed);
 	}
 
+	/// <summary>A human-side player who once stood far from the ball still turns when he runs fast near it, the ball with a closer mate (his turn speed stayed 0).</summary>
+	[Theory]
+	[InlineData(false)]
+	[InlineData(true)]
+	public void AFastHumanPlayerNearTheBallStillTurns(bool mobileVersion)
+	{
+		System.Reflection.Assembly part = mobileVersion ? typeof(mobile::aiplayer).Assembly : typeof(SoccerTeam).Assembly;
+		Play.Load(() => Scenes.Navmesh(part));
+		Play.Seconds(5.5f);
+		Transform ninth = GameObject.Find("Red 9").transform, eighth = GameObject.Find("Red 8").transform, ball = GameObject.Find("Ball").transform;
+		ninth.position = Scenes.centre + new Vector3(10, 0, 20);
+		ball.position = ninth.position + new Vector3(0, 0.5f, -2);
+		eighth.position = ball.position + new Vector3(5, -0.5f, 0);
+		Scenes.Set(ball.GetComponent(part.GetType("BallBehavior")), "myOwner", ninth);
+		Engine.SetAxis("Vertical", -1);
+		Play.Seconds(0.2f);
+		Engine.SetAxis("Vertical", 0);
+		Engine.SetAxis("Horizontal", 1);
+		Engine.Step();
+		Vector3 from = eighth.position;
+		Play.Seconds(0.04f);
+		Vector3 run = (eighth.position - from).normalized;
+		Assert.True(run.x > 0.9f, run.ToString());
+		Play.NoException();
+	}
+
 	[Fact]
 	public void TheJoystickMovesTheExampleCharacter()
 	{
@@ -85,6 +111,7 @@ public class SceneTests
 		Play.Seconds(1);
 		Vector3 moved = walker.position - start;
 		Assert.True(new Vector3(-10, 0, -5) == new Vector3((float)System.Math.Round(moved.x, 2), moved.y, (float)System.Math.Round(moved.z, 2)), moved.ToString());
+		Assert.True(walker.GetComponent<CharacterController>().velocity.magnitude > 10);
 		Assert.Contains("1", Engine.log);
 	}
 

@@ -438,10 +438,9 @@ public class aiplayer : MonoBehaviour
 
         if (d1 < 15f && d2 < 40f && hastheball == true)
         {
-            // In this first block the z component is multiplied by 1.5, not 2.5. The pass
-            // therefore travels at a different angle from the offset: for example an offset of (4,
-            // 0, 4) gives a velocity of (10, 0, 6).
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 1.5f);
+            // Both components are multiplied by 2.5, so the pass travels along the offset: for
+            // example an offset of (4, 0, 4) gives a velocity of (10, 0, 10).
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 2.5f);
         }
         if (d3 < 15f && d4 < 40f && hastheball == true)
         {
@@ -509,7 +508,7 @@ public class aiplayer : MonoBehaviour
 
         if (d1 < 15f && d2 < 40f && hastheball == true)
         {
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 2.5f);
         }
         if (d3 < 15f && d4 < 40f && hastheball == true)
         {
@@ -576,7 +575,7 @@ public class aiplayer : MonoBehaviour
 
         if (d1 < 15f && d2 < 40f && hastheball == true)
         {
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 *1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 *2.5f);
         }
         if (d3 < 15f && d4 < 40f && hastheball == true)
         {
@@ -645,7 +644,7 @@ public class aiplayer : MonoBehaviour
 
         if (d1 < 15f && d2 < 40f && hastheball == true)
         {
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 2.5f);
         }
         if (d3 < 15f && d4 < 40f && hastheball == true)
         {
@@ -712,7 +711,7 @@ public class aiplayer : MonoBehaviour
 
         if (d1 < 15f && d2 < 40f && hastheball == true)
         {
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 2.5f);
         }
         if (d3 < 15f && d4 < 40f && hastheball == true)
         {
@@ -782,7 +781,7 @@ public class aiplayer : MonoBehaviour
 
         if (d1 < 15f && d2 < 40f && hastheball == true)
         {
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 2.5f);
         }
         if (d3 < 15f && d4 < 40f && hastheball == true)
         {
@@ -849,7 +848,7 @@ public class aiplayer : MonoBehaviour
 
         if (d1 < 15f && d2 < 40f && hastheball == true)
         {
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 2.5f);
         }
         if (d3 < 15f && d4 < 40f && hastheball == true)
         {
@@ -916,7 +915,7 @@ public class aiplayer : MonoBehaviour
 
         if (d1 < 15f && d2 < 40f && hastheball == true)
         {
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 2.5f);
         }
         if (d3 < 15f && d4 < 40f && hastheball == true)
         {
@@ -984,7 +983,7 @@ public class aiplayer : MonoBehaviour
 
         if (d1 < 15f && d2 < 40f && hastheball == true)
         {
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(fwd * 2.5f, 0, fwd1 * 2.5f);
         }
         if (d3 < 15f && d4 < 40f && hastheball == true)
         {

@@ -325,7 +325,7 @@ public class aiplayer : MonoBehaviour {
         float p2z=playerAi[3].transform.position.z-balle.transform.position.z;
         //pass aiplayer2
         if(!(d1>=15) && !(d2>=40) && hastheball==action)
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d3>=15) && !(d4>=40) && hastheball==action)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d5>=15) && !(d6>=40) && hastheball==action)
@@ -364,7 +364,7 @@ public class aiplayer : MonoBehaviour {
         float p2x=playerAi[3].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[3].transform.position.z-balle.transform.position.z;
         if(!(d1>=15) && !(d2>=40) && hastheball==action)
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d3>=15) && !(d4>=40) && hastheball==action)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d5>=15) && !(d6>=40) && hastheball==action)
@@ -403,7 +403,7 @@ public class aiplayer : MonoBehaviour {
         float p2x=playerAi[4].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[4].transform.position.z-balle.transform.position.z;
         if(!(d1>=15) && !(d2>=40) && hastheball==action)
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d3>=15) && !(d4>=40) && hastheball==action)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d5>=15) && !(d6>=40) && hastheball==action)
@@ -442,7 +442,7 @@ public class aiplayer : MonoBehaviour {
         float p2x=playerAi[3].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[3].transform.position.z-balle.transform.position.z;
         if(!(d1>=15) && !(d2>=40) && hastheball==action)
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d3>=15) && !(d4>=40) && hastheball==action)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d5>=15) && !(d6>=40) && hastheball==action)
@@ -481,7 +481,7 @@ public class aiplayer : MonoBehaviour {
         float p2x=playerAi[2].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[2].transform.position.z-balle.transform.position.z;
         if(!(d1>=15) && !(d2>=40) && hastheball==action)
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d3>=15) && !(d4>=40) && hastheball==action)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d5>=15) && !(d6>=40) && hastheball==action)
@@ -524,7 +524,7 @@ public class aiplayer : MonoBehaviour {
         float p2x=playerAi[3].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[3].transform.position.z-balle.transform.position.z;
         if(!(d1>=15) && !(d2>=40) && hastheball==action)
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d3>=15) && !(d4>=40) && hastheball==action)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d5>=15) && !(d6>=40) && hastheball==action)
@@ -563,7 +563,7 @@ public class aiplayer : MonoBehaviour {
         float p2x=playerAi[1].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[1].transform.position.z-balle.transform.position.z;
         if(!(d1>=15) && !(d2>=40) && hastheball==action)
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d3>=15) && !(d4>=40) && hastheball==action)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d5>=15) && !(d6>=40) && hastheball==action)
@@ -602,7 +602,7 @@ public class aiplayer : MonoBehaviour {
         float p2x=playerAi[3].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[3].transform.position.z-balle.transform.position.z;
         if(!(d1>=15) && !(d2>=40) && hastheball==action)
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d3>=15) && !(d4>=40) && hastheball==action)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d5>=15) && !(d6>=40) && hastheball==action)
@@ -641,7 +641,7 @@ public class aiplayer : MonoBehaviour {
         float p2x=playerAi[3].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[3].transform.position.z-balle.transform.position.z;
         if(!(d1>=15) && !(d2>=40) && hastheball==action)
-            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*1.5f);
+            balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d3>=15) && !(d4>=40) && hastheball==action)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         if(!(d5>=15) && !(d6>=40) && hastheball==action)

@@ -100,6 +100,32 @@ public class SceneTests
 		Play.NoException();
 	}
 
+	/// <summary>The computer's second player, pressed by the first human player, passes straight at his first mate (the forward axis was scaled less than the sideways one).</summary>
+	[Theory]
+	[InlineData(false)]
+	[InlineData(true)]
+	public void AComputerPassGoesTowardItsReceiver(bool mobileVersion)
+	{
+		System.Reflection.Assembly part = mobileVersion ? typeof(mobile::aiplayer).Assembly : typeof(SoccerTeam).Assembly;
+		Play.Load(() => Scenes.Navmesh(part));
+		Play.Seconds(5.5f);
+		Transform ball = GameObject.Find("Ball").transform, carrier = GameObject.Find("Blue 2").transform, mate = GameObject.Find("Blue 1").transform;
+		Scenes.Set(ball.GetComponent(part.GetType("BallBehavior")), "myOwner", null);
+		carrier.position = new Vector3(-8, 0, 5);
+		ball.position = carrier.position + new Vector3(1, 0.5f, 0);
+		mate.position = carrier.position + new Vector3(20, 0, 18);
+		GameObject.Find("Red 1").transform.position = carrier.position + new Vector3(-6, 0, -9);
+		for (int i = 2; i < 10; i++)
+		{
+			GameObject.Find("Blue " + (i + 1)).transform.position = new Vector3(3 * i - 14, 0, -28);
+			GameObject.Find("Red " + (i + 1)).transform.position = new Vector3(40, 0, 6 * i - 31);
+		}
+		Play.Seconds(0.04f);
+		Vector3 v = ball.GetComponent<Rigidbody>().velocity, aim = mate.position - carrier.position;
+		Assert.True(Vector3.Angle(new Vector3(v.x, 0, v.z), new Vector3(aim.x, 0, aim.z)) < 5, v.ToString());
+		Play.NoException();
+	}
+
 	[Fact]
 	public void TheJoystickMovesTheExampleCharacter()
 	{

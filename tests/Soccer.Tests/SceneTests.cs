@@ -74,15 +74,22 @@ public class SceneTests
 		Assert.Equal(3.5f, GameObject.Find("Red 8").GetComponent<ThirdPersonController1>().agent8.speed);
 	}
 
+	/// <summary>The navmesh match of the full game or the mobile version, half a second after both sides start.</summary>
+	static System.Reflection.Assembly NavmeshAfterKickOff(bool mobileVersion)
+	{
+		System.Reflection.Assembly part = mobileVersion ? typeof(mobile::aiplayer).Assembly : typeof(SoccerTeam).Assembly;
+		Play.Load(() => Scenes.Navmesh(part));
+		Play.Seconds(5.5f);
+		return part;
+	}
+
 	/// <summary>A human-side player who once stood far from the ball still turns when he runs fast near it, the ball with a closer mate (his turn speed stayed 0).</summary>
 	[Theory]
 	[InlineData(false)]
 	[InlineData(true)]
 	public void AFastHumanPlayerNearTheBallStillTurns(bool mobileVersion)
 	{
-		System.Reflection.Assembly part = mobileVersion ? typeof(mobile::aiplayer).Assembly : typeof(SoccerTeam).Assembly;
-		Play.Load(() => Scenes.Navmesh(part));
-		Play.Seconds(5.5f);
+		System.Reflection.Assembly part = NavmeshAfterKickOff(mobileVersion);
 		Transform ninth = GameObject.Find("Red 9").transform, eighth = GameObject.Find("Red 8").transform, ball = GameObject.Find("Ball").transform;
 		ninth.position = Scenes.centre + new Vector3(10, 0, 20);
 		ball.position = ninth.position + new Vector3(0, 0.5f, -2);
@@ -106,9 +113,7 @@ public class SceneTests
 	[InlineData(true)]
 	public void AComputerPassGoesTowardItsReceiver(bool mobileVersion)
 	{
-		System.Reflection.Assembly part = mobileVersion ? typeof(mobile::aiplayer).Assembly : typeof(SoccerTeam).Assembly;
-		Play.Load(() => Scenes.Navmesh(part));
-		Play.Seconds(5.5f);
+		System.Reflection.Assembly part = NavmeshAfterKickOff(mobileVersion);
 		Transform ball = GameObject.Find("Ball").transform, carrier = GameObject.Find("Blue 2").transform, mate = GameObject.Find("Blue 1").transform;
 		Scenes.Set(ball.GetComponent(part.GetType("BallBehavior")), "myOwner", null);
 		carrier.position = new Vector3(-8, 0, 5);

@@ -52,9 +52,9 @@ public class BallBehavior : MonoBehaviour
 			transform.position = new Vector3(0, transform.position.y, 0) + new Vector3(myOwner.position.x, 0, myOwner.position.z) + (myOwner.forward * 2);
 			// Spin only starts above squared speed 10 (about 3.2 units/s); spin rate grows with
 			// squared speed, so at 20 it is 100 degrees per second.
-			if (((CharacterController)myOwner.GetComponent(typeof(CharacterController))).velocity.sqrMagnitude > 10)
+			if (myOwner.GetComponent<CharacterController>().velocity.sqrMagnitude > 10)
 			{
-				transform.RotateAround(transform.position, myOwner.right, 5 * Time.deltaTime * ((CharacterController)myOwner.GetComponent(typeof(CharacterController))).velocity.sqrMagnitude);
+				transform.RotateAround(transform.position, myOwner.right, 5 * Time.deltaTime * myOwner.GetComponent<CharacterController>().velocity.sqrMagnitude);
 			}
 		}
 	}

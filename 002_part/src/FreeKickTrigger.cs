@@ -31,19 +31,19 @@ public class FreeKickTrigger : MonoBehaviour
 		{
 			// Possession is toggled from teamA's flag alone, so teamB always ends up with the
 			// opposite value.
-			if (!((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall)
+			if (!teamA.GetComponent<SoccerTeam>().hasTheBall)
 			{
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = false;
 			}
 			else
 			{
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = true;
 			}
-			((BallBehavior)soccerBall.GetComponent(typeof(BallBehavior))).OnGoal();
-			((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
-			((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+			soccerBall.GetComponent<BallBehavior>().OnGoal();
+			teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+			teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
 		}
 	}
 }

@@ -55,7 +55,7 @@ public class PCThirdPersonController : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		anim = (Animator)GetComponent(typeof(Animator));
+		anim = GetComponent<Animator>();
 		soccerBall = GameObject.FindWithTag("SoccerBall").transform;
 	}
 
@@ -78,7 +78,7 @@ public class PCThirdPersonController : MonoBehaviour
 				var speed = Vector3.Dot(forward, direction.normalized);
 				speed = Mathf.Clamp01(speed);
 				direction = forward * runSpeed * speed;
-				((CharacterController)GetComponent(typeof(CharacterController))).SimpleMove(direction);
+				GetComponent<CharacterController>().SimpleMove(direction);
 				anim.Play("run");
 			}
 		}
@@ -92,18 +92,18 @@ public class PCThirdPersonController : MonoBehaviour
 	{
 		if (hit.rigidbody == soccerBall.GetComponent<Rigidbody>())
 		{
-			if (!playerHasTheBall() || ((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner == null)
+			if (!playerHasTheBall() || soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner == null)
 			{
-				((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner = transform;
-				((SoccerTeam)transform.parent.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
-				((SoccerTeam)((SoccerTeam)transform.parent.GetComponent(typeof(SoccerTeam))).opponentTeam.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+				soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner = transform;
+				transform.parent.GetComponent<SoccerTeam>().hasTheBall = true;
+				transform.parent.GetComponent<SoccerTeam>().opponentTeam.GetComponent<SoccerTeam>().hasTheBall = false;
 			}
 		}
 	}
 
 	public virtual bool playerHasTheBall()
 	{
-		return ((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner == transform;
+		return soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner == transform;
 	}
 
 	public virtual void Reset()
@@ -125,11 +125,11 @@ public class PCThirdPersonController : MonoBehaviour
 		kickForce = UnityEngine.Random.Range(50, 100);
 		var direction = kickTarget.position - transform.position;
 		//Si la pelota es del jugador y el angulo de direccion en paramtero horizonte del jugador-kickTarget es adecuado que sea un pase
-		if (((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner == transform && Vector3.Angle(transform.forward, direction) < 130)
+		if (soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner == transform && Vector3.Angle(transform.forward, direction) < 130)
 		{
-			((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior)))
+			soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>()
 				.GetComponent<Rigidbody>().velocity = transform.TransformDirection(new Vector3(kickAngleZ, kickAngleX, kickForce));
-			((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner = null;
+			soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner = null;
 		}
 	}
 
@@ -140,11 +140,11 @@ public class PCThirdPersonController : MonoBehaviour
 	public virtual void pass(Transform receiver)
 	{
 		var direction = receiver.position - transform.position;
-		if (((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner == transform && Vector3.Angle(transform.forward, direction) < 130)
+		if (soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner == transform && Vector3.Angle(transform.forward, direction) < 130)
 		{
-			((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior)))
+			soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>()
 				.GetComponent<Rigidbody>().velocity = transform.TransformDirection(new Vector3(0, 0, passSpeed));
-			((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner = null;
+			soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner = null;
 		}
 	}
 
@@ -153,11 +153,11 @@ public class PCThirdPersonController : MonoBehaviour
 	/// </summary>
 	public virtual bool teamHasTheBall()
 	{
-		return ((SoccerTeam)transform.parent.GetComponent(typeof(SoccerTeam))).hasTheBall;
+		return transform.parent.GetComponent<SoccerTeam>().hasTheBall;
 	}
 
 	public virtual bool isPC()
 	{
-		return ((SoccerTeam)transform.parent.GetComponent(typeof(SoccerTeam))).isPC;
+		return transform.parent.GetComponent<SoccerTeam>().isPC;
 	}
 }

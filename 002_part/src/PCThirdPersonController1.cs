@@ -55,7 +55,7 @@ public class PCThirdPersonController1 : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		anim = (Animator)GetComponent(typeof(Animator));
+		anim = GetComponent<Animator>();
 		soccerBall = GameObject.FindWithTag("SoccerBall").transform;
 	}
 
@@ -76,7 +76,7 @@ public class PCThirdPersonController1 : MonoBehaviour
 				var speed = Vector3.Dot(forward, direction.normalized);
 				speed = Mathf.Clamp01(speed);
 				direction = forward * runSpeed * speed;
-				((CharacterController)GetComponent(typeof(CharacterController))).SimpleMove(direction);
+				GetComponent<CharacterController>().SimpleMove(direction);
 				anim.Play("run");
 			}
 		}
@@ -90,18 +90,18 @@ public class PCThirdPersonController1 : MonoBehaviour
 	{
 		if (hit.rigidbody == soccerBall.GetComponent<Rigidbody>())
 		{
-			if (!playerHasTheBall() || ((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner == null)
+			if (!playerHasTheBall() || soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner == null)
 			{
-				((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner = transform;
-				((SoccerTeam1)transform.parent.GetComponent(typeof(SoccerTeam1))).hasTheBall = true;
-				((SoccerTeam1)((SoccerTeam1)transform.parent.GetComponent(typeof(SoccerTeam1))).opponentTeam.GetComponent(typeof(SoccerTeam1))).hasTheBall = false;
+				soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner = transform;
+				transform.parent.GetComponent<SoccerTeam1>().hasTheBall = true;
+				transform.parent.GetComponent<SoccerTeam1>().opponentTeam.GetComponent<SoccerTeam1>().hasTheBall = false;
 			}
 		}
 	}
 
 	public virtual bool playerHasTheBall()
 	{
-		return ((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner == transform;
+		return soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner == transform;
 	}
 
 	public virtual void Reset()
@@ -123,11 +123,11 @@ public class PCThirdPersonController1 : MonoBehaviour
 		kickForce = UnityEngine.Random.Range(50, 100);
 		var direction = kickTarget.position - transform.position;
 		//Si la pelota es del jugador y el angulo de direccion en paramtero horizonte del jugador-kickTarget es adecuado que sea un pase
-		if (((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner == transform && Vector3.Angle(transform.forward, direction) < 130)
+		if (soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner == transform && Vector3.Angle(transform.forward, direction) < 130)
 		{
-			((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior)))
+			soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>()
 				.GetComponent<Rigidbody>().velocity = transform.TransformDirection(new Vector3(kickAngleZ, kickAngleX, kickForce));
-			((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner = null;
+			soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner = null;
 		}
 	}
 
@@ -137,11 +137,11 @@ public class PCThirdPersonController1 : MonoBehaviour
 	public virtual void pass(Transform receiver)
 	{
 		var direction = receiver.position - transform.position;
-		if (((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner == transform && Vector3.Angle(transform.forward, direction) < 130)
+		if (soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner == transform && Vector3.Angle(transform.forward, direction) < 130)
 		{
-			((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior)))
+			soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>()
 				.GetComponent<Rigidbody>().velocity = transform.TransformDirection(new Vector3(0, 0, passSpeed));
-			((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner = null;
+			soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner = null;
 		}
 	}
 
@@ -150,11 +150,11 @@ public class PCThirdPersonController1 : MonoBehaviour
 	/// </summary>
 	public virtual bool teamHasTheBall()
 	{
-		return ((SoccerTeam)transform.parent.GetComponent(typeof(SoccerTeam))).hasTheBall;
+		return transform.parent.GetComponent<SoccerTeam>().hasTheBall;
 	}
 
 	public virtual bool isPC()
 	{
-		return ((SoccerTeam)transform.parent.GetComponent(typeof(SoccerTeam))).isPC;
+		return transform.parent.GetComponent<SoccerTeam>().isPC;
 	}
 }

@@ -126,9 +126,9 @@ public class SoccerTeam : MonoBehaviour {
 		// Drop the ball!!! I can't hold it!
 		foreach(Transform player in players)
 		{
-			// Each player gets a PCThirdPersonController. The formation methods cast GetComponent
-			// to that type without checking for null.
-			player.gameObject.AddComponent(typeof(PCThirdPersonController));
+			// Each player gets a PCThirdPersonController. The formation methods read it with
+			// GetComponent without checking for null.
+			player.gameObject.AddComponent<PCThirdPersonController>();
 		}
 		
 	}
@@ -144,11 +144,11 @@ public class SoccerTeam : MonoBehaviour {
 			// We assign the targets as 'defendingTargets', but when the player is in control, they're changed to scan for the ball
 			if (player != controllingPlayer)
 			{
-				( (PCThirdPersonController)player.GetComponent(typeof(PCThirdPersonController)) ).targetPoint = defendingTargets[i]; // T-R-A-C-K
+				player.GetComponent<PCThirdPersonController>().targetPoint = defendingTargets[i]; // T-R-A-C-K
 			}
 			else
 			{
-				(( (PCThirdPersonController) player.GetComponent(typeof(PCThirdPersonController)) )).targetPoint = soccerBall; // T-R-A-C-K
+				player.GetComponent<PCThirdPersonController>().targetPoint = soccerBall; // T-R-A-C-K
 			}
 			
 			i++;
@@ -162,7 +162,7 @@ public class SoccerTeam : MonoBehaviour {
 		int i = 0;
 		
 		// "Obi-Wan  removed my 'Player' script..."
-		ThirdPersonController1 tc = (ThirdPersonController1)controllingPlayer.GetComponent(typeof(ThirdPersonController1));
+		ThirdPersonController1 tc = controllingPlayer.GetComponent<ThirdPersonController1>();
 		
 		// Change back
 		if(tc != null)
@@ -171,14 +171,14 @@ public class SoccerTeam : MonoBehaviour {
 			// Removing the user controller gives movement back to the PC controller, so the player
 			// can walk to its start spot.
 			Destroy(tc); // "Nice knowing you *Player* script..."
-			( (PCThirdPersonController)controllingPlayer.GetComponent(typeof(PCThirdPersonController)) ).canMove = true;	// "... I hope you enjoy the afterlife..."
+			controllingPlayer.GetComponent<PCThirdPersonController>().canMove = true;	// "... I hope you enjoy the afterlife..."
 		}
 		
 		// Loop through all the players in the array and change their targets for the positions...
 		foreach(Transform player in players)
 		{
 			// ... all the positions are the same in the prepare mode...
-			((PCThirdPersonController)player.GetComponent(typeof(PCThirdPersonController))).targetPoint = defendingTargets[i];
+			player.GetComponent<PCThirdPersonController>().targetPoint = defendingTargets[i];
 			i++;
 		}
 		
@@ -198,15 +198,15 @@ public class SoccerTeam : MonoBehaviour {
 			// and for the target goal once it holds the ball.
 			if (player != controllingPlayer) 
 			{
-				( (PCThirdPersonController)player.GetComponent(typeof(PCThirdPersonController)) ).targetPoint = attackingTargets[i]; // T-R-A-C-K
+				player.GetComponent<PCThirdPersonController>().targetPoint = attackingTargets[i]; // T-R-A-C-K
 							
 			}
-			else if ( !((PCThirdPersonController)controllingPlayer.GetComponent(typeof(PCThirdPersonController))).playerHasTheBall() ) {
-				( (PCThirdPersonController)player.GetComponent(typeof(PCThirdPersonController)) ).targetPoint = soccerBall; // T-R-A-C-K
+			else if ( !controllingPlayer.GetComponent<PCThirdPersonController>().playerHasTheBall() ) {
+				player.GetComponent<PCThirdPersonController>().targetPoint = soccerBall; // T-R-A-C-K
 			}
 			else
 			{
-				( (PCThirdPersonController)player.GetComponent(typeof(PCThirdPersonController)) ).targetPoint = targetGoal; // T-R-A-C-K
+				player.GetComponent<PCThirdPersonController>().targetPoint = targetGoal; // T-R-A-C-K
 			}
 			i++;
 		}	
@@ -272,10 +272,10 @@ public class SoccerTeam : MonoBehaviour {
 					
 				// Kick-off waits until both teams are lined up. It then starts once this team has
 				// the ball or the ball has an owner.
-				if( ((SoccerTeam)opponentTeam.GetComponent(typeof(SoccerTeam))).allPlayersAtHome() ) // A little bit tricky (loooots-a brackets)
+				if( opponentTeam.GetComponent<SoccerTeam>().allPlayersAtHome() ) // A little bit tricky (loooots-a brackets)
 				{				
 
-				if (hasTheBall || ((BallBehavior)soccerBall.GetComponent(typeof(BallBehavior))).myOwner != null)
+				if (hasTheBall || soccerBall.GetComponent<BallBehavior>().myOwner != null)
 				{
 				prepareForKickOff = false;
 						
@@ -287,7 +287,7 @@ public class SoccerTeam : MonoBehaviour {
 					switchController (controllingPlayer);
 					
 				// Release the ball from trap
-				((BallBehavior)soccerBall.GetComponent(typeof(BallBehavior))).canMove = true;
+				soccerBall.GetComponent<BallBehavior>().canMove = true;
 
 				}
 				// Leaving early keeps formation switching and shooting from running during the
@@ -307,7 +307,7 @@ public class SoccerTeam : MonoBehaviour {
 				
 			// The throw-in ends only when the ball gets an owner; until then players hold their
 			// defending spots.
-			if (((BallBehavior)soccerBall.GetComponent(typeof(BallBehavior))).myOwner != null)
+			if (soccerBall.GetComponent<BallBehavior>().myOwner != null)
 			{
 				prepareForThrowIn = false;
 						
@@ -373,7 +373,7 @@ public class SoccerTeam : MonoBehaviour {
 				// A squared threshold of 700 means the AI shoots from within about 26.5 units of
 				// the goal, and keeps kicking every frame while in range.
 				if(direction.sqrMagnitude < 700)  // distance pas trop longue
-					((PCThirdPersonController)controllingPlayer.GetComponent(typeof(PCThirdPersonController))).kick(targetGoal);
+					controllingPlayer.GetComponent<PCThirdPersonController>().kick(targetGoal);
 				
 			}
 		}
@@ -431,16 +431,16 @@ public class SoccerTeam : MonoBehaviour {
 		
 		// Toggles control: adding a ThirdPersonController stops the PC controller from moving, and
 		// removing it lets the PC controller move again.
-		if ( ! (ThirdPersonController1)soccerPlayer.GetComponent(typeof(ThirdPersonController1)) )
+		if ( ! soccerPlayer.GetComponent<ThirdPersonController1>() )
 		{
-			tc = (ThirdPersonController1)soccerPlayer.gameObject.AddComponent(typeof(ThirdPersonController1));
-			( (PCThirdPersonController)soccerPlayer.GetComponent(typeof(PCThirdPersonController)) ).canMove = false;
+			tc = soccerPlayer.gameObject.AddComponent<ThirdPersonController1>();
+			soccerPlayer.GetComponent<PCThirdPersonController>().canMove = false;
 			
 		}
 		else
 		{
-			( (PCThirdPersonController)soccerPlayer.GetComponent(typeof(PCThirdPersonController)) ).canMove = true;
-			newTc = (ThirdPersonController1)soccerPlayer.GetComponent(typeof(ThirdPersonController1));
+			soccerPlayer.GetComponent<PCThirdPersonController>().canMove = true;
+			newTc = soccerPlayer.GetComponent<ThirdPersonController1>();
 			Destroy(newTc);
 		}
 		

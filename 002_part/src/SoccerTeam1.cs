@@ -144,7 +144,7 @@ public class SoccerTeam1 : MonoBehaviour {
 	/// </summary>
 	public virtual void setUpPlayers() {
 		foreach (Transform p in players) {
-			(p.gameObject).AddComponent(typeof(PCThirdPersonController1));
+			p.gameObject.AddComponent<PCThirdPersonController1>();
 		}
 	}
 	
@@ -156,11 +156,11 @@ public class SoccerTeam1 : MonoBehaviour {
 		var i = 0;
 		foreach (Transform p in players) {
 			if (!(p == controllingPlayer)) {
-				((p.GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).targetPoint = defendingTargets[i];
+				p.GetComponent<PCThirdPersonController1>().targetPoint = defendingTargets[i];
 			}
 			else
 			{
-				((p.GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).targetPoint = soccerBall;
+				p.GetComponent<PCThirdPersonController1>().targetPoint = soccerBall;
 			}
 			i++;
 		}
@@ -170,13 +170,13 @@ public class SoccerTeam1 : MonoBehaviour {
 		var i = 0;
 		// Takes human control away so every player, including the controlling one, walks to its
 		// home target. Destroy takes effect at the end of the frame.
-		var destroyComponent = (controllingPlayer.GetComponent(typeof(ThirdPersonController1)) as ThirdPersonController1);
+		var destroyComponent = controllingPlayer.GetComponent<ThirdPersonController1>();
 		if (destroyComponent != null) {
 			Destroy(destroyComponent);
-			((controllingPlayer.GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).canMove = true;
+			controllingPlayer.GetComponent<PCThirdPersonController1>().canMove = true;
 		}
 		foreach (Transform p in players) {
-			((p.GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).targetPoint = defendingTargets[i];
+			p.GetComponent<PCThirdPersonController1>().targetPoint = defendingTargets[i];
 			i++;
 		}
 	}
@@ -185,16 +185,16 @@ public class SoccerTeam1 : MonoBehaviour {
 		var i = 0;
 		foreach (Transform p in players) {
 			if (!(p == controllingPlayer)) {
-				((p.GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).targetPoint = attackingTargets[i];
+				p.GetComponent<PCThirdPersonController1>().targetPoint = attackingTargets[i];
 			}
 			else
 			{
-				if (!((controllingPlayer.GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).playerHasTheBall()) {
-					((p.GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).targetPoint = soccerBall;
+				if (!controllingPlayer.GetComponent<PCThirdPersonController1>().playerHasTheBall()) {
+					p.GetComponent<PCThirdPersonController1>().targetPoint = soccerBall;
 				}
 				else
 				{
-					((p.GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).targetPoint = targetGoal;
+					p.GetComponent<PCThirdPersonController1>().targetPoint = targetGoal;
 				}
 			}
 			i++;
@@ -221,13 +221,13 @@ public class SoccerTeam1 : MonoBehaviour {
 				// Kick-off ends once both teams are home and this team has the ball, or once the
 				// ball has an owner. Until then the early returns skip control switching and
 				// formations.
-				if ((((opponentTeam.GetComponent(typeof(SoccerTeam1)) as SoccerTeam1)).allPlayersAtHome() && hasTheBall) || (((soccerBall.GetComponent(typeof(BallBehavior)) as BallBehavior)).myOwner != null)) {
+				if ((opponentTeam.GetComponent<SoccerTeam1>().allPlayersAtHome() && hasTheBall) || (soccerBall.GetComponent<BallBehavior>().myOwner != null)) {
 					prepareForKickOff = false;
 					controllingPlayer = playerClosestToBall;
 					if (!(isPC)) {
 						switchController(controllingPlayer);
 					}
-					((soccerBall.GetComponent(typeof(BallBehavior)) as BallBehavior)).canMove = true;
+					soccerBall.GetComponent<BallBehavior>().canMove = true;
 				}
 				else
 				return;
@@ -238,7 +238,7 @@ public class SoccerTeam1 : MonoBehaviour {
 		if (prepareForThrowIn) {
 			preparingFormation();
 			// A throw-in ends only when someone owns the ball, whether or not players are home.
-			if (((soccerBall.GetComponent(typeof(BallBehavior)) as BallBehavior)).myOwner != null) {
+			if (soccerBall.GetComponent<BallBehavior>().myOwner != null) {
 				prepareForThrowIn = false;
 				controllingPlayer = playerClosestToBall;
 				if (!(isPC)) {
@@ -280,114 +280,114 @@ public class SoccerTeam1 : MonoBehaviour {
 				// 40000 is a squared distance, so the controlling player shoots within 200 units
 				// of targetGoal.
 				if (!((direction.sqrMagnitude >= 40000))) {
-					((controllingPlayer.GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).kick(targetGoal);
+					controllingPlayer.GetComponent<PCThirdPersonController1>().kick(targetGoal);
 				}
 				// Every threshold below is a squared distance, for example 7000 is about 83.7
 				// units. playersEnnemi needs at least 10 entries and players at least 7.
 				direction2 = (playersEnnemi[0].position - playersEnnemi[1].position);
 				if (!((direction2.sqrMagnitude >= 7000))) {
-					((players[0].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[1]);
+					players[0].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[1]);
 				}
 				direction3 = (playersEnnemi[0].position - playersEnnemi[2].position);
 				if (!((direction3.sqrMagnitude >= 8000))) {
-					((players[0].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[2]);
+					players[0].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[2]);
 				}
 				direction4 = (playersEnnemi[0].position - playersEnnemi[3].position);
 				if (!((direction4.sqrMagnitude >= 16000))) {
-					((players[0].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[3]);
+					players[0].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[3]);
 				}
 				direction5 = (playersEnnemi[0].position - playersEnnemi[4].position);
 				if (!((direction5.sqrMagnitude >= 10000))) {
-					((players[0].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[4]);
+					players[0].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[4]);
 				}
 				direction6 = (playersEnnemi[0].position - playersEnnemi[5].position);
 				// This pair kicks rather than passes.
 				if (!((direction6.sqrMagnitude >= 4000))) {
-					((players[0].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).kick(playersEnnemi[5]);
+					players[0].GetComponent<PCThirdPersonController1>().kick(playersEnnemi[5]);
 				}
 				direction7 = (playersEnnemi[0].position - playersEnnemi[6].position);
 				if (!((direction7.sqrMagnitude >= 20000))) {
-					((players[0].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[6]);
+					players[0].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[6]);
 				}
 				direction8 = (playersEnnemi[1].position - playersEnnemi[0].position);
 				if (!((direction8.sqrMagnitude >= 1800))) {
-					((players[1].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[0]);
+					players[1].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[0]);
 				}
 				direction9 = (playersEnnemi[1].position - playersEnnemi[2].position);
 				if (!((direction9.sqrMagnitude >= 15000))) {
-					((players[1].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[2]);
+					players[1].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[2]);
 				}
 				direction10 = (playersEnnemi[1].position - playersEnnemi[3].position);
 				if (!((direction10.sqrMagnitude >= 7000))) {
-					((players[1].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[3]);
+					players[1].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[3]);
 				}
 				direction11 = (playersEnnemi[1].position - playersEnnemi[4].position);
 				if (!((direction11.sqrMagnitude >= 14000))) {
-					((players[1].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[4]);
+					players[1].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[4]);
 				}
 				direction12 = (playersEnnemi[1].position - playersEnnemi[5].position);
 				if (!((direction12.sqrMagnitude >= 4000))) {
-					((players[1].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[5]);
+					players[1].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[5]);
 				}
 				direction13 = (playersEnnemi[2].position - playersEnnemi[7].position);
 				if (!((direction13.sqrMagnitude >= 3000))) {
-					((players[2].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[7]);
+					players[2].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[7]);
 				}
 				direction14 = (playersEnnemi[2].position - playersEnnemi[8].position);
 				if (!((direction14.sqrMagnitude >= 13000))) {
-					((players[2].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[8]);
+					players[2].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[8]);
 				}
 				direction15 = (playersEnnemi[2].position - playersEnnemi[9].position);
 				if (!((direction15.sqrMagnitude >= 3000))) {
-					((players[2].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[9]);
+					players[2].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[9]);
 				}
 				direction16 = (playersEnnemi[3].position - playersEnnemi[7].position);
 				if (!((direction16.sqrMagnitude >= 12000))) {
-					((players[3].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[7]);
+					players[3].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[7]);
 				}
 				direction17 = (playersEnnemi[3].position - playersEnnemi[8].position);
 				if (!((direction17.sqrMagnitude >= 13000))) {
-					((players[3].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[8]);
+					players[3].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[8]);
 				}
 				direction18 = (playersEnnemi[3].position - playersEnnemi[9].position);
 				if (!((direction18.sqrMagnitude >= 3000))) {
-					((players[3].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[9]);
+					players[3].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[9]);
 				}
 				direction19 = (playersEnnemi[4].position - playersEnnemi[7].position);
 				if (!((direction19.sqrMagnitude >= 3000))) {
-					((players[4].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[7]);
+					players[4].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[7]);
 				}
 				direction20 = (playersEnnemi[4].position - playersEnnemi[8].position);
 				if (!((direction20.sqrMagnitude >= 13000))) {
-					((players[4].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[8]);
+					players[4].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[8]);
 				}
 				direction21 = (playersEnnemi[4].position - playersEnnemi[9].position);
 				if (!((direction21.sqrMagnitude >= 15000))) {
-					((players[4].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[9]);
+					players[4].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[9]);
 				}
 				direction22 = (playersEnnemi[5].position - playersEnnemi[7].position);
 				if (!((direction22.sqrMagnitude >= 1500))) {
-					((players[5].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[7]);
+					players[5].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[7]);
 				}
 				direction23 = (playersEnnemi[5].position - playersEnnemi[8].position);
 				if (!((direction23.sqrMagnitude >= 2500))) {
-					((players[5].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[8]);
+					players[5].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[8]);
 				}
 				direction24 = (playersEnnemi[5].position - playersEnnemi[9].position);
 				if (!((direction24.sqrMagnitude >= 5500))) {
-					((players[5].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[9]);
+					players[5].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[9]);
 				}
 				direction25 = (playersEnnemi[6].position - playersEnnemi[7].position);
 				if (!((direction25.sqrMagnitude >= 14500))) {
-					((players[6].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[7]);
+					players[6].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[7]);
 				}
 				direction26 = (playersEnnemi[6].position - playersEnnemi[8].position);
 				if (!((direction26.sqrMagnitude >= 14500))) {
-					((players[6].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[8]);
+					players[6].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[8]);
 				}
 				direction27 = (playersEnnemi[6].position - playersEnnemi[9].position);
 				if (!((direction27.sqrMagnitude >= 1500))) {
-					((players[6].GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).pass(playersEnnemi[9]);
+					players[6].GetComponent<PCThirdPersonController1>().pass(playersEnnemi[9]);
 				}
 			}
 		}
@@ -426,14 +426,14 @@ public class SoccerTeam1 : MonoBehaviour {
 	public virtual void switchController(Transform soccerPlayer) {
 		ThirdPersonController1 soccer1 = null;
 		UnityEngine.Object destroy = null;
-		if (!(((soccerPlayer.GetComponent(typeof(ThirdPersonController1)) as ThirdPersonController1)))) {
-			soccer1 = ((soccerPlayer.gameObject.AddComponent(typeof(ThirdPersonController1))) as ThirdPersonController1);
-			((soccerPlayer.GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).canMove = false;
+		if (!soccerPlayer.GetComponent<ThirdPersonController1>()) {
+			soccer1 = soccerPlayer.gameObject.AddComponent<ThirdPersonController1>();
+			soccerPlayer.GetComponent<PCThirdPersonController1>().canMove = false;
 		}
 		else
 		{
-			((soccerPlayer.GetComponent(typeof(PCThirdPersonController1)) as PCThirdPersonController1)).canMove = true;
-			destroy = ((soccerPlayer.GetComponent(typeof(ThirdPersonController1)) as ThirdPersonController1));
+			soccerPlayer.GetComponent<PCThirdPersonController1>().canMove = true;
+			destroy = soccerPlayer.GetComponent<ThirdPersonController1>();
 			Destroy(destroy);
 		}
 	}

@@ -67,7 +67,7 @@ public class ThirdPersonController1 : MonoBehaviour {
       if(avancer==1){
 	moveDirection = transform.TransformDirection(Vector3.forward);
 		}
-        anim = GetComponent(typeof(Animation)) as Animation;
+        anim = GetComponent<Animation>();
 		// The ball is looked up by tag, which overrides any inspector assignment. A scene without
 		// a "SoccerBall" tag throws here.
 		soccerBall = GameObject.FindWithTag ("SoccerBall").transform;
@@ -992,7 +992,7 @@ public class ThirdPersonController1 : MonoBehaviour {
         Vector3 movement = moveDirection * moveSpeed + new Vector3(0, verticalSpeed, 0);
         movement *= Time.deltaTime;
 
-        CharacterController controller = (CharacterController)GetComponent(typeof(CharacterController));
+        CharacterController controller = GetComponent<CharacterController>();
 
 		// IsGrounded reads the flags from this Move, so ground state lags the movement by one
 		// frame.
@@ -1015,7 +1015,7 @@ public class ThirdPersonController1 : MonoBehaviour {
         // only by a sideways or downward push.
         if (hit.rigidbody == soccerBall.GetComponent<Rigidbody>() && !playerHasTheBall())
         {
-            ((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner = transform;
+            soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner = transform;
         }
     }
     
@@ -1033,10 +1033,10 @@ public class ThirdPersonController1 : MonoBehaviour {
 		Vector3 whereToGo = targetGoal.position - transform.position;
        
         // kick the soccer ball
-        if(((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner == transform)
+        if(soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner == transform)
         {
-            ((BallBehavior)((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior)))).GetComponent<Rigidbody>().velocity = transform.TransformDirection(new Vector3(0, hauteur,kickSpeed));
-           ((BallBehavior)(soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior)))).myOwner = null;
+            soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().GetComponent<Rigidbody>().velocity = transform.TransformDirection(new Vector3(0, hauteur,kickSpeed));
+           soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner = null;
         }
           
 	}
@@ -1052,10 +1052,10 @@ public void pass(Transform receiver)
 		Vector3 whereToPass = receiver.position - transform.position;
 
         // give the soccer ball a momentum towards the receiver
-		if(((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner == transform)
+		if(soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner == transform)
         {
-                ((BallBehavior)((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior)))).GetComponent<Rigidbody>().velocity = transform.TransformDirection(new Vector3(0, hauteurP, passSpeed));
-                ((BallBehavior)(soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior)))).myOwner = null;
+                soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().GetComponent<Rigidbody>().velocity = transform.TransformDirection(new Vector3(0, hauteurP, passSpeed));
+                soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner = null;
 			
 			// With passSpeed 18 the squared speed is at least 324, far above 2, so the halving
 			// always applies at the defaults. For example, (0, 4, 18) becomes (0, 2, 9).
@@ -1075,7 +1075,7 @@ public void pass(Transform receiver)
     /// </summary>
     public bool playerHasTheBall()
     {
-		return ((BallBehavior)soccerBall.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).myOwner == transform;
+		return soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner == transform;
     }
 
     /// <summary>

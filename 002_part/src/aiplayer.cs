@@ -79,7 +79,7 @@ public class aiplayer : MonoBehaviour {
     public virtual void  Start (){
         // The Animation component is looked up once here. misajour needs it to play "walk", so
         // this object must carry one.
-        anim = (Animation)GetComponent(typeof(Animation));
+        anim = GetComponent<Animation>();
     }
     
     // Update is called once per frame
@@ -238,7 +238,7 @@ public class aiplayer : MonoBehaviour {
             var goalx=UnityEngine.Random.Range(-15, 15);
             var nor=UnityEngine.Random.Range(0, 10);
             var z=UnityEngine.Random.Range(30, 70);
-            ((BallBehavior)balle.GetComponent<Rigidbody>().GetComponent(typeof(BallBehavior))).GetComponent<Rigidbody>().velocity = transform.TransformDirection(goalx, nor, z);
+            balle.GetComponent<Rigidbody>().GetComponent<BallBehavior>().GetComponent<Rigidbody>().velocity = transform.TransformDirection(goalx, nor, z);
         }
         //attrak
         if(hastheball==action){

@@ -30,20 +30,20 @@ public class goalTrigger11_2 : MonoBehaviour
 		if (goalTeam == "TeamA")
 		{
 		yield return new WaitForSeconds (0.4f);
-		((SGUI11_2)Camera.main.GetComponent(typeof(SGUI11_2))).teamAScore ++; 
-		((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
-		((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+		Camera.main.GetComponent<SGUI11_2>().teamAScore ++; 
+		teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+		teamB.GetComponent<SoccerTeam>().hasTheBall = false;
 		}
 		else 
 		{
 		yield return new WaitForSeconds (0.4f);
-		((SGUI11_2)Camera.main.GetComponent(typeof(SGUI11_2))).teamKScore ++; 
-		((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
-		((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+		Camera.main.GetComponent<SGUI11_2>().teamKScore ++; 
+		teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+		teamB.GetComponent<SoccerTeam>().hasTheBall = true;
 		}
-		((BallBehavior)soccerBall.GetComponent(typeof(BallBehavior))).OnGoal();
-		((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
-		((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+		soccerBall.GetComponent<BallBehavior>().OnGoal();
+		teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+		teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
 		}
 	}
 

@@ -30,19 +30,19 @@ public class goalTrigger14_3 : MonoBehaviour
 			// Any other value, including the empty default, takes the else branch.
 			if (goalTeam == "TeamA") {
 				yield return new WaitForSeconds(0.4f);
-				((SGUI14_3) Camera.main.GetComponent(typeof(SGUI14_3))).teamBScore = ((SGUI14_3) Camera.main.GetComponent(typeof(SGUI14_3))).teamBScore + 1;
-				((SoccerTeam) teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
-				((SoccerTeam) teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+				Camera.main.GetComponent<SGUI14_3>().teamBScore = Camera.main.GetComponent<SGUI14_3>().teamBScore + 1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = false;
 			}
 			else {
 				yield return new WaitForSeconds(0.4f);
-				((SGUI14_3) Camera.main.GetComponent(typeof(SGUI14_3))).teamNScore = ((SGUI14_3) Camera.main.GetComponent(typeof(SGUI14_3))).teamNScore + 1;
-				((SoccerTeam) teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
-				((SoccerTeam) teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+				Camera.main.GetComponent<SGUI14_3>().teamNScore = Camera.main.GetComponent<SGUI14_3>().teamNScore + 1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = true;
 			}
-			((BallBehavior) soccerBall.GetComponent(typeof(BallBehavior))).OnGoal();
-			((SoccerTeam) teamA.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
-			((SoccerTeam) teamB.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+			soccerBall.GetComponent<BallBehavior>().OnGoal();
+			teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+			teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
 		}
 	}
 

@@ -51,22 +51,22 @@ public class goalTrigger2_2 : MonoBehaviour
 				but = true;
 				yield return new WaitForSeconds((float)1);
 				but = false;
-				((SGUI2_2)Camera.main.GetComponent(typeof(SGUI2_2))).teamAScore = ((SGUI2_2)Camera.main.GetComponent(typeof(SGUI2_2))).teamAScore + 1;
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+				Camera.main.GetComponent<SGUI2_2>().teamAScore = Camera.main.GetComponent<SGUI2_2>().teamAScore + 1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = false;
 			}
 			else
 			{
 				but2 = true;
 				yield return new WaitForSeconds((float)1);
 				but2 = false;
-				((SGUI2_2)Camera.main.GetComponent(typeof(SGUI2_2))).teamBScore = ((SGUI2_2)Camera.main.GetComponent(typeof(SGUI2_2))).teamBScore + 1;
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+				Camera.main.GetComponent<SGUI2_2>().teamBScore = Camera.main.GetComponent<SGUI2_2>().teamBScore + 1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = true;
 			}
-			((BallBehavior)soccerBall.GetComponent(typeof(BallBehavior))).OnGoal();
-			((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
-			((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+			soccerBall.GetComponent<BallBehavior>().OnGoal();
+			teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+			teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
 		}
 	}
 

@@ -50,22 +50,22 @@ public class goalTrigger2_4 : MonoBehaviour
 				// alone.
 				yield return new WaitForSeconds(0.4f);
 				but = false;
-				((SGUI2_4)Camera.main.GetComponent(typeof(SGUI2_4))).teamDScore = ((SGUI2_4)Camera.main.GetComponent(typeof(SGUI2_4))).teamDScore + 1;
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+				Camera.main.GetComponent<SGUI2_4>().teamDScore = Camera.main.GetComponent<SGUI2_4>().teamDScore + 1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = false;
 			}
 			else
 			{
 				but2 = true;
 				yield return new WaitForSeconds(0.4f);
 				but2 = false;
-				((SGUI2_4)Camera.main.GetComponent(typeof(SGUI2_4))).teamBScore = ((SGUI2_4)Camera.main.GetComponent(typeof(SGUI2_4))).teamBScore + 1;
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+				Camera.main.GetComponent<SGUI2_4>().teamBScore = Camera.main.GetComponent<SGUI2_4>().teamBScore + 1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = true;
 			}
-			((BallBehavior)soccerBall.GetComponent(typeof(BallBehavior))).OnGoal();
-			((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
-			((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+			soccerBall.GetComponent<BallBehavior>().OnGoal();
+			teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+			teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
 		}
 	}
 

@@ -47,25 +47,25 @@ public class goalTrigger2_5 : MonoBehaviour
 			{
 				but = true;
 				// After the wait, the TeamA branch raises teamEScore on the main camera's SGUI2_5;
-				// without that component the cast gives null and the update throws.
+				// without that component GetComponent gives null and the update throws.
 				yield return new WaitForSeconds(0.4f);
 				but = false;
-				((SGUI2_5)Camera.main.GetComponent(typeof(SGUI2_5))).teamEScore = ((SGUI2_5)Camera.main.GetComponent(typeof(SGUI2_5))).teamEScore + 1;
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+				Camera.main.GetComponent<SGUI2_5>().teamEScore = Camera.main.GetComponent<SGUI2_5>().teamEScore + 1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = false;
 			}
 			else
 			{
 				but2 = true;
 				yield return new WaitForSeconds(0.4f);
 				but2 = false;
-				((SGUI2_5)Camera.main.GetComponent(typeof(SGUI2_5))).teamBScore = ((SGUI2_5)Camera.main.GetComponent(typeof(SGUI2_5))).teamBScore + 1;
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+				Camera.main.GetComponent<SGUI2_5>().teamBScore = Camera.main.GetComponent<SGUI2_5>().teamBScore + 1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = true;
 			}
-			((BallBehavior)soccerBall.GetComponent(typeof(BallBehavior))).OnGoal();
-			((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
-			((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+			soccerBall.GetComponent<BallBehavior>().OnGoal();
+			teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+			teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
 		}
 	}
 

@@ -53,9 +53,9 @@ public class goalTrigger2_6 : MonoBehaviour
                 but = true;
                 yield return new WaitForSeconds(0.4f);
                 but = false;
-                ((SGUI2_6)(((Component)Camera.main).GetComponent(typeof(SGUI2_6)))).teamFScore++;
-                ((SoccerTeam)(((Component)teamA).GetComponent(typeof(SoccerTeam)))).hasTheBall = true;
-                ((SoccerTeam)(((Component)teamB).GetComponent(typeof(SoccerTeam)))).hasTheBall = false;
+                Camera.main.GetComponent<SGUI2_6>().teamFScore++;
+                teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+                teamB.GetComponent<SoccerTeam>().hasTheBall = false;
             }
             else
             {
@@ -64,13 +64,13 @@ public class goalTrigger2_6 : MonoBehaviour
                 but2 = true;
                 yield return new WaitForSeconds(0.4f);
                 but2 = false;
-                ((SGUI2_6)(((Component)Camera.main).GetComponent(typeof(SGUI2_6)))).teamBScore++;
-                ((SoccerTeam)(((Component)teamA).GetComponent(typeof(SoccerTeam)))).hasTheBall = false;
-                ((SoccerTeam)(((Component)teamB).GetComponent(typeof(SoccerTeam)))).hasTheBall = true;
+                Camera.main.GetComponent<SGUI2_6>().teamBScore++;
+                teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+                teamB.GetComponent<SoccerTeam>().hasTheBall = true;
             }
-            ((BallBehavior)(((Component)soccerBall).GetComponent(typeof(BallBehavior)))).OnGoal();
-            ((SoccerTeam)(((Component)teamA).GetComponent(typeof(SoccerTeam)))).prepareForKickOff = true;
-            ((SoccerTeam)(((Component)teamB).GetComponent(typeof(SoccerTeam)))).prepareForKickOff = true;
+            soccerBall.GetComponent<BallBehavior>().OnGoal();
+            teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+            teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
         }
     }
 

@@ -50,9 +50,9 @@ public class goalTrigger3 : MonoBehaviour
                 but = true;
                 yield return new WaitForSeconds(0.4f);
                 but = false;
-                ((SGUI3)(((Component)Camera.main).GetComponent(typeof(SGUI3)))).teamEScore++;
-                ((SoccerTeam)(((Component)teamA).GetComponent(typeof(SoccerTeam)))).hasTheBall = true;
-                ((SoccerTeam)(((Component)teamB).GetComponent(typeof(SoccerTeam)))).hasTheBall = false;
+                Camera.main.GetComponent<SGUI3>().teamEScore++;
+                teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+                teamB.GetComponent<SoccerTeam>().hasTheBall = false;
             }
             else
             {
@@ -60,13 +60,13 @@ public class goalTrigger3 : MonoBehaviour
                 but2 = true;
                 yield return new WaitForSeconds(0.4f);
                 but2 = false;
-                ((SGUI3)(((Component)Camera.main).GetComponent(typeof(SGUI3)))).teamAScore++;
-                ((SoccerTeam)(((Component)teamA).GetComponent(typeof(SoccerTeam)))).hasTheBall = false;
-                ((SoccerTeam)(((Component)teamB).GetComponent(typeof(SoccerTeam)))).hasTheBall = true;
+                Camera.main.GetComponent<SGUI3>().teamAScore++;
+                teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+                teamB.GetComponent<SoccerTeam>().hasTheBall = true;
             }
-            ((BallBehavior)(((Component)soccerBall).GetComponent(typeof(BallBehavior)))).OnGoal();
-            ((SoccerTeam)(((Component)teamA).GetComponent(typeof(SoccerTeam)))).prepareForKickOff = true;
-            ((SoccerTeam)(((Component)teamB).GetComponent(typeof(SoccerTeam)))).prepareForKickOff = true;
+            soccerBall.GetComponent<BallBehavior>().OnGoal();
+            teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+            teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
         }
     }
 

@@ -51,9 +51,9 @@ public class goalTrigger3_3 : MonoBehaviour
                 but = true;
                 yield return new WaitForSeconds(0.4f);
                 but = false;
-                ((SGUI3_3)(((Component)Camera.main).GetComponent(typeof(SGUI3_3)))).teamBScore++;
-                ((SoccerTeam)(((Component)teamA).GetComponent(typeof(SoccerTeam)))).hasTheBall = true;
-                ((SoccerTeam)(((Component)teamB).GetComponent(typeof(SoccerTeam)))).hasTheBall = false;
+                Camera.main.GetComponent<SGUI3_3>().teamBScore++;
+                teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+                teamB.GetComponent<SoccerTeam>().hasTheBall = false;
             }
             else
             {
@@ -62,13 +62,13 @@ public class goalTrigger3_3 : MonoBehaviour
                 but2 = true;
                 yield return new WaitForSeconds(0.4f);
                 but2 = false;
-                ((SGUI3_3)(((Component)Camera.main).GetComponent(typeof(SGUI3_3)))).teamCScore++;
-                ((SoccerTeam)(((Component)teamA).GetComponent(typeof(SoccerTeam)))).hasTheBall = false;
-                ((SoccerTeam)(((Component)teamB).GetComponent(typeof(SoccerTeam)))).hasTheBall = true;
+                Camera.main.GetComponent<SGUI3_3>().teamCScore++;
+                teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+                teamB.GetComponent<SoccerTeam>().hasTheBall = true;
             }
-            ((BallBehavior)(((Component)soccerBall).GetComponent(typeof(BallBehavior)))).OnGoal();
-            ((SoccerTeam)(((Component)teamA).GetComponent(typeof(SoccerTeam)))).prepareForKickOff = true;
-            ((SoccerTeam)(((Component)teamB).GetComponent(typeof(SoccerTeam)))).prepareForKickOff = true;
+            soccerBall.GetComponent<BallBehavior>().OnGoal();
+            teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+            teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
         }
     }
 

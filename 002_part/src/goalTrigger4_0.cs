@@ -29,22 +29,22 @@ public class goalTrigger4_0 : MonoBehaviour {
 			   	
 			   	yield return new WaitForSeconds (0.4f);
 			   	
-			   	((SGUI4)((Camera)Camera.main).GetComponent(typeof(SGUI4))).teamBScore+=1;
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+			   	Camera.main.GetComponent<SGUI4>().teamBScore+=1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = false;
 
 			}
 			else {
 			   	
 			   	yield return new WaitForSeconds (0.4f);
 			   	
-			   	((SGUI4)((Camera)Camera.main).GetComponent(typeof(SGUI4))).teamAScore+=1;
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+			   	Camera.main.GetComponent<SGUI4>().teamAScore+=1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = true;
 			}
-			((BallBehavior)soccerBall.GetComponent(typeof(BallBehavior))).OnGoal();
-			((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
-			((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+			soccerBall.GetComponent<BallBehavior>().OnGoal();
+			teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+			teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
 		}
 	}
 	// Use this for initialization

@@ -30,24 +30,24 @@ public class goalTrigger4_1 : MonoBehaviour {
 			   	// The pause delays everything below it, including OnGoal and kick-off.
 			   	yield return new WaitForSeconds (0.4f);
 			   	
-			   	((SGUI)((Camera)Camera.main).GetComponent(typeof(SGUI))).teamBScore+=1;
+			   	Camera.main.GetComponent<SGUI>().teamBScore+=1;
 			
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = false;
 
 			}
 			else {
 
 			   	yield return new WaitForSeconds (0.4f);
 			   	
-			   	((SGUI)((Camera)Camera.main).GetComponent(typeof(SGUI))).teamAScore+=1;
+			   	Camera.main.GetComponent<SGUI>().teamAScore+=1;
 			
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = true;
 			}
-			((BallBehavior)soccerBall.GetComponent(typeof(BallBehavior))).OnGoal();
-			((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
-			((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+			soccerBall.GetComponent<BallBehavior>().OnGoal();
+			teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+			teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
 		}
 	}
 	

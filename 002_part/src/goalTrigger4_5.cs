@@ -32,24 +32,24 @@ public class goalTrigger4_5 : MonoBehaviour {
 			   	// Score, possession and kick-off are all applied after this 0.4 s delay.
 			   	yield return new WaitForSeconds (0.4f);
 			   	
-			   	((SGUI4_5)((Camera)Camera.main).GetComponent(typeof(SGUI4_5))).teamEScore+=1;
+			   	Camera.main.GetComponent<SGUI4_5>().teamEScore+=1;
 			
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = false;
 
 			}
 			else {
 
 			   	yield return new WaitForSeconds (0.4f);
 			   	
-			   	((SGUI4_5)((Camera)Camera.main).GetComponent(typeof(SGUI4_5))).teamDScore+=1;
+			   	Camera.main.GetComponent<SGUI4_5>().teamDScore+=1;
 			
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = true;
 			}
-			((BallBehavior)soccerBall.GetComponent(typeof(BallBehavior))).OnGoal();
-			((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
-			((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+			soccerBall.GetComponent<BallBehavior>().OnGoal();
+			teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+			teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
 		}
 	}
 }

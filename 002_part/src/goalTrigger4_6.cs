@@ -31,24 +31,24 @@ public class goalTrigger4_6 : MonoBehaviour {
 			   	// The score and the reset happen only after this wait.
 			   	yield return new WaitForSeconds (0.4f);
 			   	
-			   	((SGUI4_6)((Camera)Camera.main).GetComponent(typeof(SGUI4_6))).teamFScore+=1;
+			   	Camera.main.GetComponent<SGUI4_6>().teamFScore+=1;
 			
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = false;
 
 			}
 			else {
 
 			   	yield return new WaitForSeconds (0.4f);
 			   	
-			   	((SGUI4_6)((Camera)Camera.main).GetComponent(typeof(SGUI4_6))).teamDScore+=1;
+			   	Camera.main.GetComponent<SGUI4_6>().teamDScore+=1;
 			
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = true;
 			}
-			((BallBehavior)soccerBall.GetComponent(typeof(BallBehavior))).OnGoal();
-			((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
-			((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+			soccerBall.GetComponent<BallBehavior>().OnGoal();
+			teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+			teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
 		}
 	}
 }

@@ -43,9 +43,9 @@ public class goalTrigger5 : MonoBehaviour {
 			   	yield return new WaitForSeconds (0.4f);
 			   	but = false;
 
-			   	((SGUI5)((Camera)Camera.main).GetComponent(typeof(SGUI5))).teamGScore+=1;
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+			   	Camera.main.GetComponent<SGUI5>().teamGScore+=1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = false;
 			}
 			else {
 
@@ -53,13 +53,13 @@ public class goalTrigger5 : MonoBehaviour {
 			   	yield return new WaitForSeconds (0.4f);
 			   	but2 = false;
 
-			   	((SGUI5)((Camera)Camera.main).GetComponent(typeof(SGUI5))).teamAScore+=1;
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+			   	Camera.main.GetComponent<SGUI5>().teamAScore+=1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = true;
 			}
-			((BallBehavior)soccerBall.GetComponent(typeof(BallBehavior))).OnGoal();
-			((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
-			((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+			soccerBall.GetComponent<BallBehavior>().OnGoal();
+			teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+			teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
 		}
 	}
 }

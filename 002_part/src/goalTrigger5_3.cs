@@ -36,20 +36,20 @@ public class goalTrigger5_3 : MonoBehaviour
 			if (goalTeam == "TeamA")
 			{
 				yield return new WaitForSeconds(0.4f);
-				((SGUI5_3)Camera.main.GetComponent(typeof(SGUI5_3))).teamBScore = ((SGUI5_3)Camera.main.GetComponent(typeof(SGUI5_3))).teamBScore + 1;
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+				Camera.main.GetComponent<SGUI5_3>().teamBScore = Camera.main.GetComponent<SGUI5_3>().teamBScore + 1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = false;
 			}
 			else
 			{
 				yield return new WaitForSeconds(0.4f);
-				((SGUI5_3)Camera.main.GetComponent(typeof(SGUI5_3))).teamEScore = ((SGUI5_3)Camera.main.GetComponent(typeof(SGUI5_3))).teamEScore + 1;
-				((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
-				((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+				Camera.main.GetComponent<SGUI5_3>().teamEScore = Camera.main.GetComponent<SGUI5_3>().teamEScore + 1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = true;
 			}
-			((BallBehavior)soccerBall.GetComponent(typeof(BallBehavior))).OnGoal();
-			((SoccerTeam)teamA.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
-			((SoccerTeam)teamB.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+			soccerBall.GetComponent<BallBehavior>().OnGoal();
+			teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+			teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
 		}
 	}
 

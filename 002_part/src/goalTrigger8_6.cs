@@ -35,20 +35,20 @@ public class goalTrigger8_6 : MonoBehaviour
             if (goalTeam == "TeamA")
             {
                 yield return (WaitForSeconds)new WaitForSeconds(0.4f);
-                ((SGUI8_6)((UnityEngine.Component)UnityEngine.Camera.main).GetComponent(typeof(SGUI8_6))).teamEScore = ((SGUI8_6)((UnityEngine.Component)UnityEngine.Camera.main).GetComponent(typeof(SGUI8_6))).teamEScore + 1;
-                ((SoccerTeam)((UnityEngine.Component)teamA).GetComponent(typeof(SoccerTeam))).hasTheBall = true;
-                ((SoccerTeam)((UnityEngine.Component)teamB).GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+                UnityEngine.Camera.main.GetComponent<SGUI8_6>().teamEScore = UnityEngine.Camera.main.GetComponent<SGUI8_6>().teamEScore + 1;
+                teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+                teamB.GetComponent<SoccerTeam>().hasTheBall = false;
             }
             else
             {
                 yield return (WaitForSeconds)new WaitForSeconds(0.4f);
-                ((SGUI8_6)((UnityEngine.Component)UnityEngine.Camera.main).GetComponent(typeof(SGUI8_6))).teamHScore = ((SGUI8_6)((UnityEngine.Component)UnityEngine.Camera.main).GetComponent(typeof(SGUI8_6))).teamHScore + 1;
-                ((SoccerTeam)((UnityEngine.Component)teamA).GetComponent(typeof(SoccerTeam))).hasTheBall = false;
-                ((SoccerTeam)((UnityEngine.Component)teamB).GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+                UnityEngine.Camera.main.GetComponent<SGUI8_6>().teamHScore = UnityEngine.Camera.main.GetComponent<SGUI8_6>().teamHScore + 1;
+                teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+                teamB.GetComponent<SoccerTeam>().hasTheBall = true;
             }
-            ((BallBehavior)((UnityEngine.Component)soccerBall).GetComponent(typeof(BallBehavior))).OnGoal();
-            ((SoccerTeam)((UnityEngine.Component)teamA).GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
-            ((SoccerTeam)((UnityEngine.Component)teamB).GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+            soccerBall.GetComponent<BallBehavior>().OnGoal();
+            teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+            teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
         }
     }
 

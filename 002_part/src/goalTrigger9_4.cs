@@ -32,20 +32,20 @@ public class goalTrigger9_4 : UnityEngine.MonoBehaviour
 				// The score, possession and kick-off reset all happen after this delay.
 				// Camera.main must carry SGUI9_4.
 				yield return new UnityEngine.WaitForSeconds(0.4f);
-				((SGUI9_4) UnityEngine.Camera.main.GetComponent(typeof(SGUI9_4))).teamCScore = ((SGUI9_4) UnityEngine.Camera.main.GetComponent(typeof(SGUI9_4))).teamCScore + 1;
-				((SoccerTeam) teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
-				((SoccerTeam) teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
+				UnityEngine.Camera.main.GetComponent<SGUI9_4>().teamCScore = UnityEngine.Camera.main.GetComponent<SGUI9_4>().teamCScore + 1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = false;
 			}
 			else
 			{
 				yield return new UnityEngine.WaitForSeconds(0.4f);
-				((SGUI9_4) UnityEngine.Camera.main.GetComponent(typeof(SGUI9_4))).teamIScore = ((SGUI9_4) UnityEngine.Camera.main.GetComponent(typeof(SGUI9_4))).teamIScore + 1;
-				((SoccerTeam) teamA.GetComponent(typeof(SoccerTeam))).hasTheBall = false;
-				((SoccerTeam) teamB.GetComponent(typeof(SoccerTeam))).hasTheBall = true;
+				UnityEngine.Camera.main.GetComponent<SGUI9_4>().teamIScore = UnityEngine.Camera.main.GetComponent<SGUI9_4>().teamIScore + 1;
+				teamA.GetComponent<SoccerTeam>().hasTheBall = false;
+				teamB.GetComponent<SoccerTeam>().hasTheBall = true;
 			}
-			((BallBehavior) soccerBall.GetComponent(typeof(BallBehavior))).OnGoal();
-			((SoccerTeam) teamA.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
-			((SoccerTeam) teamB.GetComponent(typeof(SoccerTeam))).prepareForKickOff = true;
+			soccerBall.GetComponent<BallBehavior>().OnGoal();
+			teamA.GetComponent<SoccerTeam>().prepareForKickOff = true;
+			teamB.GetComponent<SoccerTeam>().prepareForKickOff = true;
 		}
 	}
 	

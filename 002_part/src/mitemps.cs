@@ -126,127 +126,127 @@ public class mitemps : MonoBehaviour
 			{
 				// Every comparison calls GetComponent again. A scoreboard value changed between
 				// calls would be read inconsistently within one fixture.
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamAScore > ((SGUI)point.GetComponent(typeof(SGUI))).teamBScore)
+				if (point.GetComponent<SGUI>().teamAScore > point.GetComponent<SGUI>().teamBScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamAScore < ((SGUI)point.GetComponent(typeof(SGUI))).teamBScore)
+				if (point.GetComponent<SGUI>().teamAScore < point.GetComponent<SGUI>().teamBScore)
 				{
 					// Adding 0 leaves the total unchanged. The branch only completes the three-way
 					// comparison.
 					pointA += 0;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamAScore == ((SGUI)point.GetComponent(typeof(SGUI))).teamBScore)
+				if (point.GetComponent<SGUI>().teamAScore == point.GetComponent<SGUI>().teamBScore)
 				{
 					// A draw gives both sides 1 point. For example, 2–2 adds 1 to pointA and 1 to
 					// pointB.
 					pointA++;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamAScore > ((SGUI)point.GetComponent(typeof(SGUI))).teamBScore)
+				if (point.GetComponent<SGUI>().teamAScore > point.GetComponent<SGUI>().teamBScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamAScore < ((SGUI)point.GetComponent(typeof(SGUI))).teamBScore)
+				if (point.GetComponent<SGUI>().teamAScore < point.GetComponent<SGUI>().teamBScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamAScore == ((SGUI)point.GetComponent(typeof(SGUI))).teamBScore)
+				if (point.GetComponent<SGUI>().teamAScore == point.GetComponent<SGUI>().teamBScore)
 				{
 					pointB++;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamCScore < ((SGUI)point.GetComponent(typeof(SGUI))).teamDScore)
+				if (point.GetComponent<SGUI>().teamCScore < point.GetComponent<SGUI>().teamDScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamCScore > ((SGUI)point.GetComponent(typeof(SGUI))).teamDScore)
+				if (point.GetComponent<SGUI>().teamCScore > point.GetComponent<SGUI>().teamDScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamCScore == ((SGUI)point.GetComponent(typeof(SGUI))).teamDScore)
+				if (point.GetComponent<SGUI>().teamCScore == point.GetComponent<SGUI>().teamDScore)
 				{
 					pointC++;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamCScore < ((SGUI)point.GetComponent(typeof(SGUI))).teamDScore)
+				if (point.GetComponent<SGUI>().teamCScore < point.GetComponent<SGUI>().teamDScore)
 				{
 					pointD += 3;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamCScore > ((SGUI)point.GetComponent(typeof(SGUI))).teamDScore)
+				if (point.GetComponent<SGUI>().teamCScore > point.GetComponent<SGUI>().teamDScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamCScore == ((SGUI)point.GetComponent(typeof(SGUI))).teamDScore)
+				if (point.GetComponent<SGUI>().teamCScore == point.GetComponent<SGUI>().teamDScore)
 				{
 					pointD++;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamEScore < ((SGUI)point.GetComponent(typeof(SGUI))).teamFScore)
+				if (point.GetComponent<SGUI>().teamEScore < point.GetComponent<SGUI>().teamFScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamEScore > ((SGUI)point.GetComponent(typeof(SGUI))).teamFScore)
+				if (point.GetComponent<SGUI>().teamEScore > point.GetComponent<SGUI>().teamFScore)
 				{
 					pointE += 3;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamEScore == ((SGUI)point.GetComponent(typeof(SGUI))).teamFScore)
+				if (point.GetComponent<SGUI>().teamEScore == point.GetComponent<SGUI>().teamFScore)
 				{
 					pointE++;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamEScore < ((SGUI)point.GetComponent(typeof(SGUI))).teamFScore)
+				if (point.GetComponent<SGUI>().teamEScore < point.GetComponent<SGUI>().teamFScore)
 				{
 					pointF += 3;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamEScore > ((SGUI)point.GetComponent(typeof(SGUI))).teamFScore)
+				if (point.GetComponent<SGUI>().teamEScore > point.GetComponent<SGUI>().teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamEScore == ((SGUI)point.GetComponent(typeof(SGUI))).teamFScore)
+				if (point.GetComponent<SGUI>().teamEScore == point.GetComponent<SGUI>().teamFScore)
 				{
 					pointF++;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamGScore < ((SGUI)point.GetComponent(typeof(SGUI))).teamHScore)
+				if (point.GetComponent<SGUI>().teamGScore < point.GetComponent<SGUI>().teamHScore)
 				{
 					pointG += 0;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamGScore > ((SGUI)point.GetComponent(typeof(SGUI))).teamHScore)
+				if (point.GetComponent<SGUI>().teamGScore > point.GetComponent<SGUI>().teamHScore)
 				{
 					pointG += 3;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamGScore == ((SGUI)point.GetComponent(typeof(SGUI))).teamHScore)
+				if (point.GetComponent<SGUI>().teamGScore == point.GetComponent<SGUI>().teamHScore)
 				{
 					pointG++;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamGScore < ((SGUI)point.GetComponent(typeof(SGUI))).teamHScore)
+				if (point.GetComponent<SGUI>().teamGScore < point.GetComponent<SGUI>().teamHScore)
 				{
 					pointH += 3;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamGScore > ((SGUI)point.GetComponent(typeof(SGUI))).teamHScore)
+				if (point.GetComponent<SGUI>().teamGScore > point.GetComponent<SGUI>().teamHScore)
 				{
 					pointH += 0;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamGScore == ((SGUI)point.GetComponent(typeof(SGUI))).teamHScore)
+				if (point.GetComponent<SGUI>().teamGScore == point.GetComponent<SGUI>().teamHScore)
 				{
 					pointH++;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamIScore < ((SGUI)point.GetComponent(typeof(SGUI))).teamJScore)
+				if (point.GetComponent<SGUI>().teamIScore < point.GetComponent<SGUI>().teamJScore)
 				{
 					pointI += 0;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamIScore > ((SGUI)point.GetComponent(typeof(SGUI))).teamJScore)
+				if (point.GetComponent<SGUI>().teamIScore > point.GetComponent<SGUI>().teamJScore)
 				{
 					pointI += 3;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamIScore == ((SGUI)point.GetComponent(typeof(SGUI))).teamJScore)
+				if (point.GetComponent<SGUI>().teamIScore == point.GetComponent<SGUI>().teamJScore)
 				{
 					pointI++;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamIScore < ((SGUI)point.GetComponent(typeof(SGUI))).teamJScore)
+				if (point.GetComponent<SGUI>().teamIScore < point.GetComponent<SGUI>().teamJScore)
 				{
 					pointJ += 3;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamIScore > ((SGUI)point.GetComponent(typeof(SGUI))).teamJScore)
+				if (point.GetComponent<SGUI>().teamIScore > point.GetComponent<SGUI>().teamJScore)
 				{
 					pointJ += 0;
 				}
-				if (((SGUI)point.GetComponent(typeof(SGUI))).teamIScore == ((SGUI)point.GetComponent(typeof(SGUI))).teamJScore)
+				if (point.GetComponent<SGUI>().teamIScore == point.GetComponent<SGUI>().teamJScore)
 				{
 					pointJ++;
 				}
@@ -255,123 +255,123 @@ public class mitemps : MonoBehaviour
 			// again, as in every round.
 			if (matchtermine == 2)
 			{
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamAScore > ((SGUI1)point.GetComponent(typeof(SGUI1))).teamCScore)
+				if (point.GetComponent<SGUI1>().teamAScore > point.GetComponent<SGUI1>().teamCScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamAScore < ((SGUI1)point.GetComponent(typeof(SGUI1))).teamCScore)
+				if (point.GetComponent<SGUI1>().teamAScore < point.GetComponent<SGUI1>().teamCScore)
 				{
 					pointA += 0;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamAScore == ((SGUI1)point.GetComponent(typeof(SGUI1))).teamCScore)
+				if (point.GetComponent<SGUI1>().teamAScore == point.GetComponent<SGUI1>().teamCScore)
 				{
 					pointA++;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamAScore > ((SGUI1)point.GetComponent(typeof(SGUI1))).teamCScore)
+				if (point.GetComponent<SGUI1>().teamAScore > point.GetComponent<SGUI1>().teamCScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamAScore < ((SGUI1)point.GetComponent(typeof(SGUI1))).teamCScore)
+				if (point.GetComponent<SGUI1>().teamAScore < point.GetComponent<SGUI1>().teamCScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamAScore == ((SGUI1)point.GetComponent(typeof(SGUI1))).teamCScore)
+				if (point.GetComponent<SGUI1>().teamAScore == point.GetComponent<SGUI1>().teamCScore)
 				{
 					pointC++;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamBScore < ((SGUI1)point.GetComponent(typeof(SGUI1))).teamDScore)
+				if (point.GetComponent<SGUI1>().teamBScore < point.GetComponent<SGUI1>().teamDScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamBScore > ((SGUI1)point.GetComponent(typeof(SGUI1))).teamDScore)
+				if (point.GetComponent<SGUI1>().teamBScore > point.GetComponent<SGUI1>().teamDScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamBScore == ((SGUI1)point.GetComponent(typeof(SGUI1))).teamDScore)
+				if (point.GetComponent<SGUI1>().teamBScore == point.GetComponent<SGUI1>().teamDScore)
 				{
 					pointB++;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamBScore < ((SGUI1)point.GetComponent(typeof(SGUI1))).teamDScore)
+				if (point.GetComponent<SGUI1>().teamBScore < point.GetComponent<SGUI1>().teamDScore)
 				{
 					pointD += 3;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamBScore > ((SGUI1)point.GetComponent(typeof(SGUI1))).teamDScore)
+				if (point.GetComponent<SGUI1>().teamBScore > point.GetComponent<SGUI1>().teamDScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamBScore == ((SGUI1)point.GetComponent(typeof(SGUI1))).teamDScore)
+				if (point.GetComponent<SGUI1>().teamBScore == point.GetComponent<SGUI1>().teamDScore)
 				{
 					pointD++;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamEScore < ((SGUI1)point.GetComponent(typeof(SGUI1))).teamFScore)
+				if (point.GetComponent<SGUI1>().teamEScore < point.GetComponent<SGUI1>().teamFScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamEScore > ((SGUI1)point.GetComponent(typeof(SGUI1))).teamFScore)
+				if (point.GetComponent<SGUI1>().teamEScore > point.GetComponent<SGUI1>().teamFScore)
 				{
 					pointE += 3;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamEScore == ((SGUI1)point.GetComponent(typeof(SGUI1))).teamFScore)
+				if (point.GetComponent<SGUI1>().teamEScore == point.GetComponent<SGUI1>().teamFScore)
 				{
 					pointE++;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamEScore < ((SGUI1)point.GetComponent(typeof(SGUI1))).teamFScore)
+				if (point.GetComponent<SGUI1>().teamEScore < point.GetComponent<SGUI1>().teamFScore)
 				{
 					pointF += 3;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamEScore > ((SGUI1)point.GetComponent(typeof(SGUI1))).teamFScore)
+				if (point.GetComponent<SGUI1>().teamEScore > point.GetComponent<SGUI1>().teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamEScore == ((SGUI1)point.GetComponent(typeof(SGUI1))).teamFScore)
+				if (point.GetComponent<SGUI1>().teamEScore == point.GetComponent<SGUI1>().teamFScore)
 				{
 					pointF++;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamGScore < ((SGUI1)point.GetComponent(typeof(SGUI1))).teamHScore)
+				if (point.GetComponent<SGUI1>().teamGScore < point.GetComponent<SGUI1>().teamHScore)
 				{
 					pointG += 0;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamGScore > ((SGUI1)point.GetComponent(typeof(SGUI1))).teamHScore)
+				if (point.GetComponent<SGUI1>().teamGScore > point.GetComponent<SGUI1>().teamHScore)
 				{
 					pointG += 3;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamGScore == ((SGUI1)point.GetComponent(typeof(SGUI1))).teamHScore)
+				if (point.GetComponent<SGUI1>().teamGScore == point.GetComponent<SGUI1>().teamHScore)
 				{
 					pointG++;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamGScore < ((SGUI1)point.GetComponent(typeof(SGUI1))).teamHScore)
+				if (point.GetComponent<SGUI1>().teamGScore < point.GetComponent<SGUI1>().teamHScore)
 				{
 					pointH += 3;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamGScore > ((SGUI1)point.GetComponent(typeof(SGUI1))).teamHScore)
+				if (point.GetComponent<SGUI1>().teamGScore > point.GetComponent<SGUI1>().teamHScore)
 				{
 					pointH += 0;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamGScore == ((SGUI1)point.GetComponent(typeof(SGUI1))).teamHScore)
+				if (point.GetComponent<SGUI1>().teamGScore == point.GetComponent<SGUI1>().teamHScore)
 				{
 					pointH++;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamIScore < ((SGUI1)point.GetComponent(typeof(SGUI1))).teamJScore)
+				if (point.GetComponent<SGUI1>().teamIScore < point.GetComponent<SGUI1>().teamJScore)
 				{
 					pointI += 0;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamIScore > ((SGUI1)point.GetComponent(typeof(SGUI1))).teamJScore)
+				if (point.GetComponent<SGUI1>().teamIScore > point.GetComponent<SGUI1>().teamJScore)
 				{
 					pointI += 3;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamIScore == ((SGUI1)point.GetComponent(typeof(SGUI1))).teamJScore)
+				if (point.GetComponent<SGUI1>().teamIScore == point.GetComponent<SGUI1>().teamJScore)
 				{
 					pointI++;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamIScore < ((SGUI1)point.GetComponent(typeof(SGUI1))).teamJScore)
+				if (point.GetComponent<SGUI1>().teamIScore < point.GetComponent<SGUI1>().teamJScore)
 				{
 					pointJ += 3;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamIScore > ((SGUI1)point.GetComponent(typeof(SGUI1))).teamJScore)
+				if (point.GetComponent<SGUI1>().teamIScore > point.GetComponent<SGUI1>().teamJScore)
 				{
 					pointJ += 0;
 				}
-				if (((SGUI1)point.GetComponent(typeof(SGUI1))).teamIScore == ((SGUI1)point.GetComponent(typeof(SGUI1))).teamJScore)
+				if (point.GetComponent<SGUI1>().teamIScore == point.GetComponent<SGUI1>().teamJScore)
 				{
 					pointJ++;
 				}
@@ -379,123 +379,123 @@ public class mitemps : MonoBehaviour
 			// Round 3 fixtures, read from SGUI2: A–D, B–C, E–F, G–H, I–J.
 			if (matchtermine == 3)
 			{
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamAScore > ((SGUI2)point.GetComponent(typeof(SGUI2))).teamDScore)
+				if (point.GetComponent<SGUI2>().teamAScore > point.GetComponent<SGUI2>().teamDScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamAScore < ((SGUI2)point.GetComponent(typeof(SGUI2))).teamDScore)
+				if (point.GetComponent<SGUI2>().teamAScore < point.GetComponent<SGUI2>().teamDScore)
 				{
 					pointA += 0;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamAScore == ((SGUI2)point.GetComponent(typeof(SGUI2))).teamDScore)
+				if (point.GetComponent<SGUI2>().teamAScore == point.GetComponent<SGUI2>().teamDScore)
 				{
 					pointA++;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamAScore > ((SGUI2)point.GetComponent(typeof(SGUI2))).teamDScore)
+				if (point.GetComponent<SGUI2>().teamAScore > point.GetComponent<SGUI2>().teamDScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamAScore < ((SGUI2)point.GetComponent(typeof(SGUI2))).teamDScore)
+				if (point.GetComponent<SGUI2>().teamAScore < point.GetComponent<SGUI2>().teamDScore)
 				{
 					pointD += 3;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamAScore == ((SGUI2)point.GetComponent(typeof(SGUI2))).teamDScore)
+				if (point.GetComponent<SGUI2>().teamAScore == point.GetComponent<SGUI2>().teamDScore)
 				{
 					pointD++;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamBScore < ((SGUI2)point.GetComponent(typeof(SGUI2))).teamCScore)
+				if (point.GetComponent<SGUI2>().teamBScore < point.GetComponent<SGUI2>().teamCScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamBScore > ((SGUI2)point.GetComponent(typeof(SGUI2))).teamCScore)
+				if (point.GetComponent<SGUI2>().teamBScore > point.GetComponent<SGUI2>().teamCScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamBScore == ((SGUI2)point.GetComponent(typeof(SGUI2))).teamCScore)
+				if (point.GetComponent<SGUI2>().teamBScore == point.GetComponent<SGUI2>().teamCScore)
 				{
 					pointB++;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamBScore < ((SGUI2)point.GetComponent(typeof(SGUI2))).teamCScore)
+				if (point.GetComponent<SGUI2>().teamBScore < point.GetComponent<SGUI2>().teamCScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamBScore > ((SGUI2)point.GetComponent(typeof(SGUI2))).teamCScore)
+				if (point.GetComponent<SGUI2>().teamBScore > point.GetComponent<SGUI2>().teamCScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamBScore == ((SGUI2)point.GetComponent(typeof(SGUI2))).teamCScore)
+				if (point.GetComponent<SGUI2>().teamBScore == point.GetComponent<SGUI2>().teamCScore)
 				{
 					pointC++;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamEScore < ((SGUI2)point.GetComponent(typeof(SGUI2))).teamFScore)
+				if (point.GetComponent<SGUI2>().teamEScore < point.GetComponent<SGUI2>().teamFScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamEScore > ((SGUI2)point.GetComponent(typeof(SGUI2))).teamFScore)
+				if (point.GetComponent<SGUI2>().teamEScore > point.GetComponent<SGUI2>().teamFScore)
 				{
 					pointE += 3;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamEScore == ((SGUI2)point.GetComponent(typeof(SGUI2))).teamFScore)
+				if (point.GetComponent<SGUI2>().teamEScore == point.GetComponent<SGUI2>().teamFScore)
 				{
 					pointE++;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamEScore < ((SGUI2)point.GetComponent(typeof(SGUI2))).teamFScore)
+				if (point.GetComponent<SGUI2>().teamEScore < point.GetComponent<SGUI2>().teamFScore)
 				{
 					pointF += 3;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamEScore > ((SGUI2)point.GetComponent(typeof(SGUI2))).teamFScore)
+				if (point.GetComponent<SGUI2>().teamEScore > point.GetComponent<SGUI2>().teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamEScore == ((SGUI2)point.GetComponent(typeof(SGUI2))).teamFScore)
+				if (point.GetComponent<SGUI2>().teamEScore == point.GetComponent<SGUI2>().teamFScore)
 				{
 					pointF++;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamGScore < ((SGUI2)point.GetComponent(typeof(SGUI2))).teamHScore)
+				if (point.GetComponent<SGUI2>().teamGScore < point.GetComponent<SGUI2>().teamHScore)
 				{
 					pointG += 0;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamGScore > ((SGUI2)point.GetComponent(typeof(SGUI2))).teamHScore)
+				if (point.GetComponent<SGUI2>().teamGScore > point.GetComponent<SGUI2>().teamHScore)
 				{
 					pointG += 3;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamGScore == ((SGUI2)point.GetComponent(typeof(SGUI2))).teamHScore)
+				if (point.GetComponent<SGUI2>().teamGScore == point.GetComponent<SGUI2>().teamHScore)
 				{
 					pointG++;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamGScore < ((SGUI2)point.GetComponent(typeof(SGUI2))).teamHScore)
+				if (point.GetComponent<SGUI2>().teamGScore < point.GetComponent<SGUI2>().teamHScore)
 				{
 					pointH += 3;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamGScore > ((SGUI2)point.GetComponent(typeof(SGUI2))).teamHScore)
+				if (point.GetComponent<SGUI2>().teamGScore > point.GetComponent<SGUI2>().teamHScore)
 				{
 					pointH += 0;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamGScore == ((SGUI2)point.GetComponent(typeof(SGUI2))).teamHScore)
+				if (point.GetComponent<SGUI2>().teamGScore == point.GetComponent<SGUI2>().teamHScore)
 				{
 					pointH++;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamIScore < ((SGUI2)point.GetComponent(typeof(SGUI2))).teamJScore)
+				if (point.GetComponent<SGUI2>().teamIScore < point.GetComponent<SGUI2>().teamJScore)
 				{
 					pointI += 0;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamIScore > ((SGUI2)point.GetComponent(typeof(SGUI2))).teamJScore)
+				if (point.GetComponent<SGUI2>().teamIScore > point.GetComponent<SGUI2>().teamJScore)
 				{
 					pointI += 3;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamIScore == ((SGUI2)point.GetComponent(typeof(SGUI2))).teamJScore)
+				if (point.GetComponent<SGUI2>().teamIScore == point.GetComponent<SGUI2>().teamJScore)
 				{
 					pointI++;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamIScore < ((SGUI2)point.GetComponent(typeof(SGUI2))).teamJScore)
+				if (point.GetComponent<SGUI2>().teamIScore < point.GetComponent<SGUI2>().teamJScore)
 				{
 					pointJ += 3;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamIScore > ((SGUI2)point.GetComponent(typeof(SGUI2))).teamJScore)
+				if (point.GetComponent<SGUI2>().teamIScore > point.GetComponent<SGUI2>().teamJScore)
 				{
 					pointJ += 0;
 				}
-				if (((SGUI2)point.GetComponent(typeof(SGUI2))).teamIScore == ((SGUI2)point.GetComponent(typeof(SGUI2))).teamJScore)
+				if (point.GetComponent<SGUI2>().teamIScore == point.GetComponent<SGUI2>().teamJScore)
 				{
 					pointJ++;
 				}
@@ -503,123 +503,123 @@ public class mitemps : MonoBehaviour
 			// Round 4 fixtures, read from SGUI3: A–E, B–C, D–F, G–H, I–J.
 			if (matchtermine == 4)
 			{
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamAScore > ((SGUI3)point.GetComponent(typeof(SGUI3))).teamEScore)
+				if (point.GetComponent<SGUI3>().teamAScore > point.GetComponent<SGUI3>().teamEScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamAScore < ((SGUI3)point.GetComponent(typeof(SGUI3))).teamEScore)
+				if (point.GetComponent<SGUI3>().teamAScore < point.GetComponent<SGUI3>().teamEScore)
 				{
 					pointA += 0;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamAScore == ((SGUI3)point.GetComponent(typeof(SGUI3))).teamEScore)
+				if (point.GetComponent<SGUI3>().teamAScore == point.GetComponent<SGUI3>().teamEScore)
 				{
 					pointA++;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamAScore > ((SGUI3)point.GetComponent(typeof(SGUI3))).teamEScore)
+				if (point.GetComponent<SGUI3>().teamAScore > point.GetComponent<SGUI3>().teamEScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamAScore < ((SGUI3)point.GetComponent(typeof(SGUI3))).teamEScore)
+				if (point.GetComponent<SGUI3>().teamAScore < point.GetComponent<SGUI3>().teamEScore)
 				{
 					pointE += 3;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamAScore == ((SGUI3)point.GetComponent(typeof(SGUI3))).teamEScore)
+				if (point.GetComponent<SGUI3>().teamAScore == point.GetComponent<SGUI3>().teamEScore)
 				{
 					pointE++;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamBScore < ((SGUI3)point.GetComponent(typeof(SGUI3))).teamCScore)
+				if (point.GetComponent<SGUI3>().teamBScore < point.GetComponent<SGUI3>().teamCScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamBScore > ((SGUI3)point.GetComponent(typeof(SGUI3))).teamCScore)
+				if (point.GetComponent<SGUI3>().teamBScore > point.GetComponent<SGUI3>().teamCScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamBScore == ((SGUI3)point.GetComponent(typeof(SGUI3))).teamCScore)
+				if (point.GetComponent<SGUI3>().teamBScore == point.GetComponent<SGUI3>().teamCScore)
 				{
 					pointB++;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamBScore < ((SGUI3)point.GetComponent(typeof(SGUI3))).teamCScore)
+				if (point.GetComponent<SGUI3>().teamBScore < point.GetComponent<SGUI3>().teamCScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamBScore > ((SGUI3)point.GetComponent(typeof(SGUI3))).teamCScore)
+				if (point.GetComponent<SGUI3>().teamBScore > point.GetComponent<SGUI3>().teamCScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamBScore == ((SGUI3)point.GetComponent(typeof(SGUI3))).teamCScore)
+				if (point.GetComponent<SGUI3>().teamBScore == point.GetComponent<SGUI3>().teamCScore)
 				{
 					pointC++;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamDScore < ((SGUI3)point.GetComponent(typeof(SGUI3))).teamFScore)
+				if (point.GetComponent<SGUI3>().teamDScore < point.GetComponent<SGUI3>().teamFScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamDScore > ((SGUI3)point.GetComponent(typeof(SGUI3))).teamFScore)
+				if (point.GetComponent<SGUI3>().teamDScore > point.GetComponent<SGUI3>().teamFScore)
 				{
 					pointD += 3;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamDScore == ((SGUI3)point.GetComponent(typeof(SGUI3))).teamFScore)
+				if (point.GetComponent<SGUI3>().teamDScore == point.GetComponent<SGUI3>().teamFScore)
 				{
 					pointD++;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamDScore < ((SGUI3)point.GetComponent(typeof(SGUI3))).teamFScore)
+				if (point.GetComponent<SGUI3>().teamDScore < point.GetComponent<SGUI3>().teamFScore)
 				{
 					pointF += 3;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamDScore > ((SGUI3)point.GetComponent(typeof(SGUI3))).teamFScore)
+				if (point.GetComponent<SGUI3>().teamDScore > point.GetComponent<SGUI3>().teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamDScore == ((SGUI3)point.GetComponent(typeof(SGUI3))).teamFScore)
+				if (point.GetComponent<SGUI3>().teamDScore == point.GetComponent<SGUI3>().teamFScore)
 				{
 					pointF++;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamGScore < ((SGUI3)point.GetComponent(typeof(SGUI3))).teamHScore)
+				if (point.GetComponent<SGUI3>().teamGScore < point.GetComponent<SGUI3>().teamHScore)
 				{
 					pointG += 0;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamGScore > ((SGUI3)point.GetComponent(typeof(SGUI3))).teamHScore)
+				if (point.GetComponent<SGUI3>().teamGScore > point.GetComponent<SGUI3>().teamHScore)
 				{
 					pointG += 3;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamGScore == ((SGUI3)point.GetComponent(typeof(SGUI3))).teamHScore)
+				if (point.GetComponent<SGUI3>().teamGScore == point.GetComponent<SGUI3>().teamHScore)
 				{
 					pointG++;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamGScore < ((SGUI3)point.GetComponent(typeof(SGUI3))).teamHScore)
+				if (point.GetComponent<SGUI3>().teamGScore < point.GetComponent<SGUI3>().teamHScore)
 				{
 					pointH += 3;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamGScore > ((SGUI3)point.GetComponent(typeof(SGUI3))).teamHScore)
+				if (point.GetComponent<SGUI3>().teamGScore > point.GetComponent<SGUI3>().teamHScore)
 				{
 					pointH += 0;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamGScore == ((SGUI3)point.GetComponent(typeof(SGUI3))).teamHScore)
+				if (point.GetComponent<SGUI3>().teamGScore == point.GetComponent<SGUI3>().teamHScore)
 				{
 					pointH++;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamIScore < ((SGUI3)point.GetComponent(typeof(SGUI3))).teamJScore)
+				if (point.GetComponent<SGUI3>().teamIScore < point.GetComponent<SGUI3>().teamJScore)
 				{
 					pointI += 0;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamIScore > ((SGUI3)point.GetComponent(typeof(SGUI3))).teamJScore)
+				if (point.GetComponent<SGUI3>().teamIScore > point.GetComponent<SGUI3>().teamJScore)
 				{
 					pointI += 3;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamIScore == ((SGUI3)point.GetComponent(typeof(SGUI3))).teamJScore)
+				if (point.GetComponent<SGUI3>().teamIScore == point.GetComponent<SGUI3>().teamJScore)
 				{
 					pointI++;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamIScore < ((SGUI3)point.GetComponent(typeof(SGUI3))).teamJScore)
+				if (point.GetComponent<SGUI3>().teamIScore < point.GetComponent<SGUI3>().teamJScore)
 				{
 					pointJ += 3;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamIScore > ((SGUI3)point.GetComponent(typeof(SGUI3))).teamJScore)
+				if (point.GetComponent<SGUI3>().teamIScore > point.GetComponent<SGUI3>().teamJScore)
 				{
 					pointJ += 0;
 				}
-				if (((SGUI3)point.GetComponent(typeof(SGUI3))).teamIScore == ((SGUI3)point.GetComponent(typeof(SGUI3))).teamJScore)
+				if (point.GetComponent<SGUI3>().teamIScore == point.GetComponent<SGUI3>().teamJScore)
 				{
 					pointJ++;
 				}
@@ -628,123 +628,123 @@ public class mitemps : MonoBehaviour
 			// that awards points.
 			if (matchtermine == 5)
 			{
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamAScore > ((SGUI4)point.GetComponent(typeof(SGUI4))).teamFScore)
+				if (point.GetComponent<SGUI4>().teamAScore > point.GetComponent<SGUI4>().teamFScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamAScore < ((SGUI4)point.GetComponent(typeof(SGUI4))).teamFScore)
+				if (point.GetComponent<SGUI4>().teamAScore < point.GetComponent<SGUI4>().teamFScore)
 				{
 					pointA += 0;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamAScore == ((SGUI4)point.GetComponent(typeof(SGUI4))).teamFScore)
+				if (point.GetComponent<SGUI4>().teamAScore == point.GetComponent<SGUI4>().teamFScore)
 				{
 					pointA++;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamAScore > ((SGUI4)point.GetComponent(typeof(SGUI4))).teamFScore)
+				if (point.GetComponent<SGUI4>().teamAScore > point.GetComponent<SGUI4>().teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamAScore < ((SGUI4)point.GetComponent(typeof(SGUI4))).teamFScore)
+				if (point.GetComponent<SGUI4>().teamAScore < point.GetComponent<SGUI4>().teamFScore)
 				{
 					pointF += 3;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamAScore == ((SGUI4)point.GetComponent(typeof(SGUI4))).teamFScore)
+				if (point.GetComponent<SGUI4>().teamAScore == point.GetComponent<SGUI4>().teamFScore)
 				{
 					pointF++;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamBScore < ((SGUI4)point.GetComponent(typeof(SGUI4))).teamCScore)
+				if (point.GetComponent<SGUI4>().teamBScore < point.GetComponent<SGUI4>().teamCScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamBScore > ((SGUI4)point.GetComponent(typeof(SGUI4))).teamCScore)
+				if (point.GetComponent<SGUI4>().teamBScore > point.GetComponent<SGUI4>().teamCScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamBScore == ((SGUI4)point.GetComponent(typeof(SGUI4))).teamCScore)
+				if (point.GetComponent<SGUI4>().teamBScore == point.GetComponent<SGUI4>().teamCScore)
 				{
 					pointB++;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamBScore < ((SGUI4)point.GetComponent(typeof(SGUI4))).teamCScore)
+				if (point.GetComponent<SGUI4>().teamBScore < point.GetComponent<SGUI4>().teamCScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamBScore > ((SGUI4)point.GetComponent(typeof(SGUI4))).teamCScore)
+				if (point.GetComponent<SGUI4>().teamBScore > point.GetComponent<SGUI4>().teamCScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamBScore == ((SGUI4)point.GetComponent(typeof(SGUI4))).teamCScore)
+				if (point.GetComponent<SGUI4>().teamBScore == point.GetComponent<SGUI4>().teamCScore)
 				{
 					pointC++;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamDScore < ((SGUI4)point.GetComponent(typeof(SGUI4))).teamEScore)
+				if (point.GetComponent<SGUI4>().teamDScore < point.GetComponent<SGUI4>().teamEScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamDScore > ((SGUI4)point.GetComponent(typeof(SGUI4))).teamEScore)
+				if (point.GetComponent<SGUI4>().teamDScore > point.GetComponent<SGUI4>().teamEScore)
 				{
 					pointD += 3;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamDScore == ((SGUI4)point.GetComponent(typeof(SGUI4))).teamEScore)
+				if (point.GetComponent<SGUI4>().teamDScore == point.GetComponent<SGUI4>().teamEScore)
 				{
 					pointD++;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamDScore < ((SGUI4)point.GetComponent(typeof(SGUI4))).teamEScore)
+				if (point.GetComponent<SGUI4>().teamDScore < point.GetComponent<SGUI4>().teamEScore)
 				{
 					pointE += 3;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamDScore > ((SGUI4)point.GetComponent(typeof(SGUI4))).teamEScore)
+				if (point.GetComponent<SGUI4>().teamDScore > point.GetComponent<SGUI4>().teamEScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamDScore == ((SGUI4)point.GetComponent(typeof(SGUI4))).teamEScore)
+				if (point.GetComponent<SGUI4>().teamDScore == point.GetComponent<SGUI4>().teamEScore)
 				{
 					pointE++;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamGScore < ((SGUI4)point.GetComponent(typeof(SGUI4))).teamHScore)
+				if (point.GetComponent<SGUI4>().teamGScore < point.GetComponent<SGUI4>().teamHScore)
 				{
 					pointG += 0;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamGScore > ((SGUI4)point.GetComponent(typeof(SGUI4))).teamHScore)
+				if (point.GetComponent<SGUI4>().teamGScore > point.GetComponent<SGUI4>().teamHScore)
 				{
 					pointG += 3;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamGScore == ((SGUI4)point.GetComponent(typeof(SGUI4))).teamHScore)
+				if (point.GetComponent<SGUI4>().teamGScore == point.GetComponent<SGUI4>().teamHScore)
 				{
 					pointG++;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamGScore < ((SGUI4)point.GetComponent(typeof(SGUI4))).teamHScore)
+				if (point.GetComponent<SGUI4>().teamGScore < point.GetComponent<SGUI4>().teamHScore)
 				{
 					pointH += 3;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamGScore > ((SGUI4)point.GetComponent(typeof(SGUI4))).teamHScore)
+				if (point.GetComponent<SGUI4>().teamGScore > point.GetComponent<SGUI4>().teamHScore)
 				{
 					pointH += 0;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamGScore == ((SGUI4)point.GetComponent(typeof(SGUI4))).teamHScore)
+				if (point.GetComponent<SGUI4>().teamGScore == point.GetComponent<SGUI4>().teamHScore)
 				{
 					pointH++;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamIScore < ((SGUI4)point.GetComponent(typeof(SGUI4))).teamJScore)
+				if (point.GetComponent<SGUI4>().teamIScore < point.GetComponent<SGUI4>().teamJScore)
 				{
 					pointI += 0;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamIScore > ((SGUI4)point.GetComponent(typeof(SGUI4))).teamJScore)
+				if (point.GetComponent<SGUI4>().teamIScore > point.GetComponent<SGUI4>().teamJScore)
 				{
 					pointI += 3;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamIScore == ((SGUI4)point.GetComponent(typeof(SGUI4))).teamJScore)
+				if (point.GetComponent<SGUI4>().teamIScore == point.GetComponent<SGUI4>().teamJScore)
 				{
 					pointI++;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamIScore < ((SGUI4)point.GetComponent(typeof(SGUI4))).teamJScore)
+				if (point.GetComponent<SGUI4>().teamIScore < point.GetComponent<SGUI4>().teamJScore)
 				{
 					pointJ += 3;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamIScore > ((SGUI4)point.GetComponent(typeof(SGUI4))).teamJScore)
+				if (point.GetComponent<SGUI4>().teamIScore > point.GetComponent<SGUI4>().teamJScore)
 				{
 					pointJ += 0;
 				}
-				if (((SGUI4)point.GetComponent(typeof(SGUI4))).teamIScore == ((SGUI4)point.GetComponent(typeof(SGUI4))).teamJScore)
+				if (point.GetComponent<SGUI4>().teamIScore == point.GetComponent<SGUI4>().teamJScore)
 				{
 					pointJ++;
 				}

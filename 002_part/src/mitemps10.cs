@@ -109,291 +109,291 @@ public class mitemps10 : MonoBehaviour {
 			// of them holds, so each team gets exactly one award per fixture. For example, with
 			// scores 2 and 2, both teams get 1 point.
 			if (mitemps10.matchtermine == 1) {
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore > ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamAScore > this.point.GetComponent<SGUI11_2>().teamKScore) {
 					// Adding 0 leaves the total as it is. These lines only make all three outcomes
 					// visible for each team.
 					pointA = pointA+3;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore < ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamAScore < this.point.GetComponent<SGUI11_2>().teamKScore) {
 					pointA = pointA+0;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore == ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamAScore == this.point.GetComponent<SGUI11_2>().teamKScore) {
 					pointA = pointA+1;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore > ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamAScore > this.point.GetComponent<SGUI11_2>().teamKScore) {
 					pointK = pointK+0;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore < ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamAScore < this.point.GetComponent<SGUI11_2>().teamKScore) {
 					pointK = pointK+3;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamAScore == ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamAScore == this.point.GetComponent<SGUI11_2>().teamKScore) {
 					pointK = pointK+1;
 				}
 				// In each pair, the second team's award is the mirror of the first team's. If one
 				// side gets 3, the other gets 0. A draw gives 1 to each side.
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamBScore < ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamCScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamBScore < this.point.GetComponent<SGUI11_2>().teamCScore) {
 					pointB = pointB+0;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamBScore > ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamCScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamBScore > this.point.GetComponent<SGUI11_2>().teamCScore) {
 					pointB = pointB+3;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamBScore == ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamCScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamBScore == this.point.GetComponent<SGUI11_2>().teamCScore) {
 					pointB = pointB+1;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamBScore < ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamCScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamBScore < this.point.GetComponent<SGUI11_2>().teamCScore) {
 					pointC = pointC+3;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamBScore > ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamCScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamBScore > this.point.GetComponent<SGUI11_2>().teamCScore) {
 					pointC = pointC+0;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamBScore == ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamCScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamBScore == this.point.GetComponent<SGUI11_2>().teamCScore) {
 					pointC = pointC+1;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamDScore < ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamDScore < this.point.GetComponent<SGUI11_2>().teamEScore) {
 					pointD = pointD+0;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamDScore > ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamDScore > this.point.GetComponent<SGUI11_2>().teamEScore) {
 					pointD = pointD+3;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamDScore == ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamDScore == this.point.GetComponent<SGUI11_2>().teamEScore) {
 					pointD = pointD+1;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamDScore < ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamDScore < this.point.GetComponent<SGUI11_2>().teamEScore) {
 					pointE = pointE+3;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamDScore > ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamDScore > this.point.GetComponent<SGUI11_2>().teamEScore) {
 					pointE = pointE+0;
 				}
-				if (((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamDScore == ((SGUI11_2) this.point.GetComponent(typeof(SGUI11_2))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_2>().teamDScore == this.point.GetComponent<SGUI11_2>().teamEScore) {
 					pointE = pointE+1;
 				}
 			}
 			// Round 2 uses SGUI11_3. The pairs are A–C, B–K and D–E.
 			if (mitemps10.matchtermine == 2) {
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore > ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamAScore > this.point.GetComponent<SGUI11_3>().teamCScore) {
 					pointA = pointA+3;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore < ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamAScore < this.point.GetComponent<SGUI11_3>().teamCScore) {
 					pointA = pointA+0;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore == ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamAScore == this.point.GetComponent<SGUI11_3>().teamCScore) {
 					pointA = pointA+1;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore > ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamAScore > this.point.GetComponent<SGUI11_3>().teamCScore) {
 					pointC = pointC+0;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore < ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamAScore < this.point.GetComponent<SGUI11_3>().teamCScore) {
 					pointC = pointC+3;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamAScore == ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamCScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamAScore == this.point.GetComponent<SGUI11_3>().teamCScore) {
 					pointC = pointC+1;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore > ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamBScore > this.point.GetComponent<SGUI11_3>().teamKScore) {
 					pointB = pointB+3;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore < ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamBScore < this.point.GetComponent<SGUI11_3>().teamKScore) {
 					pointB = pointB+0;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore == ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamBScore == this.point.GetComponent<SGUI11_3>().teamKScore) {
 					pointB = pointB+1;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore > ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamBScore > this.point.GetComponent<SGUI11_3>().teamKScore) {
 					pointK = pointK+0;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore < ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamBScore < this.point.GetComponent<SGUI11_3>().teamKScore) {
 					pointK = pointK+3;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamBScore == ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamBScore == this.point.GetComponent<SGUI11_3>().teamKScore) {
 					pointK = pointK+1;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamDScore < ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamDScore < this.point.GetComponent<SGUI11_3>().teamEScore) {
 					pointD = pointD+0;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamDScore > ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamDScore > this.point.GetComponent<SGUI11_3>().teamEScore) {
 					pointD = pointD+3;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamDScore == ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamDScore == this.point.GetComponent<SGUI11_3>().teamEScore) {
 					pointD = pointD+1;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamDScore < ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamDScore < this.point.GetComponent<SGUI11_3>().teamEScore) {
 					pointE = pointE+3;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamDScore > ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamDScore > this.point.GetComponent<SGUI11_3>().teamEScore) {
 					pointE = pointE+0;
 				}
-				if (((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamDScore == ((SGUI11_3) this.point.GetComponent(typeof(SGUI11_3))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_3>().teamDScore == this.point.GetComponent<SGUI11_3>().teamEScore) {
 					pointE = pointE+1;
 				}
 			}
 			// Round 3 uses SGUI11_4. The pairs are A–B, C–K and D–E.
 			if (mitemps10.matchtermine == 3) {
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore > ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamAScore > this.point.GetComponent<SGUI11_4>().teamBScore) {
 					pointA = pointA+3;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore < ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamAScore < this.point.GetComponent<SGUI11_4>().teamBScore) {
 					pointA = pointA+0;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore == ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamAScore == this.point.GetComponent<SGUI11_4>().teamBScore) {
 					pointA = pointA+1;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore > ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamAScore > this.point.GetComponent<SGUI11_4>().teamBScore) {
 					pointB = pointB+0;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore < ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamAScore < this.point.GetComponent<SGUI11_4>().teamBScore) {
 					pointB = pointB+3;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamAScore == ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamAScore == this.point.GetComponent<SGUI11_4>().teamBScore) {
 					pointB = pointB+1;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore > ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamCScore > this.point.GetComponent<SGUI11_4>().teamKScore) {
 					pointC = pointC+3;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore < ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamCScore < this.point.GetComponent<SGUI11_4>().teamKScore) {
 					pointC = pointC+0;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore == ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamCScore == this.point.GetComponent<SGUI11_4>().teamKScore) {
 					pointC = pointC+1;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore > ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamCScore > this.point.GetComponent<SGUI11_4>().teamKScore) {
 					pointK = pointK+0;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore < ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamCScore < this.point.GetComponent<SGUI11_4>().teamKScore) {
 					pointK = pointK+3;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamCScore == ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamCScore == this.point.GetComponent<SGUI11_4>().teamKScore) {
 					pointK = pointK+1;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamDScore < ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamDScore < this.point.GetComponent<SGUI11_4>().teamEScore) {
 					pointD = pointD+0;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamDScore > ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamDScore > this.point.GetComponent<SGUI11_4>().teamEScore) {
 					pointD = pointD+3;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamDScore == ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamDScore == this.point.GetComponent<SGUI11_4>().teamEScore) {
 					pointD = pointD+1;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamDScore < ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamDScore < this.point.GetComponent<SGUI11_4>().teamEScore) {
 					pointE = pointE+3;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamDScore > ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamDScore > this.point.GetComponent<SGUI11_4>().teamEScore) {
 					pointE = pointE+0;
 				}
-				if (((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamDScore == ((SGUI11_4) this.point.GetComponent(typeof(SGUI11_4))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_4>().teamDScore == this.point.GetComponent<SGUI11_4>().teamEScore) {
 					pointE = pointE+1;
 				}
 			}
 			// Round 4 uses SGUI11_5. The pairs are A–B, C–E and D–K.
 			if (mitemps10.matchtermine == 4) {
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore > ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamAScore > this.point.GetComponent<SGUI11_5>().teamBScore) {
 					pointA = pointA+3;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore < ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamAScore < this.point.GetComponent<SGUI11_5>().teamBScore) {
 					pointA = pointA+0;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore == ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamAScore == this.point.GetComponent<SGUI11_5>().teamBScore) {
 					pointA = pointA+1;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore > ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamAScore > this.point.GetComponent<SGUI11_5>().teamBScore) {
 					pointB = pointB+0;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore < ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamAScore < this.point.GetComponent<SGUI11_5>().teamBScore) {
 					pointB = pointB+3;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamAScore == ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamAScore == this.point.GetComponent<SGUI11_5>().teamBScore) {
 					pointB = pointB+1;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore > ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamCScore > this.point.GetComponent<SGUI11_5>().teamEScore) {
 					pointC = pointC+3;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore < ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamCScore < this.point.GetComponent<SGUI11_5>().teamEScore) {
 					pointC = pointC+0;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore == ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamCScore == this.point.GetComponent<SGUI11_5>().teamEScore) {
 					pointC = pointC+1;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore > ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamCScore > this.point.GetComponent<SGUI11_5>().teamEScore) {
 					pointE = pointE+0;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore < ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamCScore < this.point.GetComponent<SGUI11_5>().teamEScore) {
 					pointE = pointE+3;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamCScore == ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamEScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamCScore == this.point.GetComponent<SGUI11_5>().teamEScore) {
 					pointE = pointE+1;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamDScore < ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamDScore < this.point.GetComponent<SGUI11_5>().teamKScore) {
 					pointD = pointD+0;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamDScore > ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamDScore > this.point.GetComponent<SGUI11_5>().teamKScore) {
 					pointD = pointD+3;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamDScore == ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamDScore == this.point.GetComponent<SGUI11_5>().teamKScore) {
 					pointD = pointD+1;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamDScore < ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamDScore < this.point.GetComponent<SGUI11_5>().teamKScore) {
 					pointK = pointK+3;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamDScore > ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamDScore > this.point.GetComponent<SGUI11_5>().teamKScore) {
 					pointK = pointK+0;
 				}
-				if (((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamDScore == ((SGUI11_5) this.point.GetComponent(typeof(SGUI11_5))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_5>().teamDScore == this.point.GetComponent<SGUI11_5>().teamKScore) {
 					pointK = pointK+1;
 				}
 			}
 			// Round 5 uses SGUI11_6. The pairs are A–B, C–D and E–K. Across the five rounds, each
 			// of the six teams meets each of the others exactly once.
 			if (mitemps10.matchtermine == 5) {
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore > ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamAScore > this.point.GetComponent<SGUI11_6>().teamBScore) {
 					pointA = pointA+3;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore < ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamAScore < this.point.GetComponent<SGUI11_6>().teamBScore) {
 					pointA = pointA+0;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore == ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamAScore == this.point.GetComponent<SGUI11_6>().teamBScore) {
 					pointA = pointA+1;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore > ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamAScore > this.point.GetComponent<SGUI11_6>().teamBScore) {
 					pointB = pointB+0;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore < ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamAScore < this.point.GetComponent<SGUI11_6>().teamBScore) {
 					pointB = pointB+3;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamAScore == ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamBScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamAScore == this.point.GetComponent<SGUI11_6>().teamBScore) {
 					pointB = pointB+1;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore > ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamCScore > this.point.GetComponent<SGUI11_6>().teamDScore) {
 					pointC = pointC+3;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore < ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamCScore < this.point.GetComponent<SGUI11_6>().teamDScore) {
 					pointC = pointC+0;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore == ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamCScore == this.point.GetComponent<SGUI11_6>().teamDScore) {
 					pointC = pointC+1;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore > ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamCScore > this.point.GetComponent<SGUI11_6>().teamDScore) {
 					pointD = pointD+0;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore < ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamCScore < this.point.GetComponent<SGUI11_6>().teamDScore) {
 					pointD = pointD+3;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamCScore == ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamDScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamCScore == this.point.GetComponent<SGUI11_6>().teamDScore) {
 					pointD = pointD+1;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamEScore < ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamEScore < this.point.GetComponent<SGUI11_6>().teamKScore) {
 					pointE = pointE+0;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamEScore > ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamEScore > this.point.GetComponent<SGUI11_6>().teamKScore) {
 					pointE = pointE+3;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamEScore == ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamEScore == this.point.GetComponent<SGUI11_6>().teamKScore) {
 					pointE = pointE+1;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamEScore < ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamEScore < this.point.GetComponent<SGUI11_6>().teamKScore) {
 					pointK = pointK+3;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamEScore > ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamEScore > this.point.GetComponent<SGUI11_6>().teamKScore) {
 					pointK = pointK+0;
 				}
-				if (((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamEScore == ((SGUI11_6) this.point.GetComponent(typeof(SGUI11_6))).teamKScore) {
+				if (this.point.GetComponent<SGUI11_6>().teamEScore == this.point.GetComponent<SGUI11_6>().teamKScore) {
 					pointK = pointK+1;
 				}
 			}

@@ -160,218 +160,218 @@ public class mitemps12 : MonoBehaviour
             // throws on the first score read below.
             point = GameObject.Find("Main Camera");
             // Each matchday has its own scoreboard type, SGUI13_2 through SGUI13_6. The component
-            // read must match the matchtermine value, or the cast yields null.
+            // read must match the matchtermine value, or GetComponent yields null.
             if (matchtermine == 1)
             {
                 // Every pairing is decided by three comparisons: less than, greater than and
                 // equal. They are mutually exclusive, so exactly one of them fires for each team
                 // in a pairing. The += 0 branches change nothing, and only serve to keep the
                 // three-way pattern complete.
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamAScore > ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamMScore)
+                if (point.GetComponent<SGUI13_2>().teamAScore > point.GetComponent<SGUI13_2>().teamMScore)
                     pointA += 3;
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamAScore < ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamMScore)
+                if (point.GetComponent<SGUI13_2>().teamAScore < point.GetComponent<SGUI13_2>().teamMScore)
                     pointA += 0;
                 // On equal scores both teams in the pairing gain one point. For example, a 2-2
                 // result adds 1 to each team.
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamAScore == ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamMScore)
+                if (point.GetComponent<SGUI13_2>().teamAScore == point.GetComponent<SGUI13_2>().teamMScore)
                     pointA++;
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamAScore > ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamMScore)
+                if (point.GetComponent<SGUI13_2>().teamAScore > point.GetComponent<SGUI13_2>().teamMScore)
                     pointM += 0;
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamAScore < ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamMScore)
+                if (point.GetComponent<SGUI13_2>().teamAScore < point.GetComponent<SGUI13_2>().teamMScore)
                     pointM += 3;
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamAScore == ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamMScore)
+                if (point.GetComponent<SGUI13_2>().teamAScore == point.GetComponent<SGUI13_2>().teamMScore)
                     pointM++;
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamBScore < ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamCScore)
+                if (point.GetComponent<SGUI13_2>().teamBScore < point.GetComponent<SGUI13_2>().teamCScore)
                     pointB += 0;
                 // If B scores more than C, B gains 3 and C gains 0. For example, a 3-1 result
                 // raises pointB by 3 and leaves pointC unchanged.
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamBScore > ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamCScore)
+                if (point.GetComponent<SGUI13_2>().teamBScore > point.GetComponent<SGUI13_2>().teamCScore)
                     pointB += 3;
                 // A draw adds exactly one point to each side, so a drawn match adds 2 to the table
                 // in total, while a decided match adds 3.
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamBScore == ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamCScore)
+                if (point.GetComponent<SGUI13_2>().teamBScore == point.GetComponent<SGUI13_2>().teamCScore)
                     pointB++;
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamBScore < ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamCScore)
+                if (point.GetComponent<SGUI13_2>().teamBScore < point.GetComponent<SGUI13_2>().teamCScore)
                     pointC += 3;
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamBScore > ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamCScore)
+                if (point.GetComponent<SGUI13_2>().teamBScore > point.GetComponent<SGUI13_2>().teamCScore)
                     pointC += 0;
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamBScore == ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamCScore)
+                if (point.GetComponent<SGUI13_2>().teamBScore == point.GetComponent<SGUI13_2>().teamCScore)
                     pointC++;
                 // The D and E pairing follows the same pattern on every matchday from 1 to 3. The
                 // higher score gives D 3 points, and equal scores give 1 point to each team.
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamDScore < ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamEScore)
+                if (point.GetComponent<SGUI13_2>().teamDScore < point.GetComponent<SGUI13_2>().teamEScore)
                     pointD += 0;
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamDScore > ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamEScore)
+                if (point.GetComponent<SGUI13_2>().teamDScore > point.GetComponent<SGUI13_2>().teamEScore)
                     pointD += 3;
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamDScore == ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamEScore)
+                if (point.GetComponent<SGUI13_2>().teamDScore == point.GetComponent<SGUI13_2>().teamEScore)
                     pointD++;
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamDScore < ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamEScore)
+                if (point.GetComponent<SGUI13_2>().teamDScore < point.GetComponent<SGUI13_2>().teamEScore)
                     pointE += 3;
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamDScore > ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamEScore)
+                if (point.GetComponent<SGUI13_2>().teamDScore > point.GetComponent<SGUI13_2>().teamEScore)
                     pointE += 0;
-                if (((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamDScore == ((SGUI13_2)point.GetComponent(typeof(SGUI13_2))).teamEScore)
+                if (point.GetComponent<SGUI13_2>().teamDScore == point.GetComponent<SGUI13_2>().teamEScore)
                     pointE++;
             }
             // Matchday 2 reads SGUI13_3. Each team listed here appears in exactly one pairing, so
             // no team is scored twice within one matchday.
             if (matchtermine == 2)
             {
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamAScore > ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamCScore)
+                if (point.GetComponent<SGUI13_3>().teamAScore > point.GetComponent<SGUI13_3>().teamCScore)
                     pointA += 3;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamAScore < ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamCScore)
+                if (point.GetComponent<SGUI13_3>().teamAScore < point.GetComponent<SGUI13_3>().teamCScore)
                     pointA += 0;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamAScore == ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamCScore)
+                if (point.GetComponent<SGUI13_3>().teamAScore == point.GetComponent<SGUI13_3>().teamCScore)
                     pointA++;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamAScore > ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamCScore)
+                if (point.GetComponent<SGUI13_3>().teamAScore > point.GetComponent<SGUI13_3>().teamCScore)
                     pointC += 0;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamAScore < ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamCScore)
+                if (point.GetComponent<SGUI13_3>().teamAScore < point.GetComponent<SGUI13_3>().teamCScore)
                     pointC += 3;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamAScore == ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamCScore)
+                if (point.GetComponent<SGUI13_3>().teamAScore == point.GetComponent<SGUI13_3>().teamCScore)
                     pointC++;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamBScore > ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamMScore)
+                if (point.GetComponent<SGUI13_3>().teamBScore > point.GetComponent<SGUI13_3>().teamMScore)
                     pointB += 3;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamBScore < ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamMScore)
+                if (point.GetComponent<SGUI13_3>().teamBScore < point.GetComponent<SGUI13_3>().teamMScore)
                     pointB += 0;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamBScore == ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamMScore)
+                if (point.GetComponent<SGUI13_3>().teamBScore == point.GetComponent<SGUI13_3>().teamMScore)
                     pointB++;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamBScore > ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamMScore)
+                if (point.GetComponent<SGUI13_3>().teamBScore > point.GetComponent<SGUI13_3>().teamMScore)
                     pointM += 0;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamBScore < ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamMScore)
+                if (point.GetComponent<SGUI13_3>().teamBScore < point.GetComponent<SGUI13_3>().teamMScore)
                     pointM += 3;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamBScore == ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamMScore)
+                if (point.GetComponent<SGUI13_3>().teamBScore == point.GetComponent<SGUI13_3>().teamMScore)
                     pointM++;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamDScore < ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamEScore)
+                if (point.GetComponent<SGUI13_3>().teamDScore < point.GetComponent<SGUI13_3>().teamEScore)
                     pointD += 0;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamDScore > ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamEScore)
+                if (point.GetComponent<SGUI13_3>().teamDScore > point.GetComponent<SGUI13_3>().teamEScore)
                     pointD += 3;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamDScore == ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamEScore)
+                if (point.GetComponent<SGUI13_3>().teamDScore == point.GetComponent<SGUI13_3>().teamEScore)
                     pointD++;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamDScore < ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamEScore)
+                if (point.GetComponent<SGUI13_3>().teamDScore < point.GetComponent<SGUI13_3>().teamEScore)
                     pointE += 3;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamDScore > ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamEScore)
+                if (point.GetComponent<SGUI13_3>().teamDScore > point.GetComponent<SGUI13_3>().teamEScore)
                     pointE += 0;
-                if (((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamDScore == ((SGUI13_3)point.GetComponent(typeof(SGUI13_3))).teamEScore)
+                if (point.GetComponent<SGUI13_3>().teamDScore == point.GetComponent<SGUI13_3>().teamEScore)
                     pointE++;
             }
             // Matchday 3 reads SGUI13_4. Each team appears once in the pairings A-B, C-M and D-E.
             if (matchtermine == 3)
             {
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamAScore > ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamBScore)
+                if (point.GetComponent<SGUI13_4>().teamAScore > point.GetComponent<SGUI13_4>().teamBScore)
                     pointA += 3;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamAScore < ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamBScore)
+                if (point.GetComponent<SGUI13_4>().teamAScore < point.GetComponent<SGUI13_4>().teamBScore)
                     pointA += 0;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamAScore == ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamBScore)
+                if (point.GetComponent<SGUI13_4>().teamAScore == point.GetComponent<SGUI13_4>().teamBScore)
                     pointA++;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamAScore > ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamBScore)
+                if (point.GetComponent<SGUI13_4>().teamAScore > point.GetComponent<SGUI13_4>().teamBScore)
                     pointB += 0;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamAScore < ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamBScore)
+                if (point.GetComponent<SGUI13_4>().teamAScore < point.GetComponent<SGUI13_4>().teamBScore)
                     pointB += 3;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamAScore == ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamBScore)
+                if (point.GetComponent<SGUI13_4>().teamAScore == point.GetComponent<SGUI13_4>().teamBScore)
                     pointB++;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamCScore > ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamMScore)
+                if (point.GetComponent<SGUI13_4>().teamCScore > point.GetComponent<SGUI13_4>().teamMScore)
                     pointC += 3;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamCScore < ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamMScore)
+                if (point.GetComponent<SGUI13_4>().teamCScore < point.GetComponent<SGUI13_4>().teamMScore)
                     pointC += 0;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamCScore == ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamMScore)
+                if (point.GetComponent<SGUI13_4>().teamCScore == point.GetComponent<SGUI13_4>().teamMScore)
                     pointC++;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamCScore > ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamMScore)
+                if (point.GetComponent<SGUI13_4>().teamCScore > point.GetComponent<SGUI13_4>().teamMScore)
                     pointM += 0;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamCScore < ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamMScore)
+                if (point.GetComponent<SGUI13_4>().teamCScore < point.GetComponent<SGUI13_4>().teamMScore)
                     pointM += 3;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamCScore == ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamMScore)
+                if (point.GetComponent<SGUI13_4>().teamCScore == point.GetComponent<SGUI13_4>().teamMScore)
                     pointM++;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamDScore < ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamEScore)
+                if (point.GetComponent<SGUI13_4>().teamDScore < point.GetComponent<SGUI13_4>().teamEScore)
                     pointD += 0;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamDScore > ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamEScore)
+                if (point.GetComponent<SGUI13_4>().teamDScore > point.GetComponent<SGUI13_4>().teamEScore)
                     pointD += 3;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamDScore == ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamEScore)
+                if (point.GetComponent<SGUI13_4>().teamDScore == point.GetComponent<SGUI13_4>().teamEScore)
                     pointD++;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamDScore < ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamEScore)
+                if (point.GetComponent<SGUI13_4>().teamDScore < point.GetComponent<SGUI13_4>().teamEScore)
                     pointE += 3;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamDScore > ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamEScore)
+                if (point.GetComponent<SGUI13_4>().teamDScore > point.GetComponent<SGUI13_4>().teamEScore)
                     pointE += 0;
-                if (((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamDScore == ((SGUI13_4)point.GetComponent(typeof(SGUI13_4))).teamEScore)
+                if (point.GetComponent<SGUI13_4>().teamDScore == point.GetComponent<SGUI13_4>().teamEScore)
                     pointE++;
             }
             // Matchday 4 reads SGUI13_5, with the pairings A-B, C-E and D-M.
             if (matchtermine == 4)
             {
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamAScore > ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamBScore)
+                if (point.GetComponent<SGUI13_5>().teamAScore > point.GetComponent<SGUI13_5>().teamBScore)
                     pointA += 3;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamAScore < ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamBScore)
+                if (point.GetComponent<SGUI13_5>().teamAScore < point.GetComponent<SGUI13_5>().teamBScore)
                     pointA += 0;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamAScore == ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamBScore)
+                if (point.GetComponent<SGUI13_5>().teamAScore == point.GetComponent<SGUI13_5>().teamBScore)
                     pointA++;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamAScore > ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamBScore)
+                if (point.GetComponent<SGUI13_5>().teamAScore > point.GetComponent<SGUI13_5>().teamBScore)
                     pointB += 0;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamAScore < ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamBScore)
+                if (point.GetComponent<SGUI13_5>().teamAScore < point.GetComponent<SGUI13_5>().teamBScore)
                     pointB += 3;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamAScore == ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamBScore)
+                if (point.GetComponent<SGUI13_5>().teamAScore == point.GetComponent<SGUI13_5>().teamBScore)
                     pointB++;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamCScore > ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamEScore)
+                if (point.GetComponent<SGUI13_5>().teamCScore > point.GetComponent<SGUI13_5>().teamEScore)
                     pointC += 3;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamCScore < ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamEScore)
+                if (point.GetComponent<SGUI13_5>().teamCScore < point.GetComponent<SGUI13_5>().teamEScore)
                     pointC += 0;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamCScore == ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamEScore)
+                if (point.GetComponent<SGUI13_5>().teamCScore == point.GetComponent<SGUI13_5>().teamEScore)
                     pointC++;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamCScore > ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamEScore)
+                if (point.GetComponent<SGUI13_5>().teamCScore > point.GetComponent<SGUI13_5>().teamEScore)
                     pointE += 0;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamCScore < ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamEScore)
+                if (point.GetComponent<SGUI13_5>().teamCScore < point.GetComponent<SGUI13_5>().teamEScore)
                     pointE += 3;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamCScore == ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamEScore)
+                if (point.GetComponent<SGUI13_5>().teamCScore == point.GetComponent<SGUI13_5>().teamEScore)
                     pointE++;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamDScore < ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamMScore)
+                if (point.GetComponent<SGUI13_5>().teamDScore < point.GetComponent<SGUI13_5>().teamMScore)
                     pointD += 0;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamDScore > ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamMScore)
+                if (point.GetComponent<SGUI13_5>().teamDScore > point.GetComponent<SGUI13_5>().teamMScore)
                     pointD += 3;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamDScore == ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamMScore)
+                if (point.GetComponent<SGUI13_5>().teamDScore == point.GetComponent<SGUI13_5>().teamMScore)
                     pointD++;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamDScore < ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamMScore)
+                if (point.GetComponent<SGUI13_5>().teamDScore < point.GetComponent<SGUI13_5>().teamMScore)
                     pointM += 3;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamDScore > ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamMScore)
+                if (point.GetComponent<SGUI13_5>().teamDScore > point.GetComponent<SGUI13_5>().teamMScore)
                     pointM += 0;
-                if (((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamDScore == ((SGUI13_5)point.GetComponent(typeof(SGUI13_5))).teamMScore)
+                if (point.GetComponent<SGUI13_5>().teamDScore == point.GetComponent<SGUI13_5>().teamMScore)
                     pointM++;
             }
             // Matchday 5 reads SGUI13_6, with the pairings A-B, C-D and E-M. Totals for teams that
             // appear in no pairing are never changed here.
             if (matchtermine == 5)
             {
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamAScore > ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamBScore)
+                if (point.GetComponent<SGUI13_6>().teamAScore > point.GetComponent<SGUI13_6>().teamBScore)
                     pointA += 3;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamAScore < ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamBScore)
+                if (point.GetComponent<SGUI13_6>().teamAScore < point.GetComponent<SGUI13_6>().teamBScore)
                     pointA += 0;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamAScore == ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamBScore)
+                if (point.GetComponent<SGUI13_6>().teamAScore == point.GetComponent<SGUI13_6>().teamBScore)
                     pointA++;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamAScore > ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamBScore)
+                if (point.GetComponent<SGUI13_6>().teamAScore > point.GetComponent<SGUI13_6>().teamBScore)
                     pointB += 0;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamAScore < ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamBScore)
+                if (point.GetComponent<SGUI13_6>().teamAScore < point.GetComponent<SGUI13_6>().teamBScore)
                     pointB += 3;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamAScore == ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamBScore)
+                if (point.GetComponent<SGUI13_6>().teamAScore == point.GetComponent<SGUI13_6>().teamBScore)
                     pointB++;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamCScore > ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamDScore)
+                if (point.GetComponent<SGUI13_6>().teamCScore > point.GetComponent<SGUI13_6>().teamDScore)
                     pointC += 3;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamCScore < ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamDScore)
+                if (point.GetComponent<SGUI13_6>().teamCScore < point.GetComponent<SGUI13_6>().teamDScore)
                     pointC += 0;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamCScore == ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamDScore)
+                if (point.GetComponent<SGUI13_6>().teamCScore == point.GetComponent<SGUI13_6>().teamDScore)
                     pointC++;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamCScore > ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamDScore)
+                if (point.GetComponent<SGUI13_6>().teamCScore > point.GetComponent<SGUI13_6>().teamDScore)
                     pointD += 0;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamCScore < ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamDScore)
+                if (point.GetComponent<SGUI13_6>().teamCScore < point.GetComponent<SGUI13_6>().teamDScore)
                     pointD += 3;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamCScore == ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamDScore)
+                if (point.GetComponent<SGUI13_6>().teamCScore == point.GetComponent<SGUI13_6>().teamDScore)
                     pointD++;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamEScore < ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamMScore)
+                if (point.GetComponent<SGUI13_6>().teamEScore < point.GetComponent<SGUI13_6>().teamMScore)
                     pointE += 0;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamEScore > ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamMScore)
+                if (point.GetComponent<SGUI13_6>().teamEScore > point.GetComponent<SGUI13_6>().teamMScore)
                     pointE += 3;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamEScore == ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamMScore)
+                if (point.GetComponent<SGUI13_6>().teamEScore == point.GetComponent<SGUI13_6>().teamMScore)
                     pointE++;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamEScore < ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamMScore)
+                if (point.GetComponent<SGUI13_6>().teamEScore < point.GetComponent<SGUI13_6>().teamMScore)
                     pointM += 3;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamEScore > ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamMScore)
+                if (point.GetComponent<SGUI13_6>().teamEScore > point.GetComponent<SGUI13_6>().teamMScore)
                     pointM += 0;
-                if (((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamEScore == ((SGUI13_6)point.GetComponent(typeof(SGUI13_6))).teamMScore)
+                if (point.GetComponent<SGUI13_6>().teamEScore == point.GetComponent<SGUI13_6>().teamMScore)
                     pointM++;
             }
         }

@@ -137,7 +137,7 @@ public class mitemps2 : MonoBehaviour
 			matchtermine++;
 			// Found by object name, not by tag. If no object is named exactly "Main Camera", point
 			// is null and every GetComponent call below throws. The camera must also carry the
-			// SGUI3_x component for the current day, or the cast result is null and reading a
+			// SGUI3_x component for the current day, or GetComponent gives null and reading a
 			// score throws.
 			point = GameObject.Find("Main Camera");
 			// Day 1 pairings: A–C, B–D, E–F, G–H, I–J. In each pairing, only one of the three
@@ -147,11 +147,11 @@ public class mitemps2 : MonoBehaviour
 			{
 				// Each comparison fetches the component again by type. This works only while the
 				// camera holds a single SGUI3_2.
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamAScore > ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamCScore)
+				if (point.GetComponent<SGUI3_2>().teamAScore > point.GetComponent<SGUI3_2>().teamCScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamAScore < ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamCScore)
+				if (point.GetComponent<SGUI3_2>().teamAScore < point.GetComponent<SGUI3_2>().teamCScore)
 				{
 					// Adding 0 leaves the total unchanged. It keeps all three outcomes spelled out
 					// for each team.
@@ -159,117 +159,117 @@ public class mitemps2 : MonoBehaviour
 				}
 				// Draw: both sides of the pairing gain 1. For example, with a 1–1 score, A and C
 				// each go up by 1.
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamAScore == ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamCScore)
+				if (point.GetComponent<SGUI3_2>().teamAScore == point.GetComponent<SGUI3_2>().teamCScore)
 				{
 					pointA += 1;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamAScore > ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamCScore)
+				if (point.GetComponent<SGUI3_2>().teamAScore > point.GetComponent<SGUI3_2>().teamCScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamAScore < ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamCScore)
+				if (point.GetComponent<SGUI3_2>().teamAScore < point.GetComponent<SGUI3_2>().teamCScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamAScore == ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamCScore)
+				if (point.GetComponent<SGUI3_2>().teamAScore == point.GetComponent<SGUI3_2>().teamCScore)
 				{
 					pointC += 1;
 				}
 				// Each pairing awards points to both teams from the same two scores. For example,
 				// with B at 2 and D at 1, B gains 3 and D gains 0.
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamBScore < ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamDScore)
+				if (point.GetComponent<SGUI3_2>().teamBScore < point.GetComponent<SGUI3_2>().teamDScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamBScore > ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamDScore)
+				if (point.GetComponent<SGUI3_2>().teamBScore > point.GetComponent<SGUI3_2>().teamDScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamBScore == ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamDScore)
+				if (point.GetComponent<SGUI3_2>().teamBScore == point.GetComponent<SGUI3_2>().teamDScore)
 				{
 					pointB += 1;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamBScore < ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamDScore)
+				if (point.GetComponent<SGUI3_2>().teamBScore < point.GetComponent<SGUI3_2>().teamDScore)
 				{
 					pointD += 3;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamBScore > ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamDScore)
+				if (point.GetComponent<SGUI3_2>().teamBScore > point.GetComponent<SGUI3_2>().teamDScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamBScore == ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamDScore)
+				if (point.GetComponent<SGUI3_2>().teamBScore == point.GetComponent<SGUI3_2>().teamDScore)
 				{
 					pointD += 1;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamEScore < ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamFScore)
+				if (point.GetComponent<SGUI3_2>().teamEScore < point.GetComponent<SGUI3_2>().teamFScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamEScore > ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamFScore)
+				if (point.GetComponent<SGUI3_2>().teamEScore > point.GetComponent<SGUI3_2>().teamFScore)
 				{
 					pointE += 3;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamEScore == ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamFScore)
+				if (point.GetComponent<SGUI3_2>().teamEScore == point.GetComponent<SGUI3_2>().teamFScore)
 				{
 					pointE += 1;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamEScore < ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamFScore)
+				if (point.GetComponent<SGUI3_2>().teamEScore < point.GetComponent<SGUI3_2>().teamFScore)
 				{
 					pointF += 3;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamEScore > ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamFScore)
+				if (point.GetComponent<SGUI3_2>().teamEScore > point.GetComponent<SGUI3_2>().teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamEScore == ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamFScore)
+				if (point.GetComponent<SGUI3_2>().teamEScore == point.GetComponent<SGUI3_2>().teamFScore)
 				{
 					pointF += 1;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamGScore < ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamHScore)
+				if (point.GetComponent<SGUI3_2>().teamGScore < point.GetComponent<SGUI3_2>().teamHScore)
 				{
 					pointG += 0;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamGScore > ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamHScore)
+				if (point.GetComponent<SGUI3_2>().teamGScore > point.GetComponent<SGUI3_2>().teamHScore)
 				{
 					pointG += 3;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamGScore == ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamHScore)
+				if (point.GetComponent<SGUI3_2>().teamGScore == point.GetComponent<SGUI3_2>().teamHScore)
 				{
 					pointG += 1;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamGScore < ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamHScore)
+				if (point.GetComponent<SGUI3_2>().teamGScore < point.GetComponent<SGUI3_2>().teamHScore)
 				{
 					pointH += 3;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamGScore > ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamHScore)
+				if (point.GetComponent<SGUI3_2>().teamGScore > point.GetComponent<SGUI3_2>().teamHScore)
 				{
 					pointH += 0;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamGScore == ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamHScore)
+				if (point.GetComponent<SGUI3_2>().teamGScore == point.GetComponent<SGUI3_2>().teamHScore)
 				{
 					pointH += 1;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamIScore < ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamJScore)
+				if (point.GetComponent<SGUI3_2>().teamIScore < point.GetComponent<SGUI3_2>().teamJScore)
 				{
 					pointI += 0;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamIScore > ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamJScore)
+				if (point.GetComponent<SGUI3_2>().teamIScore > point.GetComponent<SGUI3_2>().teamJScore)
 				{
 					pointI += 3;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamIScore == ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamJScore)
+				if (point.GetComponent<SGUI3_2>().teamIScore == point.GetComponent<SGUI3_2>().teamJScore)
 				{
 					pointI += 1;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamIScore < ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamJScore)
+				if (point.GetComponent<SGUI3_2>().teamIScore < point.GetComponent<SGUI3_2>().teamJScore)
 				{
 					pointJ += 3;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamIScore > ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamJScore)
+				if (point.GetComponent<SGUI3_2>().teamIScore > point.GetComponent<SGUI3_2>().teamJScore)
 				{
 					pointJ += 0;
 				}
-				if (((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamIScore == ((SGUI3_2)point.GetComponent(typeof(SGUI3_2))).teamJScore)
+				if (point.GetComponent<SGUI3_2>().teamIScore == point.GetComponent<SGUI3_2>().teamJScore)
 				{
 					pointJ += 1;
 				}
@@ -277,123 +277,123 @@ public class mitemps2 : MonoBehaviour
 			// Day 2 pairings: A–D, B–C, E–F, G–H, I–J. Scores are read from SGUI3_3.
 			if (matchtermine == 2)
 			{
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamAScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamDScore)
+				if (point.GetComponent<SGUI3_3>().teamAScore > point.GetComponent<SGUI3_3>().teamDScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamAScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamDScore)
+				if (point.GetComponent<SGUI3_3>().teamAScore < point.GetComponent<SGUI3_3>().teamDScore)
 				{
 					pointA += 0;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamAScore == ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamDScore)
+				if (point.GetComponent<SGUI3_3>().teamAScore == point.GetComponent<SGUI3_3>().teamDScore)
 				{
 					pointA += 1;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamAScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamDScore)
+				if (point.GetComponent<SGUI3_3>().teamAScore > point.GetComponent<SGUI3_3>().teamDScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamAScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamDScore)
+				if (point.GetComponent<SGUI3_3>().teamAScore < point.GetComponent<SGUI3_3>().teamDScore)
 				{
 					pointD += 3;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamAScore == ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamDScore)
+				if (point.GetComponent<SGUI3_3>().teamAScore == point.GetComponent<SGUI3_3>().teamDScore)
 				{
 					pointD += 1;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamBScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamCScore)
+				if (point.GetComponent<SGUI3_3>().teamBScore > point.GetComponent<SGUI3_3>().teamCScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamBScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamCScore)
+				if (point.GetComponent<SGUI3_3>().teamBScore < point.GetComponent<SGUI3_3>().teamCScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamBScore == ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamCScore)
+				if (point.GetComponent<SGUI3_3>().teamBScore == point.GetComponent<SGUI3_3>().teamCScore)
 				{
 					pointB += 1;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamBScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamCScore)
+				if (point.GetComponent<SGUI3_3>().teamBScore > point.GetComponent<SGUI3_3>().teamCScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamBScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamCScore)
+				if (point.GetComponent<SGUI3_3>().teamBScore < point.GetComponent<SGUI3_3>().teamCScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamBScore == ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamCScore)
+				if (point.GetComponent<SGUI3_3>().teamBScore == point.GetComponent<SGUI3_3>().teamCScore)
 				{
 					pointC += 1;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamEScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamFScore)
+				if (point.GetComponent<SGUI3_3>().teamEScore < point.GetComponent<SGUI3_3>().teamFScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamEScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamFScore)
+				if (point.GetComponent<SGUI3_3>().teamEScore > point.GetComponent<SGUI3_3>().teamFScore)
 				{
 					pointE += 3;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamEScore == ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamFScore)
+				if (point.GetComponent<SGUI3_3>().teamEScore == point.GetComponent<SGUI3_3>().teamFScore)
 				{
 					pointE += 1;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamEScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamFScore)
+				if (point.GetComponent<SGUI3_3>().teamEScore < point.GetComponent<SGUI3_3>().teamFScore)
 				{
 					pointF += 3;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamEScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamFScore)
+				if (point.GetComponent<SGUI3_3>().teamEScore > point.GetComponent<SGUI3_3>().teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamEScore == ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamFScore)
+				if (point.GetComponent<SGUI3_3>().teamEScore == point.GetComponent<SGUI3_3>().teamFScore)
 				{
 					pointF += 1;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamGScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamHScore)
+				if (point.GetComponent<SGUI3_3>().teamGScore < point.GetComponent<SGUI3_3>().teamHScore)
 				{
 					pointG += 0;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamGScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamHScore)
+				if (point.GetComponent<SGUI3_3>().teamGScore > point.GetComponent<SGUI3_3>().teamHScore)
 				{
 					pointG += 3;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamGScore == ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamHScore)
+				if (point.GetComponent<SGUI3_3>().teamGScore == point.GetComponent<SGUI3_3>().teamHScore)
 				{
 					pointG += 1;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamGScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamHScore)
+				if (point.GetComponent<SGUI3_3>().teamGScore < point.GetComponent<SGUI3_3>().teamHScore)
 				{
 					pointH += 3;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamGScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamHScore)
+				if (point.GetComponent<SGUI3_3>().teamGScore > point.GetComponent<SGUI3_3>().teamHScore)
 				{
 					pointH += 0;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamGScore == ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamHScore)
+				if (point.GetComponent<SGUI3_3>().teamGScore == point.GetComponent<SGUI3_3>().teamHScore)
 				{
 					pointH += 1;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamIScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamJScore)
+				if (point.GetComponent<SGUI3_3>().teamIScore < point.GetComponent<SGUI3_3>().teamJScore)
 				{
 					pointI += 0;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamIScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamJScore)
+				if (point.GetComponent<SGUI3_3>().teamIScore > point.GetComponent<SGUI3_3>().teamJScore)
 				{
 					pointI += 3;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamIScore == ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamJScore)
+				if (point.GetComponent<SGUI3_3>().teamIScore == point.GetComponent<SGUI3_3>().teamJScore)
 				{
 					pointI += 1;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamIScore < ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamJScore)
+				if (point.GetComponent<SGUI3_3>().teamIScore < point.GetComponent<SGUI3_3>().teamJScore)
 				{
 					pointJ += 3;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamIScore > ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamJScore)
+				if (point.GetComponent<SGUI3_3>().teamIScore > point.GetComponent<SGUI3_3>().teamJScore)
 				{
 					pointJ += 0;
 				}
-				if (((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamIScore == ((SGUI3_3)point.GetComponent(typeof(SGUI3_3))).teamJScore)
+				if (point.GetComponent<SGUI3_3>().teamIScore == point.GetComponent<SGUI3_3>().teamJScore)
 				{
 					pointJ += 1;
 				}
@@ -401,123 +401,123 @@ public class mitemps2 : MonoBehaviour
 			// Day 3 pairings: A–B, C–D, E–F, G–H, I–J. Scores are read from SGUI3_4.
 			if (matchtermine == 3)
 			{
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamAScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamBScore)
+				if (point.GetComponent<SGUI3_4>().teamAScore > point.GetComponent<SGUI3_4>().teamBScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamAScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamBScore)
+				if (point.GetComponent<SGUI3_4>().teamAScore < point.GetComponent<SGUI3_4>().teamBScore)
 				{
 					pointA += 0;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamAScore == ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamBScore)
+				if (point.GetComponent<SGUI3_4>().teamAScore == point.GetComponent<SGUI3_4>().teamBScore)
 				{
 					pointA += 1;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamAScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamBScore)
+				if (point.GetComponent<SGUI3_4>().teamAScore > point.GetComponent<SGUI3_4>().teamBScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamAScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamBScore)
+				if (point.GetComponent<SGUI3_4>().teamAScore < point.GetComponent<SGUI3_4>().teamBScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamAScore == ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamBScore)
+				if (point.GetComponent<SGUI3_4>().teamAScore == point.GetComponent<SGUI3_4>().teamBScore)
 				{
 					pointB += 1;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamCScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamDScore)
+				if (point.GetComponent<SGUI3_4>().teamCScore > point.GetComponent<SGUI3_4>().teamDScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamCScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamDScore)
+				if (point.GetComponent<SGUI3_4>().teamCScore < point.GetComponent<SGUI3_4>().teamDScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamCScore == ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamDScore)
+				if (point.GetComponent<SGUI3_4>().teamCScore == point.GetComponent<SGUI3_4>().teamDScore)
 				{
 					pointC += 1;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamCScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamDScore)
+				if (point.GetComponent<SGUI3_4>().teamCScore > point.GetComponent<SGUI3_4>().teamDScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamCScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamDScore)
+				if (point.GetComponent<SGUI3_4>().teamCScore < point.GetComponent<SGUI3_4>().teamDScore)
 				{
 					pointD += 3;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamCScore == ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamDScore)
+				if (point.GetComponent<SGUI3_4>().teamCScore == point.GetComponent<SGUI3_4>().teamDScore)
 				{
 					pointD += 1;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamEScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamFScore)
+				if (point.GetComponent<SGUI3_4>().teamEScore < point.GetComponent<SGUI3_4>().teamFScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamEScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamFScore)
+				if (point.GetComponent<SGUI3_4>().teamEScore > point.GetComponent<SGUI3_4>().teamFScore)
 				{
 					pointE += 3;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamEScore == ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamFScore)
+				if (point.GetComponent<SGUI3_4>().teamEScore == point.GetComponent<SGUI3_4>().teamFScore)
 				{
 					pointE += 1;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamEScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamFScore)
+				if (point.GetComponent<SGUI3_4>().teamEScore < point.GetComponent<SGUI3_4>().teamFScore)
 				{
 					pointF += 3;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamEScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamFScore)
+				if (point.GetComponent<SGUI3_4>().teamEScore > point.GetComponent<SGUI3_4>().teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamEScore == ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamFScore)
+				if (point.GetComponent<SGUI3_4>().teamEScore == point.GetComponent<SGUI3_4>().teamFScore)
 				{
 					pointF += 1;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamGScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamHScore)
+				if (point.GetComponent<SGUI3_4>().teamGScore < point.GetComponent<SGUI3_4>().teamHScore)
 				{
 					pointG += 0;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamGScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamHScore)
+				if (point.GetComponent<SGUI3_4>().teamGScore > point.GetComponent<SGUI3_4>().teamHScore)
 				{
 					pointG += 3;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamGScore == ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamHScore)
+				if (point.GetComponent<SGUI3_4>().teamGScore == point.GetComponent<SGUI3_4>().teamHScore)
 				{
 					pointG += 1;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamGScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamHScore)
+				if (point.GetComponent<SGUI3_4>().teamGScore < point.GetComponent<SGUI3_4>().teamHScore)
 				{
 					pointH += 3;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamGScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamHScore)
+				if (point.GetComponent<SGUI3_4>().teamGScore > point.GetComponent<SGUI3_4>().teamHScore)
 				{
 					pointH += 0;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamGScore == ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamHScore)
+				if (point.GetComponent<SGUI3_4>().teamGScore == point.GetComponent<SGUI3_4>().teamHScore)
 				{
 					pointH += 1;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamIScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamJScore)
+				if (point.GetComponent<SGUI3_4>().teamIScore < point.GetComponent<SGUI3_4>().teamJScore)
 				{
 					pointI += 0;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamIScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamJScore)
+				if (point.GetComponent<SGUI3_4>().teamIScore > point.GetComponent<SGUI3_4>().teamJScore)
 				{
 					pointI += 3;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamIScore == ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamJScore)
+				if (point.GetComponent<SGUI3_4>().teamIScore == point.GetComponent<SGUI3_4>().teamJScore)
 				{
 					pointI += 1;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamIScore < ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamJScore)
+				if (point.GetComponent<SGUI3_4>().teamIScore < point.GetComponent<SGUI3_4>().teamJScore)
 				{
 					pointJ += 3;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamIScore > ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamJScore)
+				if (point.GetComponent<SGUI3_4>().teamIScore > point.GetComponent<SGUI3_4>().teamJScore)
 				{
 					pointJ += 0;
 				}
-				if (((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamIScore == ((SGUI3_4)point.GetComponent(typeof(SGUI3_4))).teamJScore)
+				if (point.GetComponent<SGUI3_4>().teamIScore == point.GetComponent<SGUI3_4>().teamJScore)
 				{
 					pointJ += 1;
 				}
@@ -527,127 +527,127 @@ public class mitemps2 : MonoBehaviour
 			// score fields decide which totals change.
 			if (matchtermine == 4)
 			{
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamAScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamBScore)
+				if (point.GetComponent<SGUI3_5>().teamAScore > point.GetComponent<SGUI3_5>().teamBScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamAScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamBScore)
+				if (point.GetComponent<SGUI3_5>().teamAScore < point.GetComponent<SGUI3_5>().teamBScore)
 				{
 					pointA += 0;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamAScore == ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamBScore)
+				if (point.GetComponent<SGUI3_5>().teamAScore == point.GetComponent<SGUI3_5>().teamBScore)
 				{
 					pointA += 1;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamAScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamBScore)
+				if (point.GetComponent<SGUI3_5>().teamAScore > point.GetComponent<SGUI3_5>().teamBScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamAScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamBScore)
+				if (point.GetComponent<SGUI3_5>().teamAScore < point.GetComponent<SGUI3_5>().teamBScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamAScore == ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamBScore)
+				if (point.GetComponent<SGUI3_5>().teamAScore == point.GetComponent<SGUI3_5>().teamBScore)
 				{
 					pointB += 1;
 				}
 				// C and E meet on this day, so E's points come from this block and not from an E–F
 				// block.
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamCScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamEScore)
+				if (point.GetComponent<SGUI3_5>().teamCScore > point.GetComponent<SGUI3_5>().teamEScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamCScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamEScore)
+				if (point.GetComponent<SGUI3_5>().teamCScore < point.GetComponent<SGUI3_5>().teamEScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamCScore == ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamEScore)
+				if (point.GetComponent<SGUI3_5>().teamCScore == point.GetComponent<SGUI3_5>().teamEScore)
 				{
 					pointC += 1;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamCScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamEScore)
+				if (point.GetComponent<SGUI3_5>().teamCScore > point.GetComponent<SGUI3_5>().teamEScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamCScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamEScore)
+				if (point.GetComponent<SGUI3_5>().teamCScore < point.GetComponent<SGUI3_5>().teamEScore)
 				{
 					pointE += 3;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamCScore == ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamEScore)
+				if (point.GetComponent<SGUI3_5>().teamCScore == point.GetComponent<SGUI3_5>().teamEScore)
 				{
 					pointE += 1;
 				}
 				// D and G meet on this day. G's points for day 4 come only from this comparison.
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamDScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamGScore)
+				if (point.GetComponent<SGUI3_5>().teamDScore < point.GetComponent<SGUI3_5>().teamGScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamDScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamGScore)
+				if (point.GetComponent<SGUI3_5>().teamDScore > point.GetComponent<SGUI3_5>().teamGScore)
 				{
 					pointD += 3;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamDScore == ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamGScore)
+				if (point.GetComponent<SGUI3_5>().teamDScore == point.GetComponent<SGUI3_5>().teamGScore)
 				{
 					pointD += 1;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamDScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamGScore)
+				if (point.GetComponent<SGUI3_5>().teamDScore < point.GetComponent<SGUI3_5>().teamGScore)
 				{
 					pointG += 3;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamDScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamGScore)
+				if (point.GetComponent<SGUI3_5>().teamDScore > point.GetComponent<SGUI3_5>().teamGScore)
 				{
 					pointG += 0;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamDScore == ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamGScore)
+				if (point.GetComponent<SGUI3_5>().teamDScore == point.GetComponent<SGUI3_5>().teamGScore)
 				{
 					pointG += 1;
 				}
 				// F and H meet on this day. H's points for day 4 come only from this comparison.
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamFScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamHScore)
+				if (point.GetComponent<SGUI3_5>().teamFScore < point.GetComponent<SGUI3_5>().teamHScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamFScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamHScore)
+				if (point.GetComponent<SGUI3_5>().teamFScore > point.GetComponent<SGUI3_5>().teamHScore)
 				{
 					pointF += 3;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamFScore == ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamHScore)
+				if (point.GetComponent<SGUI3_5>().teamFScore == point.GetComponent<SGUI3_5>().teamHScore)
 				{
 					pointF += 1;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamFScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamHScore)
+				if (point.GetComponent<SGUI3_5>().teamFScore < point.GetComponent<SGUI3_5>().teamHScore)
 				{
 					pointH += 3;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamFScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamHScore)
+				if (point.GetComponent<SGUI3_5>().teamFScore > point.GetComponent<SGUI3_5>().teamHScore)
 				{
 					pointH += 0;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamFScore == ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamHScore)
+				if (point.GetComponent<SGUI3_5>().teamFScore == point.GetComponent<SGUI3_5>().teamHScore)
 				{
 					pointH += 1;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamIScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamJScore)
+				if (point.GetComponent<SGUI3_5>().teamIScore < point.GetComponent<SGUI3_5>().teamJScore)
 				{
 					pointI += 0;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamIScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamJScore)
+				if (point.GetComponent<SGUI3_5>().teamIScore > point.GetComponent<SGUI3_5>().teamJScore)
 				{
 					pointI += 3;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamIScore == ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamJScore)
+				if (point.GetComponent<SGUI3_5>().teamIScore == point.GetComponent<SGUI3_5>().teamJScore)
 				{
 					pointI += 1;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamIScore < ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamJScore)
+				if (point.GetComponent<SGUI3_5>().teamIScore < point.GetComponent<SGUI3_5>().teamJScore)
 				{
 					pointJ += 3;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamIScore > ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamJScore)
+				if (point.GetComponent<SGUI3_5>().teamIScore > point.GetComponent<SGUI3_5>().teamJScore)
 				{
 					pointJ += 0;
 				}
-				if (((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamIScore == ((SGUI3_5)point.GetComponent(typeof(SGUI3_5))).teamJScore)
+				if (point.GetComponent<SGUI3_5>().teamIScore == point.GetComponent<SGUI3_5>().teamJScore)
 				{
 					pointJ += 1;
 				}
@@ -655,125 +655,125 @@ public class mitemps2 : MonoBehaviour
 			// Day 5 pairings: A–B, C–F, D–E, G–H, I–J. Scores are read from SGUI3_6.
 			if (matchtermine == 5)
 			{
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamAScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamBScore)
+				if (point.GetComponent<SGUI3_6>().teamAScore > point.GetComponent<SGUI3_6>().teamBScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamAScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamBScore)
+				if (point.GetComponent<SGUI3_6>().teamAScore < point.GetComponent<SGUI3_6>().teamBScore)
 				{
 					pointA += 0;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamAScore == ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamBScore)
+				if (point.GetComponent<SGUI3_6>().teamAScore == point.GetComponent<SGUI3_6>().teamBScore)
 				{
 					pointA += 1;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamAScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamBScore)
+				if (point.GetComponent<SGUI3_6>().teamAScore > point.GetComponent<SGUI3_6>().teamBScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamAScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamBScore)
+				if (point.GetComponent<SGUI3_6>().teamAScore < point.GetComponent<SGUI3_6>().teamBScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamAScore == ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamBScore)
+				if (point.GetComponent<SGUI3_6>().teamAScore == point.GetComponent<SGUI3_6>().teamBScore)
 				{
 					pointB += 1;
 				}
 				// C and F meet on this day, so F's day 5 points come from this block.
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamCScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamFScore)
+				if (point.GetComponent<SGUI3_6>().teamCScore > point.GetComponent<SGUI3_6>().teamFScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamCScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamFScore)
+				if (point.GetComponent<SGUI3_6>().teamCScore < point.GetComponent<SGUI3_6>().teamFScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamCScore == ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamFScore)
+				if (point.GetComponent<SGUI3_6>().teamCScore == point.GetComponent<SGUI3_6>().teamFScore)
 				{
 					pointC += 1;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamCScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamFScore)
+				if (point.GetComponent<SGUI3_6>().teamCScore > point.GetComponent<SGUI3_6>().teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamCScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamFScore)
+				if (point.GetComponent<SGUI3_6>().teamCScore < point.GetComponent<SGUI3_6>().teamFScore)
 				{
 					pointF += 3;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamCScore == ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamFScore)
+				if (point.GetComponent<SGUI3_6>().teamCScore == point.GetComponent<SGUI3_6>().teamFScore)
 				{
 					pointF += 1;
 				}
 				// D and E meet on this day, so E's day 5 points come from this block.
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamDScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamEScore)
+				if (point.GetComponent<SGUI3_6>().teamDScore < point.GetComponent<SGUI3_6>().teamEScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamDScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamEScore)
+				if (point.GetComponent<SGUI3_6>().teamDScore > point.GetComponent<SGUI3_6>().teamEScore)
 				{
 					pointD += 3;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamDScore == ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamEScore)
+				if (point.GetComponent<SGUI3_6>().teamDScore == point.GetComponent<SGUI3_6>().teamEScore)
 				{
 					pointD += 1;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamDScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamEScore)
+				if (point.GetComponent<SGUI3_6>().teamDScore < point.GetComponent<SGUI3_6>().teamEScore)
 				{
 					pointE += 3;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamDScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamEScore)
+				if (point.GetComponent<SGUI3_6>().teamDScore > point.GetComponent<SGUI3_6>().teamEScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamDScore == ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamEScore)
+				if (point.GetComponent<SGUI3_6>().teamDScore == point.GetComponent<SGUI3_6>().teamEScore)
 				{
 					pointE += 1;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamGScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamHScore)
+				if (point.GetComponent<SGUI3_6>().teamGScore < point.GetComponent<SGUI3_6>().teamHScore)
 				{
 					pointG += 0;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamGScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamHScore)
+				if (point.GetComponent<SGUI3_6>().teamGScore > point.GetComponent<SGUI3_6>().teamHScore)
 				{
 					pointG += 3;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamGScore == ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamHScore)
+				if (point.GetComponent<SGUI3_6>().teamGScore == point.GetComponent<SGUI3_6>().teamHScore)
 				{
 					pointG += 1;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamGScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamHScore)
+				if (point.GetComponent<SGUI3_6>().teamGScore < point.GetComponent<SGUI3_6>().teamHScore)
 				{
 					pointH += 3;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamGScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamHScore)
+				if (point.GetComponent<SGUI3_6>().teamGScore > point.GetComponent<SGUI3_6>().teamHScore)
 				{
 					pointH += 0;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamGScore == ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamHScore)
+				if (point.GetComponent<SGUI3_6>().teamGScore == point.GetComponent<SGUI3_6>().teamHScore)
 				{
 					pointH += 1;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamIScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamJScore)
+				if (point.GetComponent<SGUI3_6>().teamIScore < point.GetComponent<SGUI3_6>().teamJScore)
 				{
 					pointI += 0;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamIScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamJScore)
+				if (point.GetComponent<SGUI3_6>().teamIScore > point.GetComponent<SGUI3_6>().teamJScore)
 				{
 					pointI += 3;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamIScore == ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamJScore)
+				if (point.GetComponent<SGUI3_6>().teamIScore == point.GetComponent<SGUI3_6>().teamJScore)
 				{
 					pointI += 1;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamIScore < ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamJScore)
+				if (point.GetComponent<SGUI3_6>().teamIScore < point.GetComponent<SGUI3_6>().teamJScore)
 				{
 					pointJ += 3;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamIScore > ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamJScore)
+				if (point.GetComponent<SGUI3_6>().teamIScore > point.GetComponent<SGUI3_6>().teamJScore)
 				{
 					pointJ += 0;
 				}
-				if (((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamIScore == ((SGUI3_6)point.GetComponent(typeof(SGUI3_6))).teamJScore)
+				if (point.GetComponent<SGUI3_6>().teamIScore == point.GetComponent<SGUI3_6>().teamJScore)
 				{
 					pointJ += 1;
 				}

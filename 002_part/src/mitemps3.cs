@@ -123,130 +123,130 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 			{
 				// pointA gains 3 when teamAScore is higher than teamDScore. For example, scores 1
 				// and 2 give pointA +0 and pointD +3, and 2 and 2 give both +1.
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamAScore > ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamDScore)
+				if (point.GetComponent<SGUI4_2>().teamAScore > point.GetComponent<SGUI4_2>().teamDScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamAScore < ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamDScore)
+				if (point.GetComponent<SGUI4_2>().teamAScore < point.GetComponent<SGUI4_2>().teamDScore)
 				{
 					// Adding 0 leaves the total unchanged; it only marks the outcome that earns
 					// nothing.
 					pointA += 0;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamAScore == ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamDScore)
+				if (point.GetComponent<SGUI4_2>().teamAScore == point.GetComponent<SGUI4_2>().teamDScore)
 				{
 					pointA++;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamAScore > ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamDScore)
+				if (point.GetComponent<SGUI4_2>().teamAScore > point.GetComponent<SGUI4_2>().teamDScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamAScore < ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamDScore)
+				if (point.GetComponent<SGUI4_2>().teamAScore < point.GetComponent<SGUI4_2>().teamDScore)
 				{
 					pointD += 3;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamAScore == ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamDScore)
+				if (point.GetComponent<SGUI4_2>().teamAScore == point.GetComponent<SGUI4_2>().teamDScore)
 				{
 					pointD++;
 				}
 				// In this pair, pointB gains 3 when teamBScore is higher and pointC gains 3 when
 				// it is lower. The same shape follows for E/F, G/H and I/J, where the first-named
 				// team gains 3 on the higher score.
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamBScore < ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamCScore)
+				if (point.GetComponent<SGUI4_2>().teamBScore < point.GetComponent<SGUI4_2>().teamCScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamBScore > ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamCScore)
+				if (point.GetComponent<SGUI4_2>().teamBScore > point.GetComponent<SGUI4_2>().teamCScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamBScore == ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamCScore)
+				if (point.GetComponent<SGUI4_2>().teamBScore == point.GetComponent<SGUI4_2>().teamCScore)
 				{
 					pointB++;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamBScore < ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamCScore)
+				if (point.GetComponent<SGUI4_2>().teamBScore < point.GetComponent<SGUI4_2>().teamCScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamBScore > ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamCScore)
+				if (point.GetComponent<SGUI4_2>().teamBScore > point.GetComponent<SGUI4_2>().teamCScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamBScore == ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamCScore)
+				if (point.GetComponent<SGUI4_2>().teamBScore == point.GetComponent<SGUI4_2>().teamCScore)
 				{
 					pointC++;
 				}
 				// E/F, G/H and I/J keep the same pairing in every round, with the same rule each
 				// time.
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamEScore < ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamFScore)
+				if (point.GetComponent<SGUI4_2>().teamEScore < point.GetComponent<SGUI4_2>().teamFScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamEScore > ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamFScore)
+				if (point.GetComponent<SGUI4_2>().teamEScore > point.GetComponent<SGUI4_2>().teamFScore)
 				{
 					pointE += 3;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamEScore == ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamFScore)
+				if (point.GetComponent<SGUI4_2>().teamEScore == point.GetComponent<SGUI4_2>().teamFScore)
 				{
 					pointE++;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamEScore < ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamFScore)
+				if (point.GetComponent<SGUI4_2>().teamEScore < point.GetComponent<SGUI4_2>().teamFScore)
 				{
 					pointF += 3;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamEScore > ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamFScore)
+				if (point.GetComponent<SGUI4_2>().teamEScore > point.GetComponent<SGUI4_2>().teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamEScore == ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamFScore)
+				if (point.GetComponent<SGUI4_2>().teamEScore == point.GetComponent<SGUI4_2>().teamFScore)
 				{
 					pointF++;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamGScore < ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamHScore)
+				if (point.GetComponent<SGUI4_2>().teamGScore < point.GetComponent<SGUI4_2>().teamHScore)
 				{
 					pointG += 0;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamGScore > ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamHScore)
+				if (point.GetComponent<SGUI4_2>().teamGScore > point.GetComponent<SGUI4_2>().teamHScore)
 				{
 					pointG += 3;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamGScore == ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamHScore)
+				if (point.GetComponent<SGUI4_2>().teamGScore == point.GetComponent<SGUI4_2>().teamHScore)
 				{
 					pointG++;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamGScore < ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamHScore)
+				if (point.GetComponent<SGUI4_2>().teamGScore < point.GetComponent<SGUI4_2>().teamHScore)
 				{
 					pointH += 3;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamGScore > ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamHScore)
+				if (point.GetComponent<SGUI4_2>().teamGScore > point.GetComponent<SGUI4_2>().teamHScore)
 				{
 					pointH += 0;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamGScore == ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamHScore)
+				if (point.GetComponent<SGUI4_2>().teamGScore == point.GetComponent<SGUI4_2>().teamHScore)
 				{
 					pointH++;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamIScore < ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamJScore)
+				if (point.GetComponent<SGUI4_2>().teamIScore < point.GetComponent<SGUI4_2>().teamJScore)
 				{
 					pointI += 0;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamIScore > ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamJScore)
+				if (point.GetComponent<SGUI4_2>().teamIScore > point.GetComponent<SGUI4_2>().teamJScore)
 				{
 					pointI += 3;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamIScore == ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamJScore)
+				if (point.GetComponent<SGUI4_2>().teamIScore == point.GetComponent<SGUI4_2>().teamJScore)
 				{
 					pointI++;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamIScore < ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamJScore)
+				if (point.GetComponent<SGUI4_2>().teamIScore < point.GetComponent<SGUI4_2>().teamJScore)
 				{
 					pointJ += 3;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamIScore > ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamJScore)
+				if (point.GetComponent<SGUI4_2>().teamIScore > point.GetComponent<SGUI4_2>().teamJScore)
 				{
 					pointJ += 0;
 				}
-				if (((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamIScore == ((SGUI4_2)point.GetComponent(typeof(SGUI4_2))).teamJScore)
+				if (point.GetComponent<SGUI4_2>().teamIScore == point.GetComponent<SGUI4_2>().teamJScore)
 				{
 					pointJ++;
 				}
@@ -258,123 +258,123 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 			{
 				// Each test fetches the component again. Scores must not change between tests in
 				// this frame, or one pair could earn two outcomes.
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamAScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamCScore)
+				if (point.GetComponent<SGUI4_3>().teamAScore > point.GetComponent<SGUI4_3>().teamCScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamAScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamCScore)
+				if (point.GetComponent<SGUI4_3>().teamAScore < point.GetComponent<SGUI4_3>().teamCScore)
 				{
 					pointA += 0;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamAScore == ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamCScore)
+				if (point.GetComponent<SGUI4_3>().teamAScore == point.GetComponent<SGUI4_3>().teamCScore)
 				{
 					pointA++;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamAScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamCScore)
+				if (point.GetComponent<SGUI4_3>().teamAScore > point.GetComponent<SGUI4_3>().teamCScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamAScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamCScore)
+				if (point.GetComponent<SGUI4_3>().teamAScore < point.GetComponent<SGUI4_3>().teamCScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamAScore == ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamCScore)
+				if (point.GetComponent<SGUI4_3>().teamAScore == point.GetComponent<SGUI4_3>().teamCScore)
 				{
 					pointC++;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamBScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamDScore)
+				if (point.GetComponent<SGUI4_3>().teamBScore > point.GetComponent<SGUI4_3>().teamDScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamBScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamDScore)
+				if (point.GetComponent<SGUI4_3>().teamBScore < point.GetComponent<SGUI4_3>().teamDScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamBScore == ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamDScore)
+				if (point.GetComponent<SGUI4_3>().teamBScore == point.GetComponent<SGUI4_3>().teamDScore)
 				{
 					pointB++;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamBScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamDScore)
+				if (point.GetComponent<SGUI4_3>().teamBScore > point.GetComponent<SGUI4_3>().teamDScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamBScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamDScore)
+				if (point.GetComponent<SGUI4_3>().teamBScore < point.GetComponent<SGUI4_3>().teamDScore)
 				{
 					pointD += 3;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamBScore == ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamDScore)
+				if (point.GetComponent<SGUI4_3>().teamBScore == point.GetComponent<SGUI4_3>().teamDScore)
 				{
 					pointD++;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamEScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamFScore)
+				if (point.GetComponent<SGUI4_3>().teamEScore < point.GetComponent<SGUI4_3>().teamFScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamEScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamFScore)
+				if (point.GetComponent<SGUI4_3>().teamEScore > point.GetComponent<SGUI4_3>().teamFScore)
 				{
 					pointE += 3;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamEScore == ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamFScore)
+				if (point.GetComponent<SGUI4_3>().teamEScore == point.GetComponent<SGUI4_3>().teamFScore)
 				{
 					pointE++;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamEScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamFScore)
+				if (point.GetComponent<SGUI4_3>().teamEScore < point.GetComponent<SGUI4_3>().teamFScore)
 				{
 					pointF += 3;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamEScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamFScore)
+				if (point.GetComponent<SGUI4_3>().teamEScore > point.GetComponent<SGUI4_3>().teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamEScore == ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamFScore)
+				if (point.GetComponent<SGUI4_3>().teamEScore == point.GetComponent<SGUI4_3>().teamFScore)
 				{
 					pointF++;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamGScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamHScore)
+				if (point.GetComponent<SGUI4_3>().teamGScore < point.GetComponent<SGUI4_3>().teamHScore)
 				{
 					pointG += 0;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamGScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamHScore)
+				if (point.GetComponent<SGUI4_3>().teamGScore > point.GetComponent<SGUI4_3>().teamHScore)
 				{
 					pointG += 3;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamGScore == ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamHScore)
+				if (point.GetComponent<SGUI4_3>().teamGScore == point.GetComponent<SGUI4_3>().teamHScore)
 				{
 					pointG++;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamGScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamHScore)
+				if (point.GetComponent<SGUI4_3>().teamGScore < point.GetComponent<SGUI4_3>().teamHScore)
 				{
 					pointH += 3;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamGScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamHScore)
+				if (point.GetComponent<SGUI4_3>().teamGScore > point.GetComponent<SGUI4_3>().teamHScore)
 				{
 					pointH += 0;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamGScore == ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamHScore)
+				if (point.GetComponent<SGUI4_3>().teamGScore == point.GetComponent<SGUI4_3>().teamHScore)
 				{
 					pointH++;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamIScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamJScore)
+				if (point.GetComponent<SGUI4_3>().teamIScore < point.GetComponent<SGUI4_3>().teamJScore)
 				{
 					pointI += 0;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamIScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamJScore)
+				if (point.GetComponent<SGUI4_3>().teamIScore > point.GetComponent<SGUI4_3>().teamJScore)
 				{
 					pointI += 3;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamIScore == ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamJScore)
+				if (point.GetComponent<SGUI4_3>().teamIScore == point.GetComponent<SGUI4_3>().teamJScore)
 				{
 					pointI++;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamIScore < ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamJScore)
+				if (point.GetComponent<SGUI4_3>().teamIScore < point.GetComponent<SGUI4_3>().teamJScore)
 				{
 					pointJ += 3;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamIScore > ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamJScore)
+				if (point.GetComponent<SGUI4_3>().teamIScore > point.GetComponent<SGUI4_3>().teamJScore)
 				{
 					pointJ += 0;
 				}
-				if (((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamIScore == ((SGUI4_3)point.GetComponent(typeof(SGUI4_3))).teamJScore)
+				if (point.GetComponent<SGUI4_3>().teamIScore == point.GetComponent<SGUI4_3>().teamJScore)
 				{
 					pointJ++;
 				}
@@ -383,123 +383,123 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 			// higher score of its pair.
 			if (matchtermine == 3)
 			{
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamAScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamBScore)
+				if (point.GetComponent<SGUI4_4>().teamAScore > point.GetComponent<SGUI4_4>().teamBScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamAScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamBScore)
+				if (point.GetComponent<SGUI4_4>().teamAScore < point.GetComponent<SGUI4_4>().teamBScore)
 				{
 					pointA += 0;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamAScore == ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamBScore)
+				if (point.GetComponent<SGUI4_4>().teamAScore == point.GetComponent<SGUI4_4>().teamBScore)
 				{
 					pointA++;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamAScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamBScore)
+				if (point.GetComponent<SGUI4_4>().teamAScore > point.GetComponent<SGUI4_4>().teamBScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamAScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamBScore)
+				if (point.GetComponent<SGUI4_4>().teamAScore < point.GetComponent<SGUI4_4>().teamBScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamAScore == ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamBScore)
+				if (point.GetComponent<SGUI4_4>().teamAScore == point.GetComponent<SGUI4_4>().teamBScore)
 				{
 					pointB++;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamCScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamDScore)
+				if (point.GetComponent<SGUI4_4>().teamCScore > point.GetComponent<SGUI4_4>().teamDScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamCScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamDScore)
+				if (point.GetComponent<SGUI4_4>().teamCScore < point.GetComponent<SGUI4_4>().teamDScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamCScore == ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamDScore)
+				if (point.GetComponent<SGUI4_4>().teamCScore == point.GetComponent<SGUI4_4>().teamDScore)
 				{
 					pointC++;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamCScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamDScore)
+				if (point.GetComponent<SGUI4_4>().teamCScore > point.GetComponent<SGUI4_4>().teamDScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamCScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamDScore)
+				if (point.GetComponent<SGUI4_4>().teamCScore < point.GetComponent<SGUI4_4>().teamDScore)
 				{
 					pointD += 3;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamCScore == ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamDScore)
+				if (point.GetComponent<SGUI4_4>().teamCScore == point.GetComponent<SGUI4_4>().teamDScore)
 				{
 					pointD++;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamEScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamFScore)
+				if (point.GetComponent<SGUI4_4>().teamEScore < point.GetComponent<SGUI4_4>().teamFScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamEScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamFScore)
+				if (point.GetComponent<SGUI4_4>().teamEScore > point.GetComponent<SGUI4_4>().teamFScore)
 				{
 					pointE += 3;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamEScore == ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamFScore)
+				if (point.GetComponent<SGUI4_4>().teamEScore == point.GetComponent<SGUI4_4>().teamFScore)
 				{
 					pointE++;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamEScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamFScore)
+				if (point.GetComponent<SGUI4_4>().teamEScore < point.GetComponent<SGUI4_4>().teamFScore)
 				{
 					pointF += 3;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamEScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamFScore)
+				if (point.GetComponent<SGUI4_4>().teamEScore > point.GetComponent<SGUI4_4>().teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamEScore == ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamFScore)
+				if (point.GetComponent<SGUI4_4>().teamEScore == point.GetComponent<SGUI4_4>().teamFScore)
 				{
 					pointF++;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamGScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamHScore)
+				if (point.GetComponent<SGUI4_4>().teamGScore < point.GetComponent<SGUI4_4>().teamHScore)
 				{
 					pointG += 0;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamGScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamHScore)
+				if (point.GetComponent<SGUI4_4>().teamGScore > point.GetComponent<SGUI4_4>().teamHScore)
 				{
 					pointG += 3;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamGScore == ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamHScore)
+				if (point.GetComponent<SGUI4_4>().teamGScore == point.GetComponent<SGUI4_4>().teamHScore)
 				{
 					pointG++;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamGScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamHScore)
+				if (point.GetComponent<SGUI4_4>().teamGScore < point.GetComponent<SGUI4_4>().teamHScore)
 				{
 					pointH += 3;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamGScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamHScore)
+				if (point.GetComponent<SGUI4_4>().teamGScore > point.GetComponent<SGUI4_4>().teamHScore)
 				{
 					pointH += 0;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamGScore == ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamHScore)
+				if (point.GetComponent<SGUI4_4>().teamGScore == point.GetComponent<SGUI4_4>().teamHScore)
 				{
 					pointH++;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamIScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamJScore)
+				if (point.GetComponent<SGUI4_4>().teamIScore < point.GetComponent<SGUI4_4>().teamJScore)
 				{
 					pointI += 0;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamIScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamJScore)
+				if (point.GetComponent<SGUI4_4>().teamIScore > point.GetComponent<SGUI4_4>().teamJScore)
 				{
 					pointI += 3;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamIScore == ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamJScore)
+				if (point.GetComponent<SGUI4_4>().teamIScore == point.GetComponent<SGUI4_4>().teamJScore)
 				{
 					pointI++;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamIScore < ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamJScore)
+				if (point.GetComponent<SGUI4_4>().teamIScore < point.GetComponent<SGUI4_4>().teamJScore)
 				{
 					pointJ += 3;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamIScore > ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamJScore)
+				if (point.GetComponent<SGUI4_4>().teamIScore > point.GetComponent<SGUI4_4>().teamJScore)
 				{
 					pointJ += 0;
 				}
-				if (((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamIScore == ((SGUI4_4)point.GetComponent(typeof(SGUI4_4))).teamJScore)
+				if (point.GetComponent<SGUI4_4>().teamIScore == point.GetComponent<SGUI4_4>().teamJScore)
 				{
 					pointJ++;
 				}
@@ -508,127 +508,127 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 			// on the higher score of its pair.
 			if (matchtermine == 4)
 			{
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamAScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamBScore)
+				if (point.GetComponent<SGUI4_5>().teamAScore > point.GetComponent<SGUI4_5>().teamBScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamAScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamBScore)
+				if (point.GetComponent<SGUI4_5>().teamAScore < point.GetComponent<SGUI4_5>().teamBScore)
 				{
 					pointA += 0;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamAScore == ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamBScore)
+				if (point.GetComponent<SGUI4_5>().teamAScore == point.GetComponent<SGUI4_5>().teamBScore)
 				{
 					pointA++;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamAScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamBScore)
+				if (point.GetComponent<SGUI4_5>().teamAScore > point.GetComponent<SGUI4_5>().teamBScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamAScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamBScore)
+				if (point.GetComponent<SGUI4_5>().teamAScore < point.GetComponent<SGUI4_5>().teamBScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamAScore == ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamBScore)
+				if (point.GetComponent<SGUI4_5>().teamAScore == point.GetComponent<SGUI4_5>().teamBScore)
 				{
 					pointB++;
 				}
 				// C against F: for example, C 1 and F 0 give pointC +3 and pointF +0, and equal
 				// scores give each +1.
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamCScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamFScore)
+				if (point.GetComponent<SGUI4_5>().teamCScore > point.GetComponent<SGUI4_5>().teamFScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamCScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamFScore)
+				if (point.GetComponent<SGUI4_5>().teamCScore < point.GetComponent<SGUI4_5>().teamFScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamCScore == ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamFScore)
+				if (point.GetComponent<SGUI4_5>().teamCScore == point.GetComponent<SGUI4_5>().teamFScore)
 				{
 					pointC++;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamCScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamFScore)
+				if (point.GetComponent<SGUI4_5>().teamCScore > point.GetComponent<SGUI4_5>().teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamCScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamFScore)
+				if (point.GetComponent<SGUI4_5>().teamCScore < point.GetComponent<SGUI4_5>().teamFScore)
 				{
 					pointF += 3;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamCScore == ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamFScore)
+				if (point.GetComponent<SGUI4_5>().teamCScore == point.GetComponent<SGUI4_5>().teamFScore)
 				{
 					pointF++;
 				}
 				// D against E: pointD gains 3 when teamDScore is higher, and pointE gains 3 when
 				// it is lower.
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamDScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamEScore)
+				if (point.GetComponent<SGUI4_5>().teamDScore < point.GetComponent<SGUI4_5>().teamEScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamDScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamEScore)
+				if (point.GetComponent<SGUI4_5>().teamDScore > point.GetComponent<SGUI4_5>().teamEScore)
 				{
 					pointD += 3;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamDScore == ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamEScore)
+				if (point.GetComponent<SGUI4_5>().teamDScore == point.GetComponent<SGUI4_5>().teamEScore)
 				{
 					pointD++;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamDScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamEScore)
+				if (point.GetComponent<SGUI4_5>().teamDScore < point.GetComponent<SGUI4_5>().teamEScore)
 				{
 					pointE += 3;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamDScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamEScore)
+				if (point.GetComponent<SGUI4_5>().teamDScore > point.GetComponent<SGUI4_5>().teamEScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamDScore == ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamEScore)
+				if (point.GetComponent<SGUI4_5>().teamDScore == point.GetComponent<SGUI4_5>().teamEScore)
 				{
 					pointE++;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamGScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamHScore)
+				if (point.GetComponent<SGUI4_5>().teamGScore < point.GetComponent<SGUI4_5>().teamHScore)
 				{
 					pointG += 0;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamGScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamHScore)
+				if (point.GetComponent<SGUI4_5>().teamGScore > point.GetComponent<SGUI4_5>().teamHScore)
 				{
 					pointG += 3;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamGScore == ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamHScore)
+				if (point.GetComponent<SGUI4_5>().teamGScore == point.GetComponent<SGUI4_5>().teamHScore)
 				{
 					pointG++;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamGScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamHScore)
+				if (point.GetComponent<SGUI4_5>().teamGScore < point.GetComponent<SGUI4_5>().teamHScore)
 				{
 					pointH += 3;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamGScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamHScore)
+				if (point.GetComponent<SGUI4_5>().teamGScore > point.GetComponent<SGUI4_5>().teamHScore)
 				{
 					pointH += 0;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamGScore == ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamHScore)
+				if (point.GetComponent<SGUI4_5>().teamGScore == point.GetComponent<SGUI4_5>().teamHScore)
 				{
 					pointH++;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamIScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamJScore)
+				if (point.GetComponent<SGUI4_5>().teamIScore < point.GetComponent<SGUI4_5>().teamJScore)
 				{
 					pointI += 0;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamIScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamJScore)
+				if (point.GetComponent<SGUI4_5>().teamIScore > point.GetComponent<SGUI4_5>().teamJScore)
 				{
 					pointI += 3;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamIScore == ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamJScore)
+				if (point.GetComponent<SGUI4_5>().teamIScore == point.GetComponent<SGUI4_5>().teamJScore)
 				{
 					pointI++;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamIScore < ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamJScore)
+				if (point.GetComponent<SGUI4_5>().teamIScore < point.GetComponent<SGUI4_5>().teamJScore)
 				{
 					pointJ += 3;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamIScore > ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamJScore)
+				if (point.GetComponent<SGUI4_5>().teamIScore > point.GetComponent<SGUI4_5>().teamJScore)
 				{
 					pointJ += 0;
 				}
-				if (((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamIScore == ((SGUI4_5)point.GetComponent(typeof(SGUI4_5))).teamJScore)
+				if (point.GetComponent<SGUI4_5>().teamIScore == point.GetComponent<SGUI4_5>().teamJScore)
 				{
 					pointJ++;
 				}
@@ -637,126 +637,126 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 			// when its own side of the comparison is the higher one.
 			if (matchtermine == 5)
 			{
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamAScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamBScore)
+				if (point.GetComponent<SGUI4_6>().teamAScore > point.GetComponent<SGUI4_6>().teamBScore)
 				{
 					pointA += 3;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamAScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamBScore)
+				if (point.GetComponent<SGUI4_6>().teamAScore < point.GetComponent<SGUI4_6>().teamBScore)
 				{
 					pointA += 0;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamAScore == ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamBScore)
+				if (point.GetComponent<SGUI4_6>().teamAScore == point.GetComponent<SGUI4_6>().teamBScore)
 				{
 					pointA++;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamAScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamBScore)
+				if (point.GetComponent<SGUI4_6>().teamAScore > point.GetComponent<SGUI4_6>().teamBScore)
 				{
 					pointB += 0;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamAScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamBScore)
+				if (point.GetComponent<SGUI4_6>().teamAScore < point.GetComponent<SGUI4_6>().teamBScore)
 				{
 					pointB += 3;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamAScore == ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamBScore)
+				if (point.GetComponent<SGUI4_6>().teamAScore == point.GetComponent<SGUI4_6>().teamBScore)
 				{
 					pointB++;
 				}
 				// C against E: teamCScore higher than teamEScore gives pointC +3 and pointE +0.
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamCScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamEScore)
+				if (point.GetComponent<SGUI4_6>().teamCScore > point.GetComponent<SGUI4_6>().teamEScore)
 				{
 					pointC += 3;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamCScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamEScore)
+				if (point.GetComponent<SGUI4_6>().teamCScore < point.GetComponent<SGUI4_6>().teamEScore)
 				{
 					pointC += 0;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamCScore == ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamEScore)
+				if (point.GetComponent<SGUI4_6>().teamCScore == point.GetComponent<SGUI4_6>().teamEScore)
 				{
 					pointC++;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamCScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamEScore)
+				if (point.GetComponent<SGUI4_6>().teamCScore > point.GetComponent<SGUI4_6>().teamEScore)
 				{
 					pointE += 0;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamCScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamEScore)
+				if (point.GetComponent<SGUI4_6>().teamCScore < point.GetComponent<SGUI4_6>().teamEScore)
 				{
 					pointE += 3;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamCScore == ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamEScore)
+				if (point.GetComponent<SGUI4_6>().teamCScore == point.GetComponent<SGUI4_6>().teamEScore)
 				{
 					pointE++;
 				}
 				// D against F: teamDScore higher than teamFScore gives pointD +3; lower gives
 				// pointF +3.
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamDScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamFScore)
+				if (point.GetComponent<SGUI4_6>().teamDScore < point.GetComponent<SGUI4_6>().teamFScore)
 				{
 					pointD += 0;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamDScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamFScore)
+				if (point.GetComponent<SGUI4_6>().teamDScore > point.GetComponent<SGUI4_6>().teamFScore)
 				{
 					pointD += 3;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamDScore == ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamFScore)
+				if (point.GetComponent<SGUI4_6>().teamDScore == point.GetComponent<SGUI4_6>().teamFScore)
 				{
 					pointD++;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamDScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamFScore)
+				if (point.GetComponent<SGUI4_6>().teamDScore < point.GetComponent<SGUI4_6>().teamFScore)
 				{
 					pointF += 3;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamDScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamFScore)
+				if (point.GetComponent<SGUI4_6>().teamDScore > point.GetComponent<SGUI4_6>().teamFScore)
 				{
 					pointF += 0;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamDScore == ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamFScore)
+				if (point.GetComponent<SGUI4_6>().teamDScore == point.GetComponent<SGUI4_6>().teamFScore)
 				{
 					pointF++;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamGScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamHScore)
+				if (point.GetComponent<SGUI4_6>().teamGScore < point.GetComponent<SGUI4_6>().teamHScore)
 				{
 					pointG += 0;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamGScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamHScore)
+				if (point.GetComponent<SGUI4_6>().teamGScore > point.GetComponent<SGUI4_6>().teamHScore)
 				{
 					pointG += 3;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamGScore == ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamHScore)
+				if (point.GetComponent<SGUI4_6>().teamGScore == point.GetComponent<SGUI4_6>().teamHScore)
 				{
 					pointG++;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamGScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamHScore)
+				if (point.GetComponent<SGUI4_6>().teamGScore < point.GetComponent<SGUI4_6>().teamHScore)
 				{
 					pointH += 3;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamGScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamHScore)
+				if (point.GetComponent<SGUI4_6>().teamGScore > point.GetComponent<SGUI4_6>().teamHScore)
 				{
 					pointH += 0;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamGScore == ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamHScore)
+				if (point.GetComponent<SGUI4_6>().teamGScore == point.GetComponent<SGUI4_6>().teamHScore)
 				{
 					pointH++;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamIScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamJScore)
+				if (point.GetComponent<SGUI4_6>().teamIScore < point.GetComponent<SGUI4_6>().teamJScore)
 				{
 					pointI += 0;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamIScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamJScore)
+				if (point.GetComponent<SGUI4_6>().teamIScore > point.GetComponent<SGUI4_6>().teamJScore)
 				{
 					pointI += 3;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamIScore == ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamJScore)
+				if (point.GetComponent<SGUI4_6>().teamIScore == point.GetComponent<SGUI4_6>().teamJScore)
 				{
 					pointI++;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamIScore < ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamJScore)
+				if (point.GetComponent<SGUI4_6>().teamIScore < point.GetComponent<SGUI4_6>().teamJScore)
 				{
 					pointJ += 3;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamIScore > ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamJScore)
+				if (point.GetComponent<SGUI4_6>().teamIScore > point.GetComponent<SGUI4_6>().teamJScore)
 				{
 					pointJ += 0;
 				}
-				if (((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamIScore == ((SGUI4_6)point.GetComponent(typeof(SGUI4_6))).teamJScore)
+				if (point.GetComponent<SGUI4_6>().teamIScore == point.GetComponent<SGUI4_6>().teamJScore)
 				{
 					pointJ++;
 				}

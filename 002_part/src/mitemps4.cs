@@ -122,327 +122,327 @@ public class   mitemps4 :   MonoBehaviour
 				// In this pairing, pointA gains 3 when teamAScore is higher than teamEScore, and
 				// pointE gains 3 when teamAScore is lower. Keep each team's pair of branches
 				// consistent when editing.
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamAScore > ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamEScore)
+				if (point.GetComponent<SGUI5_2>().teamAScore > point.GetComponent<SGUI5_2>().teamEScore)
 					pointA += 3;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamAScore < ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamEScore)
+				if (point.GetComponent<SGUI5_2>().teamAScore < point.GetComponent<SGUI5_2>().teamEScore)
 					pointA += 0;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamAScore == ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamEScore)
+				if (point.GetComponent<SGUI5_2>().teamAScore == point.GetComponent<SGUI5_2>().teamEScore)
 					pointA += 1;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamAScore > ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamEScore)
+				if (point.GetComponent<SGUI5_2>().teamAScore > point.GetComponent<SGUI5_2>().teamEScore)
 					pointE += 0;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamAScore < ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamEScore)
+				if (point.GetComponent<SGUI5_2>().teamAScore < point.GetComponent<SGUI5_2>().teamEScore)
 					pointE += 3;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamAScore == ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamEScore)
+				if (point.GetComponent<SGUI5_2>().teamAScore == point.GetComponent<SGUI5_2>().teamEScore)
 					pointE += 1;
 				// The "+= 0" branches change nothing. They only keep all three outcomes visible
 				// for each team.
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamBScore < ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamCScore)
+				if (point.GetComponent<SGUI5_2>().teamBScore < point.GetComponent<SGUI5_2>().teamCScore)
 					pointB += 0;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamBScore > ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamCScore)
+				if (point.GetComponent<SGUI5_2>().teamBScore > point.GetComponent<SGUI5_2>().teamCScore)
 					pointB += 3;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamBScore == ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamCScore)
+				if (point.GetComponent<SGUI5_2>().teamBScore == point.GetComponent<SGUI5_2>().teamCScore)
 					pointB += 1;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamBScore < ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamCScore)
+				if (point.GetComponent<SGUI5_2>().teamBScore < point.GetComponent<SGUI5_2>().teamCScore)
 					pointC += 3;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamBScore > ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamCScore)
+				if (point.GetComponent<SGUI5_2>().teamBScore > point.GetComponent<SGUI5_2>().teamCScore)
 					pointC += 0;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamBScore == ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamCScore)
+				if (point.GetComponent<SGUI5_2>().teamBScore == point.GetComponent<SGUI5_2>().teamCScore)
 					pointC += 1;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamDScore < ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamFScore)
+				if (point.GetComponent<SGUI5_2>().teamDScore < point.GetComponent<SGUI5_2>().teamFScore)
 					pointD += 0;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamDScore > ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamFScore)
+				if (point.GetComponent<SGUI5_2>().teamDScore > point.GetComponent<SGUI5_2>().teamFScore)
 					pointD += 3;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamDScore == ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamFScore)
+				if (point.GetComponent<SGUI5_2>().teamDScore == point.GetComponent<SGUI5_2>().teamFScore)
 					pointD += 1;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamDScore < ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamFScore)
+				if (point.GetComponent<SGUI5_2>().teamDScore < point.GetComponent<SGUI5_2>().teamFScore)
 					pointF += 3;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamDScore > ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamFScore)
+				if (point.GetComponent<SGUI5_2>().teamDScore > point.GetComponent<SGUI5_2>().teamFScore)
 					pointF += 0;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamDScore == ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamFScore)
+				if (point.GetComponent<SGUI5_2>().teamDScore == point.GetComponent<SGUI5_2>().teamFScore)
 					pointF += 1;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamGScore < ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamHScore)
+				if (point.GetComponent<SGUI5_2>().teamGScore < point.GetComponent<SGUI5_2>().teamHScore)
 					pointG += 0;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamGScore > ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamHScore)
+				if (point.GetComponent<SGUI5_2>().teamGScore > point.GetComponent<SGUI5_2>().teamHScore)
 					pointG += 3;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamGScore == ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamHScore)
+				if (point.GetComponent<SGUI5_2>().teamGScore == point.GetComponent<SGUI5_2>().teamHScore)
 					pointG += 1;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamGScore < ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamHScore)
+				if (point.GetComponent<SGUI5_2>().teamGScore < point.GetComponent<SGUI5_2>().teamHScore)
 					pointH += 3;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamGScore > ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamHScore)
+				if (point.GetComponent<SGUI5_2>().teamGScore > point.GetComponent<SGUI5_2>().teamHScore)
 					pointH += 0;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamGScore == ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamHScore)
+				if (point.GetComponent<SGUI5_2>().teamGScore == point.GetComponent<SGUI5_2>().teamHScore)
 					pointH += 1;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamIScore < ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamJScore)
+				if (point.GetComponent<SGUI5_2>().teamIScore < point.GetComponent<SGUI5_2>().teamJScore)
 					pointI += 0;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamIScore > ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamJScore)
+				if (point.GetComponent<SGUI5_2>().teamIScore > point.GetComponent<SGUI5_2>().teamJScore)
 					pointI += 3;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamIScore == ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamJScore)
+				if (point.GetComponent<SGUI5_2>().teamIScore == point.GetComponent<SGUI5_2>().teamJScore)
 					pointI += 1;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamIScore < ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamJScore)
+				if (point.GetComponent<SGUI5_2>().teamIScore < point.GetComponent<SGUI5_2>().teamJScore)
 					pointJ += 3;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamIScore > ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamJScore)
+				if (point.GetComponent<SGUI5_2>().teamIScore > point.GetComponent<SGUI5_2>().teamJScore)
 					pointJ += 0;
-				if (((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamIScore == ((SGUI5_2)(point.GetComponent(typeof(SGUI5_2)))).teamJScore)
+				if (point.GetComponent<SGUI5_2>().teamIScore == point.GetComponent<SGUI5_2>().teamJScore)
 					pointJ += 1;
 			}
 			// Round 2 reads SGUI5_3 with the pairings A-C, B-E, D-F, G-H and I-J. In each, the
 			// first-named team gains 3 when its own score is higher.
 			if (matchtermine == 2)
 			{
-				// Every cast uses the same component type as the one requested. If that type is
-				// absent on the camera, the cast result is null and the field access throws.
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamAScore > ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamCScore)
+				// If the requested component type is absent on the camera, GetComponent gives null
+				// and the field access throws.
+				if (point.GetComponent<SGUI5_3>().teamAScore > point.GetComponent<SGUI5_3>().teamCScore)
 					pointA += 3;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamAScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamCScore)
+				if (point.GetComponent<SGUI5_3>().teamAScore < point.GetComponent<SGUI5_3>().teamCScore)
 					pointA += 0;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamAScore == ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamCScore)
+				if (point.GetComponent<SGUI5_3>().teamAScore == point.GetComponent<SGUI5_3>().teamCScore)
 					pointA += 1;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamAScore > ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamCScore)
+				if (point.GetComponent<SGUI5_3>().teamAScore > point.GetComponent<SGUI5_3>().teamCScore)
 					pointC += 0;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamAScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamCScore)
+				if (point.GetComponent<SGUI5_3>().teamAScore < point.GetComponent<SGUI5_3>().teamCScore)
 					pointC += 3;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamAScore == ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamCScore)
+				if (point.GetComponent<SGUI5_3>().teamAScore == point.GetComponent<SGUI5_3>().teamCScore)
 					pointC += 1;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamBScore > ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamEScore)
+				if (point.GetComponent<SGUI5_3>().teamBScore > point.GetComponent<SGUI5_3>().teamEScore)
 					pointB += 3;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamBScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamEScore)
+				if (point.GetComponent<SGUI5_3>().teamBScore < point.GetComponent<SGUI5_3>().teamEScore)
 					pointB += 0;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamBScore == ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamEScore)
+				if (point.GetComponent<SGUI5_3>().teamBScore == point.GetComponent<SGUI5_3>().teamEScore)
 					pointB += 1;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamBScore > ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamEScore)
+				if (point.GetComponent<SGUI5_3>().teamBScore > point.GetComponent<SGUI5_3>().teamEScore)
 					pointE += 0;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamBScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamEScore)
+				if (point.GetComponent<SGUI5_3>().teamBScore < point.GetComponent<SGUI5_3>().teamEScore)
 					pointE += 3;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamBScore == ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamEScore)
+				if (point.GetComponent<SGUI5_3>().teamBScore == point.GetComponent<SGUI5_3>().teamEScore)
 					pointE += 1;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamDScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamFScore)
+				if (point.GetComponent<SGUI5_3>().teamDScore < point.GetComponent<SGUI5_3>().teamFScore)
 					pointD += 0;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamDScore > ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamFScore)
+				if (point.GetComponent<SGUI5_3>().teamDScore > point.GetComponent<SGUI5_3>().teamFScore)
 					pointD += 3;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamDScore == ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamFScore)
+				if (point.GetComponent<SGUI5_3>().teamDScore == point.GetComponent<SGUI5_3>().teamFScore)
 					pointD += 1;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamDScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamFScore)
+				if (point.GetComponent<SGUI5_3>().teamDScore < point.GetComponent<SGUI5_3>().teamFScore)
 					pointF += 3;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamDScore > ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamFScore)
+				if (point.GetComponent<SGUI5_3>().teamDScore > point.GetComponent<SGUI5_3>().teamFScore)
 					pointF += 0;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamDScore == ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamFScore)
+				if (point.GetComponent<SGUI5_3>().teamDScore == point.GetComponent<SGUI5_3>().teamFScore)
 					pointF += 1;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamGScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamHScore)
+				if (point.GetComponent<SGUI5_3>().teamGScore < point.GetComponent<SGUI5_3>().teamHScore)
 					pointG += 0;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamGScore > ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamHScore)
+				if (point.GetComponent<SGUI5_3>().teamGScore > point.GetComponent<SGUI5_3>().teamHScore)
 					pointG += 3;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamGScore == ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamHScore)
+				if (point.GetComponent<SGUI5_3>().teamGScore == point.GetComponent<SGUI5_3>().teamHScore)
 					pointG += 1;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamGScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamHScore)
+				if (point.GetComponent<SGUI5_3>().teamGScore < point.GetComponent<SGUI5_3>().teamHScore)
 					pointH += 3;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamGScore > ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamHScore)
+				if (point.GetComponent<SGUI5_3>().teamGScore > point.GetComponent<SGUI5_3>().teamHScore)
 					pointH += 0;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamGScore == ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamHScore)
+				if (point.GetComponent<SGUI5_3>().teamGScore == point.GetComponent<SGUI5_3>().teamHScore)
 					pointH += 1;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamIScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamJScore)
+				if (point.GetComponent<SGUI5_3>().teamIScore < point.GetComponent<SGUI5_3>().teamJScore)
 					pointI += 0;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamIScore > ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamJScore)
+				if (point.GetComponent<SGUI5_3>().teamIScore > point.GetComponent<SGUI5_3>().teamJScore)
 					pointI += 3;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamIScore == ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamJScore)
+				if (point.GetComponent<SGUI5_3>().teamIScore == point.GetComponent<SGUI5_3>().teamJScore)
 					pointI += 1;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamIScore < ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamJScore)
+				if (point.GetComponent<SGUI5_3>().teamIScore < point.GetComponent<SGUI5_3>().teamJScore)
 					pointJ += 3;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamIScore > ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamJScore)
+				if (point.GetComponent<SGUI5_3>().teamIScore > point.GetComponent<SGUI5_3>().teamJScore)
 					pointJ += 0;
-				if (((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamIScore == ((SGUI5_3)(point.GetComponent(typeof(SGUI5_3)))).teamJScore)
+				if (point.GetComponent<SGUI5_3>().teamIScore == point.GetComponent<SGUI5_3>().teamJScore)
 					pointJ += 1;
 			}
 			// Round 3 reads SGUI5_4 with the pairings A-B, C-E, D-F, G-H and I-J.
 			if (matchtermine == 3)
 			{
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamAScore > ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamBScore)
+				if (point.GetComponent<SGUI5_4>().teamAScore > point.GetComponent<SGUI5_4>().teamBScore)
 					pointA += 3;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamAScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamBScore)
+				if (point.GetComponent<SGUI5_4>().teamAScore < point.GetComponent<SGUI5_4>().teamBScore)
 					pointA += 0;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamAScore == ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamBScore)
+				if (point.GetComponent<SGUI5_4>().teamAScore == point.GetComponent<SGUI5_4>().teamBScore)
 					pointA += 1;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamAScore > ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamBScore)
+				if (point.GetComponent<SGUI5_4>().teamAScore > point.GetComponent<SGUI5_4>().teamBScore)
 					pointB += 0;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamAScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamBScore)
+				if (point.GetComponent<SGUI5_4>().teamAScore < point.GetComponent<SGUI5_4>().teamBScore)
 					pointB += 3;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamAScore == ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamBScore)
+				if (point.GetComponent<SGUI5_4>().teamAScore == point.GetComponent<SGUI5_4>().teamBScore)
 					pointB += 1;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamCScore > ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamEScore)
+				if (point.GetComponent<SGUI5_4>().teamCScore > point.GetComponent<SGUI5_4>().teamEScore)
 					pointC += 3;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamCScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamEScore)
+				if (point.GetComponent<SGUI5_4>().teamCScore < point.GetComponent<SGUI5_4>().teamEScore)
 					pointC += 0;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamCScore == ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamEScore)
+				if (point.GetComponent<SGUI5_4>().teamCScore == point.GetComponent<SGUI5_4>().teamEScore)
 					pointC += 1;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamCScore > ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamEScore)
+				if (point.GetComponent<SGUI5_4>().teamCScore > point.GetComponent<SGUI5_4>().teamEScore)
 					pointE += 0;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamCScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamEScore)
+				if (point.GetComponent<SGUI5_4>().teamCScore < point.GetComponent<SGUI5_4>().teamEScore)
 					pointE += 3;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamCScore == ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamEScore)
+				if (point.GetComponent<SGUI5_4>().teamCScore == point.GetComponent<SGUI5_4>().teamEScore)
 					pointE += 1;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamDScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamFScore)
+				if (point.GetComponent<SGUI5_4>().teamDScore < point.GetComponent<SGUI5_4>().teamFScore)
 					pointD += 0;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamDScore > ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamFScore)
+				if (point.GetComponent<SGUI5_4>().teamDScore > point.GetComponent<SGUI5_4>().teamFScore)
 					pointD += 3;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamDScore == ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamFScore)
+				if (point.GetComponent<SGUI5_4>().teamDScore == point.GetComponent<SGUI5_4>().teamFScore)
 					pointD += 1;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamDScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamFScore)
+				if (point.GetComponent<SGUI5_4>().teamDScore < point.GetComponent<SGUI5_4>().teamFScore)
 					pointF += 3;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamDScore > ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamFScore)
+				if (point.GetComponent<SGUI5_4>().teamDScore > point.GetComponent<SGUI5_4>().teamFScore)
 					pointF += 0;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamDScore == ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamFScore)
+				if (point.GetComponent<SGUI5_4>().teamDScore == point.GetComponent<SGUI5_4>().teamFScore)
 					pointF += 1;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamGScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamHScore)
+				if (point.GetComponent<SGUI5_4>().teamGScore < point.GetComponent<SGUI5_4>().teamHScore)
 					pointG += 0;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamGScore > ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamHScore)
+				if (point.GetComponent<SGUI5_4>().teamGScore > point.GetComponent<SGUI5_4>().teamHScore)
 					pointG += 3;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamGScore == ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamHScore)
+				if (point.GetComponent<SGUI5_4>().teamGScore == point.GetComponent<SGUI5_4>().teamHScore)
 					pointG += 1;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamGScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamHScore)
+				if (point.GetComponent<SGUI5_4>().teamGScore < point.GetComponent<SGUI5_4>().teamHScore)
 					pointH += 3;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamGScore > ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamHScore)
+				if (point.GetComponent<SGUI5_4>().teamGScore > point.GetComponent<SGUI5_4>().teamHScore)
 					pointH += 0;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamGScore == ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamHScore)
+				if (point.GetComponent<SGUI5_4>().teamGScore == point.GetComponent<SGUI5_4>().teamHScore)
 					pointH += 1;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamIScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamJScore)
+				if (point.GetComponent<SGUI5_4>().teamIScore < point.GetComponent<SGUI5_4>().teamJScore)
 					pointI += 0;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamIScore > ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamJScore)
+				if (point.GetComponent<SGUI5_4>().teamIScore > point.GetComponent<SGUI5_4>().teamJScore)
 					pointI += 3;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamIScore == ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamJScore)
+				if (point.GetComponent<SGUI5_4>().teamIScore == point.GetComponent<SGUI5_4>().teamJScore)
 					pointI += 1;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamIScore < ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamJScore)
+				if (point.GetComponent<SGUI5_4>().teamIScore < point.GetComponent<SGUI5_4>().teamJScore)
 					pointJ += 3;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamIScore > ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamJScore)
+				if (point.GetComponent<SGUI5_4>().teamIScore > point.GetComponent<SGUI5_4>().teamJScore)
 					pointJ += 0;
-				if (((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamIScore == ((SGUI5_4)(point.GetComponent(typeof(SGUI5_4)))).teamJScore)
+				if (point.GetComponent<SGUI5_4>().teamIScore == point.GetComponent<SGUI5_4>().teamJScore)
 					pointJ += 1;
 			}
 			// Round 4 reads SGUI5_5 with the pairings A-B, C-F, D-E, G-H and I-J. In each, the
 			// higher score earns the 3.
 			if (matchtermine == 4)
 			{
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamAScore > ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamBScore)
+				if (point.GetComponent<SGUI5_5>().teamAScore > point.GetComponent<SGUI5_5>().teamBScore)
 					pointA += 3;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamAScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamBScore)
+				if (point.GetComponent<SGUI5_5>().teamAScore < point.GetComponent<SGUI5_5>().teamBScore)
 					pointA += 0;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamAScore == ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamBScore)
+				if (point.GetComponent<SGUI5_5>().teamAScore == point.GetComponent<SGUI5_5>().teamBScore)
 					pointA += 1;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamAScore > ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamBScore)
+				if (point.GetComponent<SGUI5_5>().teamAScore > point.GetComponent<SGUI5_5>().teamBScore)
 					pointB += 0;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamAScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamBScore)
+				if (point.GetComponent<SGUI5_5>().teamAScore < point.GetComponent<SGUI5_5>().teamBScore)
 					pointB += 3;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamAScore == ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamBScore)
+				if (point.GetComponent<SGUI5_5>().teamAScore == point.GetComponent<SGUI5_5>().teamBScore)
 					pointB += 1;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamCScore > ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamFScore)
+				if (point.GetComponent<SGUI5_5>().teamCScore > point.GetComponent<SGUI5_5>().teamFScore)
 					pointC += 3;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamCScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamFScore)
+				if (point.GetComponent<SGUI5_5>().teamCScore < point.GetComponent<SGUI5_5>().teamFScore)
 					pointC += 0;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamCScore == ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamFScore)
+				if (point.GetComponent<SGUI5_5>().teamCScore == point.GetComponent<SGUI5_5>().teamFScore)
 					pointC += 1;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamCScore > ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamFScore)
+				if (point.GetComponent<SGUI5_5>().teamCScore > point.GetComponent<SGUI5_5>().teamFScore)
 					pointF += 0;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamCScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamFScore)
+				if (point.GetComponent<SGUI5_5>().teamCScore < point.GetComponent<SGUI5_5>().teamFScore)
 					pointF += 3;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamCScore == ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamFScore)
+				if (point.GetComponent<SGUI5_5>().teamCScore == point.GetComponent<SGUI5_5>().teamFScore)
 					pointF += 1;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamDScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamEScore)
+				if (point.GetComponent<SGUI5_5>().teamDScore < point.GetComponent<SGUI5_5>().teamEScore)
 					pointD += 0;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamDScore > ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamEScore)
+				if (point.GetComponent<SGUI5_5>().teamDScore > point.GetComponent<SGUI5_5>().teamEScore)
 					pointD += 3;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamDScore == ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamEScore)
+				if (point.GetComponent<SGUI5_5>().teamDScore == point.GetComponent<SGUI5_5>().teamEScore)
 					pointD += 1;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamDScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamEScore)
+				if (point.GetComponent<SGUI5_5>().teamDScore < point.GetComponent<SGUI5_5>().teamEScore)
 					pointE += 3;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamDScore > ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamEScore)
+				if (point.GetComponent<SGUI5_5>().teamDScore > point.GetComponent<SGUI5_5>().teamEScore)
 					pointE += 0;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamDScore == ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamEScore)
+				if (point.GetComponent<SGUI5_5>().teamDScore == point.GetComponent<SGUI5_5>().teamEScore)
 					pointE += 1;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamGScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamHScore)
+				if (point.GetComponent<SGUI5_5>().teamGScore < point.GetComponent<SGUI5_5>().teamHScore)
 					pointG += 0;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamGScore > ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamHScore)
+				if (point.GetComponent<SGUI5_5>().teamGScore > point.GetComponent<SGUI5_5>().teamHScore)
 					pointG += 3;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamGScore == ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamHScore)
+				if (point.GetComponent<SGUI5_5>().teamGScore == point.GetComponent<SGUI5_5>().teamHScore)
 					pointG += 1;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamGScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamHScore)
+				if (point.GetComponent<SGUI5_5>().teamGScore < point.GetComponent<SGUI5_5>().teamHScore)
 					pointH += 3;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamGScore > ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamHScore)
+				if (point.GetComponent<SGUI5_5>().teamGScore > point.GetComponent<SGUI5_5>().teamHScore)
 					pointH += 0;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamGScore == ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamHScore)
+				if (point.GetComponent<SGUI5_5>().teamGScore == point.GetComponent<SGUI5_5>().teamHScore)
 					pointH += 1;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamIScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamJScore)
+				if (point.GetComponent<SGUI5_5>().teamIScore < point.GetComponent<SGUI5_5>().teamJScore)
 					pointI += 0;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamIScore > ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamJScore)
+				if (point.GetComponent<SGUI5_5>().teamIScore > point.GetComponent<SGUI5_5>().teamJScore)
 					pointI += 3;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamIScore == ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamJScore)
+				if (point.GetComponent<SGUI5_5>().teamIScore == point.GetComponent<SGUI5_5>().teamJScore)
 					pointI += 1;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamIScore < ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamJScore)
+				if (point.GetComponent<SGUI5_5>().teamIScore < point.GetComponent<SGUI5_5>().teamJScore)
 					pointJ += 3;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamIScore > ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamJScore)
+				if (point.GetComponent<SGUI5_5>().teamIScore > point.GetComponent<SGUI5_5>().teamJScore)
 					pointJ += 0;
-				if (((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamIScore == ((SGUI5_5)(point.GetComponent(typeof(SGUI5_5)))).teamJScore)
+				if (point.GetComponent<SGUI5_5>().teamIScore == point.GetComponent<SGUI5_5>().teamJScore)
 					pointJ += 1;
 			}
 			// Round 5 reads SGUI5_6 with the pairings A-B, C-D, E-F, G-H and I-J.
 			if (matchtermine == 5)
 			{
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamAScore > ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamBScore)
+				if (point.GetComponent<SGUI5_6>().teamAScore > point.GetComponent<SGUI5_6>().teamBScore)
 					pointA += 3;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamAScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamBScore)
+				if (point.GetComponent<SGUI5_6>().teamAScore < point.GetComponent<SGUI5_6>().teamBScore)
 					pointA += 0;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamAScore == ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamBScore)
+				if (point.GetComponent<SGUI5_6>().teamAScore == point.GetComponent<SGUI5_6>().teamBScore)
 					pointA += 1;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamAScore > ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamBScore)
+				if (point.GetComponent<SGUI5_6>().teamAScore > point.GetComponent<SGUI5_6>().teamBScore)
 					pointB += 0;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamAScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamBScore)
+				if (point.GetComponent<SGUI5_6>().teamAScore < point.GetComponent<SGUI5_6>().teamBScore)
 					pointB += 3;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamAScore == ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamBScore)
+				if (point.GetComponent<SGUI5_6>().teamAScore == point.GetComponent<SGUI5_6>().teamBScore)
 					pointB += 1;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamCScore > ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamDScore)
+				if (point.GetComponent<SGUI5_6>().teamCScore > point.GetComponent<SGUI5_6>().teamDScore)
 					pointC += 3;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamCScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamDScore)
+				if (point.GetComponent<SGUI5_6>().teamCScore < point.GetComponent<SGUI5_6>().teamDScore)
 					pointC += 0;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamCScore == ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamDScore)
+				if (point.GetComponent<SGUI5_6>().teamCScore == point.GetComponent<SGUI5_6>().teamDScore)
 					pointC += 1;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamCScore > ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamDScore)
+				if (point.GetComponent<SGUI5_6>().teamCScore > point.GetComponent<SGUI5_6>().teamDScore)
 					pointD += 0;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamCScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamDScore)
+				if (point.GetComponent<SGUI5_6>().teamCScore < point.GetComponent<SGUI5_6>().teamDScore)
 					pointD += 3;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamCScore == ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamDScore)
+				if (point.GetComponent<SGUI5_6>().teamCScore == point.GetComponent<SGUI5_6>().teamDScore)
 					pointD += 1;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamEScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamFScore)
+				if (point.GetComponent<SGUI5_6>().teamEScore < point.GetComponent<SGUI5_6>().teamFScore)
 					pointE += 0;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamEScore > ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamFScore)
+				if (point.GetComponent<SGUI5_6>().teamEScore > point.GetComponent<SGUI5_6>().teamFScore)
 					pointE += 3;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamEScore == ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamFScore)
+				if (point.GetComponent<SGUI5_6>().teamEScore == point.GetComponent<SGUI5_6>().teamFScore)
 					pointE += 1;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamEScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamFScore)
+				if (point.GetComponent<SGUI5_6>().teamEScore < point.GetComponent<SGUI5_6>().teamFScore)
 					pointF += 3;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamEScore > ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamFScore)
+				if (point.GetComponent<SGUI5_6>().teamEScore > point.GetComponent<SGUI5_6>().teamFScore)
 					pointF += 0;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamEScore == ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamFScore)
+				if (point.GetComponent<SGUI5_6>().teamEScore == point.GetComponent<SGUI5_6>().teamFScore)
 					pointF += 1;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamGScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamHScore)
+				if (point.GetComponent<SGUI5_6>().teamGScore < point.GetComponent<SGUI5_6>().teamHScore)
 					pointG += 0;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamGScore > ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamHScore)
+				if (point.GetComponent<SGUI5_6>().teamGScore > point.GetComponent<SGUI5_6>().teamHScore)
 					pointG += 3;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamGScore == ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamHScore)
+				if (point.GetComponent<SGUI5_6>().teamGScore == point.GetComponent<SGUI5_6>().teamHScore)
 					pointG += 1;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamGScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamHScore)
+				if (point.GetComponent<SGUI5_6>().teamGScore < point.GetComponent<SGUI5_6>().teamHScore)
 					pointH += 3;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamGScore > ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamHScore)
+				if (point.GetComponent<SGUI5_6>().teamGScore > point.GetComponent<SGUI5_6>().teamHScore)
 					pointH += 0;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamGScore == ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamHScore)
+				if (point.GetComponent<SGUI5_6>().teamGScore == point.GetComponent<SGUI5_6>().teamHScore)
 					pointH += 1;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamIScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamJScore)
+				if (point.GetComponent<SGUI5_6>().teamIScore < point.GetComponent<SGUI5_6>().teamJScore)
 					pointI += 0;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamIScore > ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamJScore)
+				if (point.GetComponent<SGUI5_6>().teamIScore > point.GetComponent<SGUI5_6>().teamJScore)
 					pointI += 3;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamIScore == ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamJScore)
+				if (point.GetComponent<SGUI5_6>().teamIScore == point.GetComponent<SGUI5_6>().teamJScore)
 					pointI += 1;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamIScore < ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamJScore)
+				if (point.GetComponent<SGUI5_6>().teamIScore < point.GetComponent<SGUI5_6>().teamJScore)
 					pointJ += 3;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamIScore > ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamJScore)
+				if (point.GetComponent<SGUI5_6>().teamIScore > point.GetComponent<SGUI5_6>().teamJScore)
 					pointJ += 0;
-				if (((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamIScore == ((SGUI5_6)(point.GetComponent(typeof(SGUI5_6)))).teamJScore)
+				if (point.GetComponent<SGUI5_6>().teamIScore == point.GetComponent<SGUI5_6>().teamJScore)
 					pointJ += 1;
 			}
 		}

@@ -48,7 +48,7 @@ public class SGUI : MonoBehaviour
 	/// </summary>
 	public virtual void OnGUI()
 	{
-		if (gSkin) GUI.skin = gSkin as GUISkin;
+		if (gSkin) GUI.skin = gSkin;
 		var scoreString = " ";
 		// Pads scores under 10 to two digits, so 7 becomes "07" and 12 stays "12".
 		if (teamAScore < 10)

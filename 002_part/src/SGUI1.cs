@@ -76,7 +76,7 @@ public class SGUI1 : MonoBehaviour
 	/// </summary>
 	public virtual void OnGUI()
 	{
-		if (gSkin) GUI.skin = gSkin as GUISkin;
+		if (gSkin) GUI.skin = gSkin;
 		var scoreString = " ";
 		// Scores below 10 get a leading zero; at 100 or more the text simply widens.
 		if (teamAScore < 10)

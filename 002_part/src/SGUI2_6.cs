@@ -95,14 +95,14 @@ public void OnGUI () {
 	if (Event.current.type == EventType.Repaint) timer = (timer + Time.deltaTime);
 	// An empty-text button serves as the clock's background. Its x offset is measured from the
 	// screen width, so it stays 110 px in from the right edge at any resolution.
-	GUI.Button(new Rect(((float) Screen.width) - 110f, 20f, 80f, 30f), string.Empty, "button");
+	GUI.Button(new Rect(Screen.width - 110f, 20f, 80f, 30f), string.Empty, "button");
 	
 	// Seconds are timer minus whole minutes, floored. At 75.4 this gives minutes 1 and seconds 15,
 	// shown as "01:15". Below 10 seconds the other branch pads a zero, so 65.2 shows as "01:05".
 	if (Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f) >= 10f) {
-		GUI.Label(new Rect(((float) Screen.width) - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+		GUI.Label(new Rect(Screen.width - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 	} else {
-		GUI.Label(new Rect(((float) Screen.width) - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+		GUI.Label(new Rect(Screen.width - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 	}
 }
 

@@ -94,14 +94,14 @@ public void OnGUI () {
 	if (Event.current.type == EventType.Repaint) timer = (timer + Time.deltaTime);
 	// This empty button is only a backdrop. Its rectangle is offset from Screen.width to stay
 	// pinned to the right.
-	GUI.Button(new Rect(((float) Screen.width) - 110f, 20f, 80f, 30f), string.Empty, "button");
+	GUI.Button(new Rect(Screen.width - 110f, 20f, 80f, 30f), string.Empty, "button");
 	
 	// At 125.7 seconds this gives minutes 2 and seconds 5. That takes the padded branch and shows
 	// "02:05", while 130 shows "02:10".
 	if (Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f) >= 10f) {
-		GUI.Label(new Rect(((float) Screen.width) - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+		GUI.Label(new Rect(Screen.width - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 	} else {
-		GUI.Label(new Rect(((float) Screen.width) - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+		GUI.Label(new Rect(Screen.width - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 	}
 }
 

@@ -93,14 +93,14 @@ public void OnGUI () {
 	// The timer accumulates elapsed time inside OnGUI and only increases.
 	if (Event.current.type == EventType.Repaint) timer = (timer + Time.deltaTime);
 	// The blank button draws the frame behind the clock text, 110 px in from the right edge.
-	GUI.Button(new Rect(((float) Screen.width) - 110f, 20f, 80f, 30f), string.Empty, "button");
+	GUI.Button(new Rect(Screen.width - 110f, 20f, 80f, 30f), string.Empty, "button");
 	
 	// The seconds part is timer mod 60, floored. For example, 9.9 gives "00:09" through the padded
 	// branch, and 61 gives "01:01".
 	if (Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f) >= 10f) {
-		GUI.Label(new Rect(((float) Screen.width) - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+		GUI.Label(new Rect(Screen.width - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 	} else {
-		GUI.Label(new Rect(((float) Screen.width) - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+		GUI.Label(new Rect(Screen.width - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 	}
 }
 

@@ -93,14 +93,14 @@ public void OnGUI () {
 	if (Event.current.type == EventType.Repaint) timer = (timer + Time.deltaTime);
 	// This textless button forms the clock's background box, positioned relative to the screen
 	// width.
-	GUI.Button(new Rect(((float) Screen.width) - 110f, 20f, 80f, 30f), string.Empty, "button");
+	GUI.Button(new Rect(Screen.width - 110f, 20f, 80f, 30f), string.Empty, "button");
 	
 	// The seconds check picks the padding. At 59.5 the clock shows "00:59", and at 183 it shows
 	// "03:03".
 	if (Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f) >= 10f) {
-		GUI.Label(new Rect(((float) Screen.width) - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+		GUI.Label(new Rect(Screen.width - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 	} else {
-		GUI.Label(new Rect(((float) Screen.width) - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+		GUI.Label(new Rect(Screen.width - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 	}
 }
 

@@ -92,14 +92,14 @@ public void OnGUI () {
 	// The timer only grows, adding Time.deltaTime per Repaint call.
 	if (Event.current.type == EventType.Repaint) timer = (timer + Time.deltaTime);
 	// The empty button acts as a backdrop for the clock, placed 110 px in from the right edge.
-	GUI.Button(new Rect(((float) Screen.width) - 110f, 20f, 80f, 30f), string.Empty, "button");
+	GUI.Button(new Rect(Screen.width - 110f, 20f, 80f, 30f), string.Empty, "button");
 	
 	// Whole minutes are floor(timer/60), and seconds are the floored remainder. At 150.2 this
 	// gives 2 and 30, shown as "02:30". At 7 it gives "00:07".
 	if (Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f) >= 10f) {
-		GUI.Label(new Rect(((float) Screen.width) - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+		GUI.Label(new Rect(Screen.width - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 	} else {
-		GUI.Label(new Rect(((float) Screen.width) - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+		GUI.Label(new Rect(Screen.width - 105f, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 	}
 }
 

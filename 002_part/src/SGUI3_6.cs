@@ -113,13 +113,13 @@ public class SGUI3_6 : MonoBehaviour
 		// OnGUI can run several times per frame (layout and repaint passes), so the timer advances
 		// on the repaint pass alone, once per frame.
 		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
-		GUI.Button(new Rect((float)(Screen.width - 110), 20f, 80f, 30f), string.Empty, "button");
+		GUI.Button(new Rect(Screen.width - 110, 20f, 80f, 30f), string.Empty, "button");
 		// Seconds are timer minus whole minutes times 60; for timer 75.4 that is 75.4 - 60 = 15.4,
 		// floored to 15, giving "01:15".
 		if (Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f) < 10f)
-			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+			GUI.Label(new Rect(Screen.width - 105, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 		else
-			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+			GUI.Label(new Rect(Screen.width - 105, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 	}
 
 	/// <summary>

@@ -113,13 +113,13 @@ public class SGUI4 : MonoBehaviour
 		// The timer is advanced inside OnGUI, which can be called more than once per frame, so it
 		// advances on the Repaint event alone.
 		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
-		GUI.Button(new Rect((float)(Screen.width - 110), 20f, 80f, 30f), string.Empty, "button");
+		GUI.Button(new Rect(Screen.width - 110, 20f, 80f, 30f), string.Empty, "button");
 		// For timer 125.7: minutes floor(2.095) = 2, seconds floor(125.7 - 120) = 5, shown as
 		// "02:05".
 		if (Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f) < 10f)
-			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+			GUI.Label(new Rect(Screen.width - 105, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 		else
-			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+			GUI.Label(new Rect(Screen.width - 105, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 	}
 
 	public virtual void Main()

@@ -114,13 +114,13 @@ public class SGUI4_2 : MonoBehaviour
 		// Elapsed time grows by Time.deltaTime on the Repaint call alone, of several OnGUI calls
 		// per frame.
 		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
-		GUI.Button(new Rect((float)(Screen.width - 110), 20f, 80f, 30f), string.Empty, "button");
+		GUI.Button(new Rect(Screen.width - 110, 20f, 80f, 30f), string.Empty, "button");
 		// Example: timer 59.9 gives minutes 0 and seconds 59, so "00:59"; at 60.0 it becomes
 		// "01:00".
 		if (Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f) < 10f)
-			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+			GUI.Label(new Rect(Screen.width - 105, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 		else
-			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+			GUI.Label(new Rect(Screen.width - 105, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 	}
 
 	public virtual void Main()

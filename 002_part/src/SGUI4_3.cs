@@ -113,13 +113,13 @@ public class SGUI4_3 : MonoBehaviour
 			text = text + teamBScore;
 		// Accumulated on the Repaint call alone, of the OnGUI calls in a frame.
 		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
-		GUI.Button(new Rect((float)(Screen.width - 110), 20f, 80f, 30f), string.Empty, "button");
+		GUI.Button(new Rect(Screen.width - 110, 20f, 80f, 30f), string.Empty, "button");
 		// Seconds within the minute: for timer 8.3 this floors to 8, under 10, so the padded
 		// "00:08" form is used.
 		if (Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f) < 10f)
-			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+			GUI.Label(new Rect(Screen.width - 105, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 		else
-			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+			GUI.Label(new Rect(Screen.width - 105, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 	}
 
 	public virtual void Main()

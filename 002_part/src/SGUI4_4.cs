@@ -116,12 +116,12 @@ public class SGUI4_4 : MonoBehaviour
 		if (Event.current.type == EventType.Repaint) timer += Time.deltaTime;
 		// An empty button drawn as the backdrop at the top-right, 110 px from the right edge,
 		// behind the clock label.
-		GUI.Button(new Rect((float)(Screen.width - 110), 20f, 80f, 30f), string.Empty, "button");
+		GUI.Button(new Rect(Screen.width - 110, 20f, 80f, 30f), string.Empty, "button");
 		// With timer 601.2, minutes are 10 and seconds 1, so this branch prints "010:01".
 		if (Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f) < 10f)
-			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+			GUI.Label(new Rect(Screen.width - 105, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":0" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 		else
-			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
+			GUI.Label(new Rect(Screen.width - 105, 20f, 100f, 35f), "0" + Mathf.Floor(timer / 60f) + ":" + Mathf.Floor(timer - Mathf.Floor(timer / 60f) * 60f), "label");
 	}
 
 	public virtual void Main()

@@ -101,16 +101,16 @@ public class SGUI7_6 : MonoBehaviour
 		// Unity can call OnGUI several times per frame, once for each GUI event, and the Repaint
 		// call alone adds deltaTime to the clock.
 		if (Event.current.type == EventType.Repaint) this.timer = this.timer + Time.deltaTime;
-		GUI.Button(new Rect((float)(Screen.width - 110), 20f, 80f, 30f), string.Empty, "button");
+		GUI.Button(new Rect(Screen.width - 110, 20f, 80f, 30f), string.Empty, "button");
 		// Seconds are the timer minus its whole minutes. For example, 75.4 gives 15 and the label
 		// reads "01:15", while 65.2 gives 5 and takes the ":0" branch, reading "01:05".
 		if (Mathf.Floor(this.timer - Mathf.Floor(this.timer / 60f) * 60f) >= 10f)
 		{
-			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(this.timer / 60f) + ":" + Mathf.Floor(this.timer - Mathf.Floor(this.timer / 60f) * 60f), "label");
+			GUI.Label(new Rect(Screen.width - 105, 20f, 100f, 35f), "0" + Mathf.Floor(this.timer / 60f) + ":" + Mathf.Floor(this.timer - Mathf.Floor(this.timer / 60f) * 60f), "label");
 		}
 		else
 		{
-			GUI.Label(new Rect((float)(Screen.width - 105), 20f, 100f, 35f), "0" + Mathf.Floor(this.timer / 60f) + ":0" + Mathf.Floor(this.timer - Mathf.Floor(this.timer / 60f) * 60f), "label");
+			GUI.Label(new Rect(Screen.width - 105, 20f, 100f, 35f), "0" + Mathf.Floor(this.timer / 60f) + ":0" + Mathf.Floor(this.timer - Mathf.Floor(this.timer / 60f) * 60f), "label");
 		}
 	}
 

@@ -115,7 +115,7 @@ public class SoccerTeam1 : MonoBehaviour {
 	
 	public virtual void Awake() {
 		// An object tagged SoccerBall must exist before Awake, or this line throws.
-		soccerBall = ((GameObject.FindWithTag("SoccerBall")).transform as Transform);
+		soccerBall = GameObject.FindWithTag("SoccerBall").transform;
 		isAttacking = false;
 		isDefending = true;
 		prepareForKickOff = true;
@@ -123,11 +123,11 @@ public class SoccerTeam1 : MonoBehaviour {
 		// The red team starts with the ball. Each team finds its opponent by the other tag, so
 		// both tags must be present.
 		if (transform.tag == "RedTeam") {
-			opponentTeam = ((GameObject.FindWithTag("BlueTeam")).transform as Transform);
+			opponentTeam = GameObject.FindWithTag("BlueTeam").transform;
 			hasTheBall = true;
 		}
 		else
-		opponentTeam = ((GameObject.FindWithTag("RedTeam")).transform as Transform);
+		opponentTeam = GameObject.FindWithTag("RedTeam").transform;
 		findClosestToBall();
 		// The player nearest the ball starts in control. For a human team it receives the input
 		// controller here.

@@ -360,7 +360,6 @@ public class ThirdPersonController1 : MonoBehaviour {
     /// </summary>
     public void player1()
     {
-			bool oui = true;
 			float dist = Vector3.Distance(playerA[0].transform.position, soccerBall.transform.position);
 
 			// Possession rule: a distance below 8 grants the ball, and a distance above 8 (checked
@@ -373,7 +372,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 
 			// Fire2 passes toward targetGoal and Fire4 kicks. Both act only if this object is also
 			// the BallBehavior owner, because pass and kick check myOwner themselves.
-			if(playerA[0].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[0].GetComponent<ThirdPersonController1>().hastheball == true){
 				if (Input.GetAxis("Fire2") != 0)
 				{
 					GetComponent<AudioSource>().Play();
@@ -408,7 +407,6 @@ public class ThirdPersonController1 : MonoBehaviour {
 
     public void player2()
     {
-			bool oui = true;
 			// distance entre le joueur et la balle
 			float dist = Vector3.Distance(playerA[1].transform.position, soccerBall.transform.position);
 
@@ -419,7 +417,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 				}
 
 
-			if(playerA[1].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[1].GetComponent<ThirdPersonController1>().hastheball == true){
 				if (Input.GetAxis("Fire2") != 0)
 				{
 					GetComponent<AudioSource>().Play();
@@ -456,7 +454,6 @@ public class ThirdPersonController1 : MonoBehaviour {
 
     public void player3()
     {
-			bool oui = true;
 			// distance entre le joueur et la balle
 			float dist = Vector3.Distance(playerA[2].transform.position, soccerBall.transform.position);
 
@@ -466,7 +463,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 					playerA[2].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
-			if(playerA[2].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[2].GetComponent<ThirdPersonController1>().hastheball == true){
 				if (Input.GetAxis("Fire2") != 0)
 				{
 					GetComponent<AudioSource>().Play();
@@ -501,7 +498,6 @@ public class ThirdPersonController1 : MonoBehaviour {
 
     public void player4()
     {
-			bool oui = true;
 			// distance entre le joueur et la balle
 			float dist = Vector3.Distance(playerA[3].transform.position, soccerBall.transform.position);
 
@@ -511,7 +507,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 					playerA[3].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
-			if(playerA[3].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[3].GetComponent<ThirdPersonController1>().hastheball == true){
 				if (Input.GetAxis("Fire2") != 0)
 				{
 					GetComponent<AudioSource>().Play();
@@ -548,7 +544,6 @@ public class ThirdPersonController1 : MonoBehaviour {
     {
 			
 
-			bool oui = true;
 			// distance entre le joueur et la balle
 			float dist = Vector3.Distance(playerA[4].transform.position, soccerBall.transform.position);
 
@@ -558,7 +553,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 					playerA[4].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
-			if(playerA[4].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[4].GetComponent<ThirdPersonController1>().hastheball == true){
 				// This copy passes and kicks without playing the AudioSource, unlike the other
 				// nine.
 				if (Input.GetAxis("Fire2") != 0)
@@ -580,7 +575,6 @@ public class ThirdPersonController1 : MonoBehaviour {
 
     public void player6()
     {
-			bool oui = true;
 			// distance entre le joueur et la balle
 			float dist = Vector3.Distance(playerA[5].transform.position, soccerBall.transform.position);
 
@@ -590,7 +584,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 					playerA[5].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
-			if(playerA[5].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[5].GetComponent<ThirdPersonController1>().hastheball == true){
 				if (Input.GetAxis("Fire2") != 0)
 				{
 					GetComponent<AudioSource>().Play();
@@ -625,7 +619,6 @@ public class ThirdPersonController1 : MonoBehaviour {
 
     public void player7()
     {
-			bool oui = true;
 			// distance entre le joueur et la balle
 			float dist = Vector3.Distance(playerA[6].transform.position, soccerBall.transform.position);
 
@@ -635,7 +628,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 					playerA[6].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
-			if(playerA[6].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[6].GetComponent<ThirdPersonController1>().hastheball == true){
 				if (Input.GetAxis("Fire2") != 0)
 				{
 					GetComponent<AudioSource>().Play();
@@ -670,7 +663,6 @@ public class ThirdPersonController1 : MonoBehaviour {
 
     public void player8()
     {
-			bool oui = true;
 			// distance entre le joueur et la balle
 			float dist = Vector3.Distance(playerA[7].transform.position, soccerBall.transform.position);
 
@@ -681,7 +673,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 				}
 			
 
-			if(playerA[7].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[7].GetComponent<ThirdPersonController1>().hastheball == true){
 				if (Input.GetAxis("Fire2") != 0)
 				{
 					GetComponent<AudioSource>().Play();
@@ -707,7 +699,6 @@ public class ThirdPersonController1 : MonoBehaviour {
 
     public void player9()
     {
-			bool oui = true;
 			// distance entre le joueur et la balle
 			float dist = Vector3.Distance(playerA[8].transform.position, soccerBall.transform.position);
 
@@ -717,7 +708,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 					playerA[8].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
-			if(playerA[8].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[8].GetComponent<ThirdPersonController1>().hastheball == true){
 				if (Input.GetAxis("Fire2") != 0)
 				{
 					GetComponent<AudioSource>().Play();
@@ -754,7 +745,6 @@ public class ThirdPersonController1 : MonoBehaviour {
 
     public void player10()
     {
-			bool oui = true;
 			// distance entre le joueur et la balle
 			float dist = Vector3.Distance(playerA[9].transform.position, soccerBall.transform.position);
 
@@ -764,7 +754,7 @@ public class ThirdPersonController1 : MonoBehaviour {
 					playerA[9].GetComponent<ThirdPersonController1>().rotateSpeed = 500.0f;
 				}
 
-			if(playerA[9].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[9].GetComponent<ThirdPersonController1>().hastheball == true){
 				if (Input.GetAxis("Fire2") != 0)
 				{
 					GetComponent<AudioSource>().Play();
@@ -800,7 +790,6 @@ public class ThirdPersonController1 : MonoBehaviour {
     /// </summary>
     public void attaquer()
     {
-			bool oui= true;
 			// FindWithTag returns the first matching object, so only one BlueTeam aiplayer is
 			// consulted for the whole opposing side.
 			GameObject TeamB = GameObject.FindWithTag("BlueTeam");
@@ -810,47 +799,47 @@ public class ThirdPersonController1 : MonoBehaviour {
 				playerA[0].GetComponent<ThirdPersonController1>().agent1.speed = 3.5f;
 			}
 
-			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == oui){
+			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == true){
 				playerA[1].GetComponent<ThirdPersonController1>().agent2.SetDestination(target2.position);
 				playerA[1].GetComponent<ThirdPersonController1>().agent2.speed = 3.5f;
 			}
 
-			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == oui){
+			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == true){
 				playerA[2].GetComponent<ThirdPersonController1>().agent3.SetDestination(target3.position);
 				playerA[2].GetComponent<ThirdPersonController1>().agent3.speed = 3.5f;
 			}
 
-			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == oui){
+			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == true){
 				playerA[3].GetComponent<ThirdPersonController1>().agent4.SetDestination(target4.position);
 				playerA[3].GetComponent<ThirdPersonController1>().agent4.speed = 3.5f;
 			}
 
-			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == oui){
+			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == true){
 				playerA[4].GetComponent<ThirdPersonController1>().agent5.SetDestination(target5.position);
 				playerA[4].GetComponent<ThirdPersonController1>().agent5.speed = 3.5f;
 			}
 
-			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == oui){
+			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == true){
 				playerA[5].GetComponent<ThirdPersonController1>().agent6.SetDestination(target6.position);
 				playerA[5].GetComponent<ThirdPersonController1>().agent6.speed = 3.5f;
 			}
 
-			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == oui){
+			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == true){
 				playerA[6].GetComponent<ThirdPersonController1>().agent7.SetDestination(target7.position);
 				playerA[6].GetComponent<ThirdPersonController1>().agent7.speed = 3.5f;
 			}
 
-			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == oui){
+			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == true){
 				playerA[7].GetComponent<ThirdPersonController1>().agent8.SetDestination(target8.position);
 				playerA[7].GetComponent<ThirdPersonController1>().agent8.speed = 3.5f;
 			}
 
-			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == oui){
+			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == true){
 				playerA[8].GetComponent<ThirdPersonController1>().agent9.SetDestination(target9.position);
 				playerA[8].GetComponent<ThirdPersonController1>().agent9.speed = 3.5f;
 			}
 
-			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == oui){
+			if(TeamB.GetComponent<aiplayer>().hastheball == false && hastheball == true){
 				playerA[9].GetComponent<ThirdPersonController1>().agent10.SetDestination(target10.position);
 				playerA[9].GetComponent<ThirdPersonController1>().agent10.speed = 3.5f;
 				}
@@ -858,34 +847,34 @@ public class ThirdPersonController1 : MonoBehaviour {
 
 
 			// arreter certains joueur pendant les attaques
-			if(playerA[0].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[0].GetComponent<ThirdPersonController1>().hastheball == true){
 				playerA[0].GetComponent<ThirdPersonController1>().agent1.speed = 0;
 			}
-			if(playerA[1].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[1].GetComponent<ThirdPersonController1>().hastheball == true){
 				playerA[1].GetComponent<ThirdPersonController1>().agent2.speed = 0;
 			}
-			if(playerA[2].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[2].GetComponent<ThirdPersonController1>().hastheball == true){
 				playerA[2].GetComponent<ThirdPersonController1>().agent3.speed = 0;
 			}
-			if(playerA[3].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[3].GetComponent<ThirdPersonController1>().hastheball == true){
 				playerA[3].GetComponent<ThirdPersonController1>().agent4.speed = 0;
 			}
-			if(playerA[4].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[4].GetComponent<ThirdPersonController1>().hastheball == true){
 				playerA[4].GetComponent<ThirdPersonController1>().agent5.speed = 0;
 			}
-			if(playerA[5].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[5].GetComponent<ThirdPersonController1>().hastheball == true){
 				playerA[5].GetComponent<ThirdPersonController1>().agent6.speed = 0;
 			}
-			if(playerA[6].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[6].GetComponent<ThirdPersonController1>().hastheball == true){
 				playerA[6].GetComponent<ThirdPersonController1>().agent7.speed = 0;
 			}
-			if(playerA[7].GetComponent<ThirdPersonController1>().hastheball == oui){
+			if(playerA[7].GetComponent<ThirdPersonController1>().hastheball == true){
 				playerA[7].GetComponent<ThirdPersonController1>().agent8.speed = 0;
 			}
-				if(playerA[8].GetComponent<ThirdPersonController1>().hastheball == oui){
+				if(playerA[8].GetComponent<ThirdPersonController1>().hastheball == true){
 					playerA[8].GetComponent<ThirdPersonController1>().agent9.speed = 0;
 				}
-				if(playerA[9].GetComponent<ThirdPersonController1>().hastheball == oui){
+				if(playerA[9].GetComponent<ThirdPersonController1>().hastheball == true){
 					playerA[9].GetComponent<ThirdPersonController1>().agent10.speed = 0;
 				}
 			
@@ -900,10 +889,9 @@ public class ThirdPersonController1 : MonoBehaviour {
 	/// </summary>
 	public void defendre()
 	{
-			bool oui = true;
 			GameObject TeamB = GameObject.FindWithTag("BlueTeam");
 
-			if(TeamB.GetComponent<aiplayer>().hastheball == oui && hastheball == false){
+			if(TeamB.GetComponent<aiplayer>().hastheball == true && hastheball == false){
 					playerA[0].GetComponent<ThirdPersonController1>().agent1.SetDestination(target11.position);
 					playerA[0].GetComponent<ThirdPersonController1>().agent1.speed = 9.5f;
 					playerA[1].GetComponent<ThirdPersonController1>().agent2.SetDestination(target12.position);

@@ -29,12 +29,11 @@
 		/// Its click result is ignored, so it only displays the texture.
 		/// </summary>
 		void OnGUI () { 
-        bool _true = true;
         
-        if(but == _true){
+        if(but == true){
         GUI.Button(new Rect(500,200,400,400),btnTexture);
         }
-        if(but2 == _true){
+        if(but2 == true){
         GUI.Button(new Rect(500,200,400,400),btnTexture);
         }
         

@@ -25,10 +25,9 @@ public class goalTrigger2 : MonoBehaviour
 
 	public virtual void  OnGUI()
 	{
-		bool shown = true;
 		// Both flags draw the same 400x400 image at (500, 200); the click result is ignored.
-		if (but == shown) GUI.Button(new Rect((float) 500, (float) 200, (float) 400, (float) 400), btnTexture);
-		if (but2 == shown) GUI.Button(new Rect((float) 500, (float) 200, (float) 400, (float) 400), btnTexture);
+		if (but == true) GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
+		if (but2 == true) GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
 	}
 
 	/// <summary>

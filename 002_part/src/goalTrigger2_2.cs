@@ -31,11 +31,10 @@ public class goalTrigger2_2 : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		bool s = true;
 		// The click result is ignored, so this only shows the texture in a fixed 400 by 400 pixel
 		// area.
-		if (but == s) GUI.Button(new Rect((float)500, (float)200, (float)400, (float)400), btnTexture);
-		if (but2 == s) GUI.Button(new Rect((float)500, (float)200, (float)400, (float)400), btnTexture);
+		if (but == true) GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
+		if (but2 == true) GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
 	}
 
 	/// <summary>
@@ -49,7 +48,7 @@ public class goalTrigger2_2 : MonoBehaviour
 			if (goalTeam == "TeamA")
 			{
 				but = true;
-				yield return new WaitForSeconds((float)1);
+				yield return new WaitForSeconds(1);
 				but = false;
 				Camera.main.GetComponent<SGUI2_2>().teamAScore = Camera.main.GetComponent<SGUI2_2>().teamAScore + 1;
 				teamA.GetComponent<SoccerTeam>().hasTheBall = true;
@@ -58,7 +57,7 @@ public class goalTrigger2_2 : MonoBehaviour
 			else
 			{
 				but2 = true;
-				yield return new WaitForSeconds((float)1);
+				yield return new WaitForSeconds(1);
 				but2 = false;
 				Camera.main.GetComponent<SGUI2_2>().teamBScore = Camera.main.GetComponent<SGUI2_2>().teamBScore + 1;
 				teamA.GetComponent<SoccerTeam>().hasTheBall = false;

@@ -29,9 +29,8 @@ public class goalTrigger2_3 : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		bool s = true;
-		if (but == s) GUI.Button(new Rect((float)500, (float)200, (float)400, (float)400), btnTexture);
-		if (but2 == s) GUI.Button(new Rect((float)500, (float)200, (float)400, (float)400), btnTexture);
+		if (but == true) GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
+		if (but2 == true) GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
 	}
 
 	/// <summary>

@@ -29,10 +29,9 @@ public class goalTrigger2_5 : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		bool s = true;
 		// Both flags draw the same texture in the same spot.
-		if (but == s) GUI.Button(new Rect((float)500, (float)200, (float)400, (float)400), btnTexture);
-		if (but2 == s) GUI.Button(new Rect((float)500, (float)200, (float)400, (float)400), btnTexture);
+		if (but == true) GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
+		if (but2 == true) GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
 	}
 
 	/// <summary>

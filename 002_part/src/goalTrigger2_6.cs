@@ -31,10 +31,9 @@ public class goalTrigger2_6 : MonoBehaviour
     {
         // Both flags draw the same 400x400 texture button at (500, 200); the click result is not
         // read.
-        bool s = true;
-        if(but == s)
+        if(but == true)
             GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
-        if(but2 == s)
+        if(but2 == true)
             GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
     }
 

@@ -29,10 +29,9 @@ public class goalTrigger3 : MonoBehaviour
     public virtual void OnGUI()
     {
         // but and but2 show the same texture in the same rectangle, so only the timing differs.
-        bool s = true;
-        if(but == s)
+        if(but == true)
             GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
-        if(but2 == s)
+        if(but2 == true)
             GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
     }
 

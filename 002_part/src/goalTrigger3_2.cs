@@ -29,10 +29,9 @@ public class goalTrigger3_2 : MonoBehaviour
     public virtual void OnGUI()
     {
         // Either flag draws one 400x400 button at (500, 200); its return value is discarded.
-        bool s = true;
-        if(but == s)
+        if(but == true)
             GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
-        if(but2 == s)
+        if(but2 == true)
             GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
     }
 

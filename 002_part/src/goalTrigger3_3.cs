@@ -30,10 +30,9 @@ public class goalTrigger3_3 : MonoBehaviour
     public virtual void OnGUI()
     {
         // Both flags share one 400x400 button at (500, 200); clicks are ignored.
-        bool s = true;
-        if(but == s)
+        if(but == true)
             GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
-        if(but2 == s)
+        if(but2 == true)
             GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
     }
 

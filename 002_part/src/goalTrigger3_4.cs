@@ -22,11 +22,10 @@ using System.Collections;
 
 	public void OnGUI()
 	{
-		bool u = true;
 		// Drawn only while the 0.4 s pause runs. The click result is ignored, so it acts as a
 		// fixed 400x400 pixel picture, and both flags use the same spot.
-		if (but == u) GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
-		if (but2 == u) GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
+		if (but == true) GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
+		if (but2 == true) GUI.Button(new Rect(500, 200, 400, 400), btnTexture);
 	}
 
 	/// <summary>

@@ -25,7 +25,7 @@ public class intro : MonoBehaviour
     /// </summary>
     public virtual void OnGUI()
     {
-        if (GUI.Button(new Rect((float) 300, (float) 100, (float) 800, (float) 800), btnTexture))
+        if (GUI.Button(new Rect(300, 100, 800, 800), btnTexture))
             Application.LoadLevel(1);
     }
 
@@ -35,7 +35,7 @@ public class intro : MonoBehaviour
     /// </summary>
     public virtual IEnumerator routine()
     {
-        yield return new WaitForSeconds((float) 40);
+        yield return new WaitForSeconds(40);
         Application.LoadLevel(1);
     }
 

@@ -22,44 +22,32 @@ public class limit : MonoBehaviour
         // Only the offending axis is replaced: x 50 becomes 45 while y and z keep their values.
         if (!(transform.position.x <= 45))
         {
-            int maxX = 45;
             // Transform.position returns a copy, so the component is changed on the copy and
             // written back whole.
             Vector3 maxXPosition = transform.position;
-            float newMaxX;
-            maxXPosition.x = newMaxX = maxX;
-            Vector3 clampedMaxX;
-            transform.position = clampedMaxX = maxXPosition;
+            maxXPosition.x = 45;
+            transform.position = maxXPosition;
         }
 
         if (!(transform.position.x >= -10))
         {
-            int minX = -10;
             Vector3 minXPosition = transform.position;
-            float newMinX;
-            minXPosition.x = newMinX = minX;
-            Vector3 clampedMinX;
-            transform.position = clampedMinX = minXPosition;
+            minXPosition.x = -10;
+            transform.position = minXPosition;
         }
 
         if (!(transform.position.z <= 30))
         {
-            int maxZ = 30;
             Vector3 maxZPosition = transform.position;
-            float newMaxZ;
-            maxZPosition.z = newMaxZ = maxZ;
-            Vector3 clampedMaxZ;
-            transform.position = clampedMaxZ = maxZPosition;
+            maxZPosition.z = 30;
+            transform.position = maxZPosition;
         }
 
         if (!(transform.position.z >= -30))
         {
-            int minZ = -30;
             Vector3 minZPosition = transform.position;
-            float newMinZ;
-            minZPosition.z = newMinZ = minZ;
-            Vector3 clampedMinZ;
-            transform.position = clampedMinZ = minZPosition;
+            minZPosition.z = -30;
+            transform.position = minZPosition;
         }
     }
 

@@ -20,12 +20,11 @@ public class score : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool s = true;
 		teamA.text = scoreA.ToString();
 		teamB.text = scoreB.ToString();
 		// Started each frame; the first run sets tim five seconds in, starting the clock.
 		StartCoroutine(wait2());
-		if ((tim.Equals(s)))
+		if (tim)
 		{
 			timer += Time.deltaTime;
 		}
@@ -41,8 +40,7 @@ public class score : MonoBehaviour
 
 	public virtual System.Collections.IEnumerator wait()
 	{
-		bool s = true;
-		if ((but.Equals(s)))
+		if (but)
 		{
 			butGUI.active = true;
 			// Banner hides two seconds after but was set.

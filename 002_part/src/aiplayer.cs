@@ -164,7 +164,6 @@ public class aiplayer : MonoBehaviour {
         // The ten players are checked in array order, and any of them within 5 units of the ball
         // sets hastheball. A distance of exactly 5 counts as neither carrying nor free, so the
         // flag is left as it was. playerAi must hold at least 10 entries.
-        var action=true;
         //player1
         float d1=Vector3.Distance(balle.position,playerAi[0].transform.position);
         float d11=Vector3.Distance(balle.position,goalA.position);
@@ -232,7 +231,7 @@ public class aiplayer : MonoBehaviour {
             balle.transform.position=new Vector3(0,balle.transform.position.y,0)+new Vector3(playerAi[9].transform.position.x,0,playerAi[9].transform.position.z) + playerAi[9].transform.forward * 1.5f;
         }
         //shoot at the goal when close enough
-        if(hastheball==action && d11<50){
+        if(hastheball==true && d11<50){
             // The integer form of Random.Range excludes its upper bound. That gives a side spread
             // of -15..14, a lift of 0..9 and forward speed of 30..69.
             var goalx=UnityEngine.Random.Range(-15, 15);
@@ -241,7 +240,7 @@ public class aiplayer : MonoBehaviour {
             balle.GetComponent<Rigidbody>().GetComponent<BallBehavior>().GetComponent<Rigidbody>().velocity = transform.TransformDirection(goalx, nor, z);
         }
         //attrak
-        if(hastheball==action){
+        if(hastheball==true){
             playerAi[0].GetComponent<aiplayer>().agent1.SetDestination(attaq1.position);
             playerAi[1].GetComponent<aiplayer>().agent2.SetDestination(attaq2.position);
             playerAi[2].GetComponent<aiplayer>().agent3.SetDestination(attaq3.position);
@@ -259,7 +258,6 @@ public class aiplayer : MonoBehaviour {
     
     //mirror of player when it takes the ball(sides)
     public virtual void  passAIplayer1 (){
-        var action=true;
         float d1=Vector3.Distance(playerAi[0].transform.position,player1.position);
         // The teammate distance is the same value in all four of these opponent checks. Only the
         // opponent distance differs between them.
@@ -284,27 +282,26 @@ public class aiplayer : MonoBehaviour {
         float p2x=playerAi[2].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[2].transform.position.z-balle.transform.position.z;
         //pass aiplayer1
-        if(!(d1>=15) && !(d2>=40) && hastheball==action)
+        if(!(d1>=15) && !(d2>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d3>=15) && !(d4>=40) && hastheball==action)
+        if(!(d3>=15) && !(d4>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d5>=15) && !(d6>=40) && hastheball==action)
+        if(!(d5>=15) && !(d6>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d7>=15) && !(d8>=40) && hastheball==action)
+        if(!(d7>=15) && !(d8>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         // Opponents player2..player4 lead to a pass toward the second teammate. player1 and
         // player8..player10 lead to a pass toward the first teammate.
-        if(!(d9>=15) && !(d10>=40) && hastheball==action)
+        if(!(d9>=15) && !(d10>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d11>=15) && !(d12>=40) && hastheball==action)
+        if(!(d11>=15) && !(d12>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d13>=15) && !(d14>=40) && hastheball==action)
+        if(!(d13>=15) && !(d14>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
     }
     
     //pass aiplayer2
     public virtual void  passAIplayer2 (){
-        var action=true;
         float d1=Vector3.Distance(playerAi[1].transform.position,player1.position);
         float d2=Vector3.Distance(playerAi[1].transform.position,playerAi[0].transform.position);
         float d3=Vector3.Distance(playerAi[1].transform.position,player8.position);
@@ -324,19 +321,19 @@ public class aiplayer : MonoBehaviour {
         float p2x=playerAi[3].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[3].transform.position.z-balle.transform.position.z;
         //pass aiplayer2
-        if(!(d1>=15) && !(d2>=40) && hastheball==action)
+        if(!(d1>=15) && !(d2>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d3>=15) && !(d4>=40) && hastheball==action)
+        if(!(d3>=15) && !(d4>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d5>=15) && !(d6>=40) && hastheball==action)
+        if(!(d5>=15) && !(d6>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d7>=15) && !(d8>=40) && hastheball==action)
+        if(!(d7>=15) && !(d8>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d9>=15) && !(d10>=40) && hastheball==action)
+        if(!(d9>=15) && !(d10>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d11>=15) && !(d12>=40) && hastheball==action)
+        if(!(d11>=15) && !(d12>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d13>=15) && !(d14>=40) && hastheball==action)
+        if(!(d13>=15) && !(d14>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
     }
     
@@ -344,7 +341,6 @@ public class aiplayer : MonoBehaviour {
     /// Same pass rules seen from playerAi[2], with teammates playerAi[0] and playerAi[3].
     /// </summary>
     public virtual void  passAIplayer3 (){
-        var action=true;
         float d1=Vector3.Distance(playerAi[2].transform.position,player1.position);
         float d2=Vector3.Distance(playerAi[2].transform.position,playerAi[0].transform.position);
         float d3=Vector3.Distance(playerAi[2].transform.position,player8.position);
@@ -363,19 +359,19 @@ public class aiplayer : MonoBehaviour {
         float p1z=playerAi[0].transform.position.z-balle.transform.position.z;
         float p2x=playerAi[3].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[3].transform.position.z-balle.transform.position.z;
-        if(!(d1>=15) && !(d2>=40) && hastheball==action)
+        if(!(d1>=15) && !(d2>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d3>=15) && !(d4>=40) && hastheball==action)
+        if(!(d3>=15) && !(d4>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d5>=15) && !(d6>=40) && hastheball==action)
+        if(!(d5>=15) && !(d6>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d7>=15) && !(d8>=40) && hastheball==action)
+        if(!(d7>=15) && !(d8>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d9>=15) && !(d10>=40) && hastheball==action)
+        if(!(d9>=15) && !(d10>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d11>=15) && !(d12>=40) && hastheball==action)
+        if(!(d11>=15) && !(d12>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d13>=15) && !(d14>=40) && hastheball==action)
+        if(!(d13>=15) && !(d14>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
     }
     
@@ -383,7 +379,6 @@ public class aiplayer : MonoBehaviour {
     /// Same pass rules seen from playerAi[3], with teammates playerAi[0] and playerAi[4].
     /// </summary>
     public virtual void  passAIplayer4 (){
-        var action=true;
         float d1=Vector3.Distance(playerAi[3].transform.position,player1.position);
         float d2=Vector3.Distance(playerAi[3].transform.position,playerAi[0].transform.position);
         float d3=Vector3.Distance(playerAi[3].transform.position,player8.position);
@@ -402,19 +397,19 @@ public class aiplayer : MonoBehaviour {
         float p1z=playerAi[0].transform.position.z-balle.transform.position.z;
         float p2x=playerAi[4].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[4].transform.position.z-balle.transform.position.z;
-        if(!(d1>=15) && !(d2>=40) && hastheball==action)
+        if(!(d1>=15) && !(d2>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d3>=15) && !(d4>=40) && hastheball==action)
+        if(!(d3>=15) && !(d4>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d5>=15) && !(d6>=40) && hastheball==action)
+        if(!(d5>=15) && !(d6>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d7>=15) && !(d8>=40) && hastheball==action)
+        if(!(d7>=15) && !(d8>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d9>=15) && !(d10>=40) && hastheball==action)
+        if(!(d9>=15) && !(d10>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d11>=15) && !(d12>=40) && hastheball==action)
+        if(!(d11>=15) && !(d12>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d13>=15) && !(d14>=40) && hastheball==action)
+        if(!(d13>=15) && !(d14>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
     }
     
@@ -422,7 +417,6 @@ public class aiplayer : MonoBehaviour {
     /// Same pass rules seen from playerAi[4], with teammates playerAi[0] and playerAi[3].
     /// </summary>
     public virtual void  passAIplayer5 (){
-        var action=true;
         float d1=Vector3.Distance(playerAi[4].transform.position,player1.position);
         float d2=Vector3.Distance(playerAi[4].transform.position,playerAi[0].transform.position);
         float d3=Vector3.Distance(playerAi[4].transform.position,player8.position);
@@ -441,19 +435,19 @@ public class aiplayer : MonoBehaviour {
         float p1z=playerAi[0].transform.position.z-balle.transform.position.z;
         float p2x=playerAi[3].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[3].transform.position.z-balle.transform.position.z;
-        if(!(d1>=15) && !(d2>=40) && hastheball==action)
+        if(!(d1>=15) && !(d2>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d3>=15) && !(d4>=40) && hastheball==action)
+        if(!(d3>=15) && !(d4>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d5>=15) && !(d6>=40) && hastheball==action)
+        if(!(d5>=15) && !(d6>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d7>=15) && !(d8>=40) && hastheball==action)
+        if(!(d7>=15) && !(d8>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d9>=15) && !(d10>=40) && hastheball==action)
+        if(!(d9>=15) && !(d10>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d11>=15) && !(d12>=40) && hastheball==action)
+        if(!(d11>=15) && !(d12>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d13>=15) && !(d14>=40) && hastheball==action)
+        if(!(d13>=15) && !(d14>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
     }
     
@@ -461,7 +455,6 @@ public class aiplayer : MonoBehaviour {
     /// Same pass rules seen from playerAi[5], with teammates playerAi[0] and playerAi[2].
     /// </summary>
     public virtual void  passAIplayer6 (){
-        var action=true;
         float d1=Vector3.Distance(playerAi[5].transform.position,player1.position);
         float d2=Vector3.Distance(playerAi[5].transform.position,playerAi[0].transform.position);
         float d3=Vector3.Distance(playerAi[5].transform.position,player8.position);
@@ -480,23 +473,23 @@ public class aiplayer : MonoBehaviour {
         float p1z=playerAi[0].transform.position.z-balle.transform.position.z;
         float p2x=playerAi[2].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[2].transform.position.z-balle.transform.position.z;
-        if(!(d1>=15) && !(d2>=40) && hastheball==action)
+        if(!(d1>=15) && !(d2>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d3>=15) && !(d4>=40) && hastheball==action)
+        if(!(d3>=15) && !(d4>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d5>=15) && !(d6>=40) && hastheball==action)
+        if(!(d5>=15) && !(d6>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         // This branch alone also plays the AudioSource attached to this object, so that component
         // has to exist.
-        if(!(d7>=15) && !(d8>=40) && hastheball==action){
+        if(!(d7>=15) && !(d8>=40) && hastheball==true){
             GetComponent<AudioSource>().Play();
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
         }
-        if(!(d9>=15) && !(d10>=40) && hastheball==action)
+        if(!(d9>=15) && !(d10>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d11>=15) && !(d12>=40) && hastheball==action)
+        if(!(d11>=15) && !(d12>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d13>=15) && !(d14>=40) && hastheball==action)
+        if(!(d13>=15) && !(d14>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
     }
     
@@ -504,7 +497,6 @@ public class aiplayer : MonoBehaviour {
     /// Same pass rules seen from playerAi[6], with teammates playerAi[0] and playerAi[3].
     /// </summary>
     public virtual void  passAIplayer7 (){
-        var action=true;
         float d1=Vector3.Distance(playerAi[6].transform.position,player1.position);
         float d2=Vector3.Distance(playerAi[6].transform.position,playerAi[0].transform.position);
         float d3=Vector3.Distance(playerAi[6].transform.position,player8.position);
@@ -523,19 +515,19 @@ public class aiplayer : MonoBehaviour {
         float p1z=playerAi[0].transform.position.z-balle.transform.position.z;
         float p2x=playerAi[3].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[3].transform.position.z-balle.transform.position.z;
-        if(!(d1>=15) && !(d2>=40) && hastheball==action)
+        if(!(d1>=15) && !(d2>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d3>=15) && !(d4>=40) && hastheball==action)
+        if(!(d3>=15) && !(d4>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d5>=15) && !(d6>=40) && hastheball==action)
+        if(!(d5>=15) && !(d6>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d7>=15) && !(d8>=40) && hastheball==action)
+        if(!(d7>=15) && !(d8>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d9>=15) && !(d10>=40) && hastheball==action)
+        if(!(d9>=15) && !(d10>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d11>=15) && !(d12>=40) && hastheball==action)
+        if(!(d11>=15) && !(d12>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d13>=15) && !(d14>=40) && hastheball==action)
+        if(!(d13>=15) && !(d14>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
     }
     
@@ -543,7 +535,6 @@ public class aiplayer : MonoBehaviour {
     /// Pass rules with teammates playerAi[0] and playerAi[1].
     /// </summary>
     public virtual void  passAIplayer8 (){
-        var action=true;
         float d1=Vector3.Distance(playerAi[7].transform.position,player1.position);
         float d2=Vector3.Distance(playerAi[7].transform.position,playerAi[0].transform.position);
         float d3=Vector3.Distance(playerAi[7].transform.position,player8.position);
@@ -562,19 +553,19 @@ public class aiplayer : MonoBehaviour {
         float p1z=playerAi[0].transform.position.z-balle.transform.position.z;
         float p2x=playerAi[1].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[1].transform.position.z-balle.transform.position.z;
-        if(!(d1>=15) && !(d2>=40) && hastheball==action)
+        if(!(d1>=15) && !(d2>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d3>=15) && !(d4>=40) && hastheball==action)
+        if(!(d3>=15) && !(d4>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d5>=15) && !(d6>=40) && hastheball==action)
+        if(!(d5>=15) && !(d6>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d7>=15) && !(d8>=40) && hastheball==action)
+        if(!(d7>=15) && !(d8>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d9>=15) && !(d10>=40) && hastheball==action)
+        if(!(d9>=15) && !(d10>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d11>=15) && !(d12>=40) && hastheball==action)
+        if(!(d11>=15) && !(d12>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d13>=15) && !(d14>=40) && hastheball==action)
+        if(!(d13>=15) && !(d14>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
     }
     
@@ -582,7 +573,6 @@ public class aiplayer : MonoBehaviour {
     /// Same pass rules seen from playerAi[8], with teammates playerAi[0] and playerAi[3].
     /// </summary>
     public virtual void  passAIplayer9 (){
-        var action=true;
         float d1=Vector3.Distance(playerAi[8].transform.position,player1.position);
         float d2=Vector3.Distance(playerAi[8].transform.position,playerAi[0].transform.position);
         float d3=Vector3.Distance(playerAi[8].transform.position,player8.position);
@@ -601,19 +591,19 @@ public class aiplayer : MonoBehaviour {
         float p1z=playerAi[0].transform.position.z-balle.transform.position.z;
         float p2x=playerAi[3].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[3].transform.position.z-balle.transform.position.z;
-        if(!(d1>=15) && !(d2>=40) && hastheball==action)
+        if(!(d1>=15) && !(d2>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d3>=15) && !(d4>=40) && hastheball==action)
+        if(!(d3>=15) && !(d4>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d5>=15) && !(d6>=40) && hastheball==action)
+        if(!(d5>=15) && !(d6>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d7>=15) && !(d8>=40) && hastheball==action)
+        if(!(d7>=15) && !(d8>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d9>=15) && !(d10>=40) && hastheball==action)
+        if(!(d9>=15) && !(d10>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d11>=15) && !(d12>=40) && hastheball==action)
+        if(!(d11>=15) && !(d12>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d13>=15) && !(d14>=40) && hastheball==action)
+        if(!(d13>=15) && !(d14>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
     }
     
@@ -621,7 +611,6 @@ public class aiplayer : MonoBehaviour {
     /// Same pass rules seen from playerAi[9], with teammates playerAi[0] and playerAi[3].
     /// </summary>
     public virtual void  passAIplayer10 (){
-        var action=true;
         float d1=Vector3.Distance(playerAi[9].transform.position,player1.position);
         float d2=Vector3.Distance(playerAi[9].transform.position,playerAi[0].transform.position);
         float d3=Vector3.Distance(playerAi[9].transform.position,player8.position);
@@ -640,19 +629,19 @@ public class aiplayer : MonoBehaviour {
         float p1z=playerAi[0].transform.position.z-balle.transform.position.z;
         float p2x=playerAi[3].transform.position.x-balle.transform.position.x;
         float p2z=playerAi[3].transform.position.z-balle.transform.position.z;
-        if(!(d1>=15) && !(d2>=40) && hastheball==action)
+        if(!(d1>=15) && !(d2>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d3>=15) && !(d4>=40) && hastheball==action)
+        if(!(d3>=15) && !(d4>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d5>=15) && !(d6>=40) && hastheball==action)
+        if(!(d5>=15) && !(d6>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d7>=15) && !(d8>=40) && hastheball==action)
+        if(!(d7>=15) && !(d8>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p1x*2.5f,0,p1z*2.5f);
-        if(!(d9>=15) && !(d10>=40) && hastheball==action)
+        if(!(d9>=15) && !(d10>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d11>=15) && !(d12>=40) && hastheball==action)
+        if(!(d11>=15) && !(d12>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
-        if(!(d13>=15) && !(d14>=40) && hastheball==action)
+        if(!(d13>=15) && !(d14>=40) && hastheball==true)
             balle.GetComponent<Rigidbody>().velocity = new Vector3(p2x*2.5f,0,p2z*2.5f);
     }
 }

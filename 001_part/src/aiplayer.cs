@@ -203,13 +203,12 @@ public class aiplayer : MonoBehaviour
     /// </summary>
     void attaquer()
     {
-        // dd1 is kept for the final all-far test, together with dd3 to dd19. The odd numbering is
-        // only a naming choice and these are the ten player distances.
+        // dd1 to dd10 are the ten player distances, kept for the final all-far test.
         float dd1 = Vector3.Distance(balle.position, playerAi[0].transform.position);
         
         // Measured before any snapping below, so the shot range test uses the ball's position at
         // the start of this frame.
-        float dd2 = Vector3.Distance(balle.position, goalA.position);
+        float goalDistance = Vector3.Distance(balle.position, goalA.position);
         
            
         // Checks run in index order and each moves the ball. After a snap the ball sits near that
@@ -224,56 +223,56 @@ public class aiplayer : MonoBehaviour
             // vertical part would also shift the height.
             balle.transform.position = new Vector3(0,balle.transform.position.y,0) + new Vector3(playerAi[0].transform.position.x, 0f, playerAi[0].transform.position.z) + playerAi[0].transform.forward * 1.5f;
         }
-        float dd3 = Vector3.Distance(balle.position, playerAi[1].transform.position);
-        if (dd3 < 5f)
+        float dd2 = Vector3.Distance(balle.position, playerAi[1].transform.position);
+        if (dd2 < 5f)
         {
             hastheball = true;
             balle.transform.position = new Vector3(0, balle.transform.position.y, 0) + new Vector3(playerAi[1].transform.position.x, 0f, playerAi[1].transform.position.z) + playerAi[1].transform.forward * 1.5f;
         }
-        float dd5 = Vector3.Distance(balle.position, playerAi[2].transform.position);
-        if (dd5 < 5f)
+        float dd3 = Vector3.Distance(balle.position, playerAi[2].transform.position);
+        if (dd3 < 5f)
         {
             hastheball = true;
             balle.transform.position = new Vector3(0, balle.transform.position.y, 0) + new Vector3(playerAi[2].transform.position.x, 0f, playerAi[2].transform.position.z) + playerAi[2].transform.forward * 1.5f;
         }
-        float dd7 = Vector3.Distance(balle.position, playerAi[3].transform.position);
-        if (dd7 < 5f)
+        float dd4 = Vector3.Distance(balle.position, playerAi[3].transform.position);
+        if (dd4 < 5f)
         {
             hastheball = true;
             balle.transform.position = new Vector3(0, balle.transform.position.y, 0) + new Vector3(playerAi[3].transform.position.x, 0f, playerAi[3].transform.position.z) + playerAi[3].transform.forward * 1.5f;
         }
-        float dd9 = Vector3.Distance(balle.position, playerAi[4].transform.position);
-        if (dd9 < 5f)
+        float dd5 = Vector3.Distance(balle.position, playerAi[4].transform.position);
+        if (dd5 < 5f)
         {
             hastheball = true;
             balle.transform.position = new Vector3(0, balle.transform.position.y, 0) + new Vector3(playerAi[4].transform.position.x, 0f, playerAi[4].transform.position.z) + playerAi[4].transform.forward * 1.5f;
         }
-        float dd11 = Vector3.Distance(balle.position, playerAi[5].transform.position);
-        if (dd11 < 5f)
+        float dd6 = Vector3.Distance(balle.position, playerAi[5].transform.position);
+        if (dd6 < 5f)
         {
             hastheball = true;
             balle.transform.position = new Vector3(0, balle.transform.position.y, 0) + new Vector3(playerAi[5].transform.position.x, 0f, playerAi[5].transform.position.z) + playerAi[5].transform.forward * 1.5f;
         }
-        float dd13 = Vector3.Distance(balle.position, playerAi[6].transform.position);
-        if (dd13 < 5f)
+        float dd7 = Vector3.Distance(balle.position, playerAi[6].transform.position);
+        if (dd7 < 5f)
         {
             hastheball = true;
             balle.transform.position = new Vector3(0, balle.transform.position.y, 0) + new Vector3(playerAi[6].transform.position.x, 0f, playerAi[6].transform.position.z) + playerAi[6].transform.forward * 1.5f;
         }
-        float dd15 = Vector3.Distance(balle.position, playerAi[7].transform.position);
-        if (dd15 < 5f)
+        float dd8 = Vector3.Distance(balle.position, playerAi[7].transform.position);
+        if (dd8 < 5f)
         {
             hastheball = true;
             balle.transform.position = new Vector3(0, balle.transform.position.y, 0) + new Vector3(playerAi[7].transform.position.x, 0f, playerAi[7].transform.position.z) + playerAi[7].transform.forward * 1.5f;
         }
-        float dd17 = Vector3.Distance(balle.position, playerAi[8].transform.position);
-        if (dd17 < 5f)
+        float dd9 = Vector3.Distance(balle.position, playerAi[8].transform.position);
+        if (dd9 < 5f)
         {
             hastheball = true;
             balle.transform.position = new Vector3(0, balle.transform.position.y, 0) + new Vector3(playerAi[8].transform.position.x, 0f, playerAi[8].transform.position.z) + playerAi[8].transform.forward * 1.5f;
         }
-        float dd19 = Vector3.Distance(balle.position, playerAi[9].transform.position);
-        if (dd19 < 5f)
+        float dd10 = Vector3.Distance(balle.position, playerAi[9].transform.position);
+        if (dd10 < 5f)
         {
             hastheball = true;
             balle.transform.position = new Vector3(0, balle.transform.position.y, 0) + new Vector3(playerAi[9].transform.position.x, 0f, playerAi[9].transform.position.z) + playerAi[9].transform.forward * 1.5f;
@@ -284,7 +283,7 @@ public class aiplayer : MonoBehaviour
             // The shot fires on every frame that the holder is within 50 units of goalA. The
             // velocity is reassigned each frame and replaces any pass velocity set earlier in the
             // same frame.
-            if (dd2 < 50f)
+            if (goalDistance < 50f)
             {
 
                 // The integer Random.Range excludes the upper bound. a is the sideways spread from
@@ -315,7 +314,7 @@ public class aiplayer : MonoBehaviour
             playerAi[8].GetComponent<aiplayer>().agent9.SetDestination(attaq9.position);
             playerAi[9].GetComponent<aiplayer>().agent10.SetDestination(attaq10.position);
         }
-        else if (dd1 > 5f && dd3 > 5f && dd5 > 5f && dd7 > 5f && dd9 > 5f && dd11 > 5f && dd13 > 5f && dd15 > 5f && dd17 > 5f && dd19 > 5f)
+        else if (dd1 > 5f && dd2 > 5f && dd3 > 5f && dd4 > 5f && dd5 > 5f && dd6 > 5f && dd7 > 5f && dd8 > 5f && dd9 > 5f && dd10 > 5f)
         {
             hastheball = false; 
         }

@@ -381,61 +381,61 @@ public class ThirdPersonController1 : MonoBehaviour{	public float walkSpeed = 25
 	void attaquer()
 	{
 		
-		GameObject blueTeam = GameObject.FindWithTag("BlueTeam");
+		GameObject TeamB = GameObject.FindWithTag("BlueTeam");
 		// The first block runs only when neither the blue side nor this player has the ball. All
 		// later blocks need this player to have it. So playerA[0] heads to its attack spot in a
 		// different case from the other nine.
-		if (blueTeam.GetComponent<aiplayer>().hastheball == false && this.hastheball == false)
+		if (TeamB.GetComponent<aiplayer>().hastheball == false && this.hastheball == false)
 		{
 			
 			// Each agentN is read from playerA[N-1]'s own component. Each of those components must
 			// have its matching agent field assigned, and targetN must be set on this one.
 			playerA[0].GetComponent<ThirdPersonController1>().agent1.SetDestination(target1.position);
 			playerA[0].GetComponent<ThirdPersonController1>().agent1.speed = 3.5f;
-		}		if (blueTeam.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
+		}		if (TeamB.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
 		{
 			
 			playerA[1].GetComponent<ThirdPersonController1>().agent2.SetDestination(target2.position);
 			playerA[1].GetComponent<ThirdPersonController1>().agent2.speed = 3.5f;
-		}		if (blueTeam.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
+		}		if (TeamB.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
 		{
 			
 			playerA[2].GetComponent<ThirdPersonController1>().agent3.SetDestination(target3.position);
 			playerA[2].GetComponent<ThirdPersonController1>().agent3.speed = 3.5f;
-		}		if (blueTeam.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
+		}		if (TeamB.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
 		{
 			
 			playerA[3].GetComponent<ThirdPersonController1>().agent4.SetDestination(target4.position);
 			playerA[3].GetComponent<ThirdPersonController1>().agent4.speed = 3.5f;
-		}		if (blueTeam.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
+		}		if (TeamB.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
 		{
 			
 			playerA[4].GetComponent<ThirdPersonController1>().agent5.SetDestination(target5.position);
 			playerA[4].GetComponent<ThirdPersonController1>().agent5.speed = 3.5f;
-		}		if (blueTeam.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
+		}		if (TeamB.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
 		{
 
 			playerA[5].GetComponent<ThirdPersonController1>().agent6.SetDestination(target6.position);
 			playerA[5].GetComponent<ThirdPersonController1>().agent6.speed = 3.5f;
 
-		}		if (blueTeam.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
+		}		if (TeamB.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
 		{
 
 			playerA[6].GetComponent<ThirdPersonController1>().agent7.SetDestination(target7.position);
 			playerA[6].GetComponent<ThirdPersonController1>().agent7.speed = 3.5f;
 
 		}
-		if (blueTeam.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
+		if (TeamB.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
 		{
 
 			playerA[7].GetComponent<ThirdPersonController1>().agent8.SetDestination(target8.position);
 			playerA[7].GetComponent<ThirdPersonController1>().agent8.speed = 3.5f;
 
-		}		if (blueTeam.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
+		}		if (TeamB.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
 		{
 			playerA[8].GetComponent<ThirdPersonController1>().agent9.SetDestination(target9.position);
 			playerA[8].GetComponent<ThirdPersonController1>().agent9.speed = 3.5f;
-		}		if (blueTeam.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
+		}		if (TeamB.GetComponent<aiplayer>().hastheball == false && this.hastheball == true)
 		{
 			playerA[9].GetComponent<ThirdPersonController1>().agent10.SetDestination(target10.position);
 			playerA[9].GetComponent<ThirdPersonController1>().agent10.speed = 3.5f;
@@ -482,11 +482,11 @@ public class ThirdPersonController1 : MonoBehaviour{	public float walkSpeed = 25
 	}
 	void defendre(){
 		
-		GameObject blueTeam = GameObject.FindWithTag("BlueTeam");
+		GameObject TeamB = GameObject.FindWithTag("BlueTeam");
 		// Dropping back only happens while the blue side holds the ball and this player does not.
 		// All ten players move to target11–target20 at 9.5, which is faster than the attack speed
 		// of 3.5.
-		if (blueTeam.GetComponent<aiplayer>().hastheball == true && this.hastheball == false)
+		if (TeamB.GetComponent<aiplayer>().hastheball == true && this.hastheball == false)
 		{
 			
 			// The aiplayer component comes from the first object tagged BlueTeam. If no object has

@@ -97,7 +97,7 @@ public class mitemps : MonoBehaviour
 	public virtual void Update()
 	{
 		timer += Time.deltaTime;
-		coroutine();
+		checkEndOfMatch();
 	}
 
 	/// <summary>
@@ -105,7 +105,7 @@ public class mitemps : MonoBehaviour
 	/// made from Update, not a Unity coroutine. Nothing in this class resets timer, so the block is
 	/// entered on every Update call while timer stays at or above 300 in the same instance.
 	/// </summary>
-	public virtual void coroutine()
+	public virtual void checkEndOfMatch()
 	{
 		// Written as !(timer < 300), so a timer of exactly 300.0 already ends the match.
 		if (!(timer < 300))

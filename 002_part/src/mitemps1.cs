@@ -68,14 +68,14 @@ public class mitemps1 : MonoBehaviour
 		/// </summary>
 		public virtual void  Update (){
 		timer += Time.deltaTime;
-		coroutine();
+		checkEndOfMatch();
 		}
 		
 		/// <summary>
 		/// Runs every frame but does nothing until the match clock reaches 300 seconds, which is
 		/// five minutes.
 		/// </summary>
-		public virtual void  coroutine (){
+		public virtual void  checkEndOfMatch (){
 			
 			// Uses >= rather than ==, because a float sum of frame times almost never lands
 			// exactly on 300.

@@ -83,7 +83,7 @@ public class mitemps10 : MonoBehaviour {
 	/// </summary>
 	public virtual void Update () {
 		this.timer = this.timer + Time.deltaTime;
-		this.coroutine();
+		this.checkEndOfMatch();
 		return;
 	}
 	
@@ -91,7 +91,7 @@ public class mitemps10 : MonoBehaviour {
 	/// Does nothing until the timer reaches 200 seconds. After that, it runs on every call while
 	/// this object is still alive.
 	/// </summary>
-	public virtual void coroutine () {
+	public virtual void checkEndOfMatch () {
 		if (this.timer >= 200f) {
 			// The scene load is deferred to the end of the current frame, so the rest of this
 			// method still runs against the current scene's objects. The scores are read from the

@@ -135,7 +135,7 @@ public class mitemps12 : MonoBehaviour
     public virtual void Update()
     {
         timer += Time.deltaTime;
-        coroutine();
+        checkEndOfMatch();
     }
 
     /// <summary>
@@ -143,7 +143,7 @@ public class mitemps12 : MonoBehaviour
     /// matchday that has just been played. The test is written as !(timer &lt; 200f), so a timer of
     /// exactly 200 also ends the match.
     /// </summary>
-    public virtual void coroutine()
+    public virtual void checkEndOfMatch()
     {
         if (!(timer < 200f))
         {

@@ -113,8 +113,7 @@ public class mitemps2 : MonoBehaviour
 	public virtual void Update()
 	{
 		timer += Time.deltaTime;
-		// Despite its name, this is a plain method call run every frame, not a Unity coroutine.
-		coroutine();
+		checkEndOfMatch();
 	}
 
 	/// <summary>
@@ -122,7 +121,7 @@ public class mitemps2 : MonoBehaviour
 	/// league points. Results are read from a different component type on each day: day 1 uses
 	/// SGUI3_2, day 2 SGUI3_3, day 3 SGUI3_4, day 4 SGUI3_5 and day 5 SGUI3_6.
 	/// </summary>
-	public virtual void coroutine()
+	public virtual void checkEndOfMatch()
 	{
 		// Written as "not less than" rather than ">=", so the branch also runs if timer is NaN.
 		if (!(timer < 300f))

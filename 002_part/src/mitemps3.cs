@@ -72,7 +72,7 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 	public static int pointY;
 	/// <summary>
 	/// Holds the object named "Main Camera" that carries the score components. It is looked up
-	/// again on every pass through coroutine.
+	/// again on every pass through checkEndOfMatch.
 	/// </summary>
 	private UnityEngine.GameObject point;
 
@@ -92,13 +92,12 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 	}
 
 	/// <summary>
-	/// The time check runs every frame through coroutine. Despite the name, it is an ordinary
-	/// method and not a Unity coroutine.
+	/// The time check runs every frame through checkEndOfMatch.
 	/// </summary>
 	public virtual void Update()
 	{
 		timer += Time.deltaTime;
-		coroutine();
+		checkEndOfMatch();
 	}
 
 	/// <summary>
@@ -108,7 +107,7 @@ public class mitemps3 : UnityEngine.MonoBehaviour
 	/// every later frame that reaches this code while the instance exists increments matchtermine
 	/// again. That also moves the round index.
 	/// </summary>
-	public virtual void coroutine()
+	public virtual void checkEndOfMatch()
 	{
 		if (timer >= 300)
 		{

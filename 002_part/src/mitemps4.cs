@@ -90,13 +90,13 @@ public class   mitemps4 :   MonoBehaviour
 	public virtual void  Update()
 	{
 		timer += Time.deltaTime;
-		coroutine();
+		checkEndOfMatch();
 	}
 	
 	/// <summary>
-	/// Despite its name, this is a plain method called from Update, not a Unity coroutine.
+	/// Called from Update every frame.
 	/// </summary>
-	public virtual void  coroutine()
+	public virtual void  checkEndOfMatch()
 	{
 		// Runs every frame once the accumulated time reaches 300 seconds (five minutes at
 		// Time.deltaTime). timer is never reset here, so this block is entered again on every

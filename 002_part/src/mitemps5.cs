@@ -53,19 +53,19 @@ public class mitemps5 : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// timer adds up real frame time in seconds, so the check in coroutine compares against elapsed
+	/// timer adds up real frame time in seconds, so the check in checkEndOfMatch compares against elapsed
 	/// play time.
 	/// </summary>
 	public virtual void Update(){
 		timer += Time.deltaTime;
-		coroutine();
+		checkEndOfMatch();
 	}
 
 	/// <summary>
 	/// Despite its name this is an ordinary method, called once per frame from Update. It does
 	/// nothing until the match clock reaches its limit.
 	/// </summary>
-	public virtual void coroutine(){
+	public virtual void checkEndOfMatch(){
 		// 300 seconds is the five-minute match length. timer is only reset when a new instance
 		// starts at zero after the scene reload.
 		if (timer >= 300) {

@@ -217,7 +217,7 @@ public class MatchTests
 				foreach (FieldInfo p in points) p.SetValue(null, 0);
 				type.GetField("matchtermine").SetValue(null, round - 1);
 				Scenes.Set(clock, "timer", 300f);
-				type.GetMethod("coroutine").Invoke(clock, null);
+				type.GetMethod("checkEndOfMatch").Invoke(clock, null);
 				string[] three = points.Where(p => (int)p.GetValue(null) == 3).Select(p => p.Name).ToArray();
 				Assert.True(three.All(p => p == "point" + scorer.Name[4]), $"round {round}: {scorer.Name} scored, {string.Join(" ", three)} got 3");
 			}

@@ -117,12 +117,9 @@ public class PCThirdPersonController : MonoBehaviour
 	/// </summary>
 	public virtual void kick(Transform kickTarget)
 	{
-		var kickAngleX = default(int);
-		kickAngleX = UnityEngine.Random.Range(0, 25);
-		var kickAngleZ = default(int);
-		kickAngleZ = UnityEngine.Random.Range(-35, 35);
-		var kickForce = default(int);
-		kickForce = UnityEngine.Random.Range(50, 100);
+		var kickAngleX = UnityEngine.Random.Range(0, 25);
+		var kickAngleZ = UnityEngine.Random.Range(-35, 35);
+		var kickForce = UnityEngine.Random.Range(50, 100);
 		var direction = kickTarget.position - transform.position;
 		//Si la pelota es del jugador y el angulo de direccion en paramtero horizonte del jugador-kickTarget es adecuado que sea un pase
 		if (soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner == transform && Vector3.Angle(transform.forward, direction) < 130)

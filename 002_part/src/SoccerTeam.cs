@@ -426,22 +426,18 @@ public class SoccerTeam : MonoBehaviour {
 	// Switch the controller from PC to AI (and vice versa)
 	public void switchController( Transform soccerPlayer )
 	{
-		ThirdPersonController1 tc = null;
-		ThirdPersonController1 newTc = null;
-		
 		// Toggles control: adding a ThirdPersonController stops the PC controller from moving, and
 		// removing it lets the PC controller move again.
 		if ( ! soccerPlayer.GetComponent<ThirdPersonController1>() )
 		{
-			tc = soccerPlayer.gameObject.AddComponent<ThirdPersonController1>();
+			soccerPlayer.gameObject.AddComponent<ThirdPersonController1>();
 			soccerPlayer.GetComponent<PCThirdPersonController>().canMove = false;
 			
 		}
 		else
 		{
 			soccerPlayer.GetComponent<PCThirdPersonController>().canMove = true;
-			newTc = soccerPlayer.GetComponent<ThirdPersonController1>();
-			Destroy(newTc);
+			Destroy(soccerPlayer.GetComponent<ThirdPersonController1>());
 		}
 		
 	}

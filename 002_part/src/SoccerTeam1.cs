@@ -424,17 +424,14 @@ public class SoccerTeam1 : MonoBehaviour {
 	/// twice on the same player returns it to its first state.
 	/// </summary>
 	public virtual void switchController(Transform soccerPlayer) {
-		ThirdPersonController1 soccer1 = null;
-		UnityEngine.Object destroy = null;
 		if (!soccerPlayer.GetComponent<ThirdPersonController1>()) {
-			soccer1 = soccerPlayer.gameObject.AddComponent<ThirdPersonController1>();
+			soccerPlayer.gameObject.AddComponent<ThirdPersonController1>();
 			soccerPlayer.GetComponent<PCThirdPersonController1>().canMove = false;
 		}
 		else
 		{
 			soccerPlayer.GetComponent<PCThirdPersonController1>().canMove = true;
-			destroy = soccerPlayer.GetComponent<ThirdPersonController1>();
-			Destroy(destroy);
+			Destroy(soccerPlayer.GetComponent<ThirdPersonController1>());
 		}
 	}
 }

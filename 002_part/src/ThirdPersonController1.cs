@@ -1008,17 +1008,14 @@ public class ThirdPersonController1 : MonoBehaviour {
     }
     
 	/// <summary>
-	/// The kick goes along this transform's local forward, not toward targetGoal. whereToGo is
-	/// computed but never used to aim. Random.Range with ints excludes the upper bound, so the lift
+	/// The kick goes along this transform's local forward, not toward targetGoal.
+	/// Random.Range with ints excludes the upper bound, so the lift
 	/// is 0 to 19. For example, a lift of 5 and kickSpeed 30 give a local velocity of (0, 5, 30).
 	/// </summary>
 	public void kick()
 	{
 
-		int hauteur;
-		hauteur = Random.Range(0, 20);
-
-		Vector3 whereToGo = targetGoal.position - transform.position;
+		int hauteur = Random.Range(0, 20);
        
         // kick the soccer ball
         if(soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner == transform)
@@ -1030,14 +1027,12 @@ public class ThirdPersonController1 : MonoBehaviour {
 	}
 
 /// <summary>
-/// Like kick, this launches along local forward with a lift of 0 to 14, and receiver only feeds an
-/// unused offset. Nothing happens unless this transform owns the ball.
+/// Like kick, this launches along local forward with a lift of 0 to 14, and receiver is not
+/// used. Nothing happens unless this transform owns the ball.
 /// </summary>
 public void pass(Transform receiver)
 	{
-		int hauteurP;
-		hauteurP = Random.Range(0, 15);
-		Vector3 whereToPass = receiver.position - transform.position;
+		int hauteurP = Random.Range(0, 15);
 
         // give the soccer ball a momentum towards the receiver
 		if(soccerBall.GetComponent<Rigidbody>().GetComponent<BallBehavior>().myOwner == transform)

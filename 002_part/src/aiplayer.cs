@@ -166,7 +166,7 @@ public class aiplayer : MonoBehaviour {
         // flag is left as it was. playerAi must hold at least 10 entries.
         //player1
         float d1=Vector3.Distance(balle.position,playerAi[0].transform.position);
-        float d11=Vector3.Distance(balle.position,goalA.position);
+        float goalDistance=Vector3.Distance(balle.position,goalA.position);
         if(d1<5){
             hastheball=true;
             // The ball keeps its own height and takes the carrier's x and z, plus 1.5 units along
@@ -231,7 +231,7 @@ public class aiplayer : MonoBehaviour {
             balle.transform.position=new Vector3(0,balle.transform.position.y,0)+new Vector3(playerAi[9].transform.position.x,0,playerAi[9].transform.position.z) + playerAi[9].transform.forward * 1.5f;
         }
         //shoot at the goal when close enough
-        if(hastheball==true && d11<50){
+        if(hastheball==true && goalDistance<50){
             // The integer form of Random.Range excludes its upper bound. That gives a side spread
             // of -15..14, a lift of 0..9 and forward speed of 30..69.
             var goalx=UnityEngine.Random.Range(-15, 15);

@@ -272,7 +272,7 @@ public class SoccerTeam : MonoBehaviour {
 					
 				// Kick-off waits until both teams are lined up. It then starts once this team has
 				// the ball or the ball has an owner.
-				if( opponentTeam.GetComponent<SoccerTeam>().allPlayersAtHome() ) // A little bit tricky (loooots-a brackets)
+				if( opponentTeam.GetComponent<SoccerTeam>().allPlayersAtHome() )
 				{				
 
 				if (hasTheBall || soccerBall.GetComponent<BallBehavior>().myOwner != null)
